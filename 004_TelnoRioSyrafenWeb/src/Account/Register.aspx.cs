@@ -1,0 +1,37 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using TelnoRio.Syrafen.Administracion.Entidades;
+using TelnoRio.Syrafen.Administracion.Catalogo;
+
+namespace TelnoRio.Syrafen.Web.Account
+{
+    public partial class Register : System.Web.UI.Page
+    {
+        CatalogoCargo CatalogoCargo = new CatalogoCargo();
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+        }
+
+        private void LlenarCargo()
+        {
+            CatalogoCargo.ObtenerCargo(new Cargo() {CargoDescripcion="",CargoId = 0 });
+        }
+        protected void RegisterUser_CreatedUser(object sender, EventArgs e)
+        {
+            FormsAuthentication.SetAuthCookie(RegisterUser.UserName, false /* createPersistentCookie */);
+
+            string continueUrl = RegisterUser.ContinueDestinationPageUrl;
+            if (String.IsNullOrEmpty(continueUrl))
+            {
+                continueUrl = "~/";
+            }
+            Response.Redirect(continueUrl);
+        }
+    }
+}

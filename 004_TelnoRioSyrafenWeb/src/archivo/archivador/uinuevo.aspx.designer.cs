@@ -1,0 +1,11 @@
+namespace TelnoRio.Syrafen.Web.archivo.archivador
+{
+    public partial class uinuevo
+    {
+        protected global::System.Web.UI.WebControls.Button btnGuardar;
+        protected global::System.Web.UI.WebControls.HiddenField hdArchivadorId;
+        protected global::System.Web.UI.WebControls.Label lblArchivador;
+        protected global::System.Web.UI.WebControls.TextBox txtArchivador;
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator4;
+    }
+}

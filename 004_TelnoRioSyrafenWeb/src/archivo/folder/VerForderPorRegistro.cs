@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
+
+namespace TelnoRio.Syrafen.Web.archivo.folder
+{
+    public class VerForderPorRegistro : FolderWebStrategy
+    {
+        public override string VerFolder(List<Folder> par_folder)
+        {
+
+            StringBuilder verFolder = new StringBuilder();
+
+            var folder = par_folder.FirstOrDefault();
+
+            verFolder.Append("<table id='tbFolder' class='tbmostrar'>");
+            verFolder.Append("<tbody>");
+            verFolder.Append("<tr><td>Folder:</td><td>" + folder.FolderD + "</td><td>Archivador:</td><td>" + folder.Archivador.ArchivadorD + "</td></tr>");
+            verFolder.Append("</tbody>");
+            verFolder.Append("</table>");
+
+            return verFolder.ToString();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace TelnoRio.Syrafen.Web.archivo.folder
+{
+    public partial class uiverforder
+    {
+        protected global::System.Web.UI.WebControls.Literal ltAcciones;
+        protected global::System.Web.UI.WebControls.Literal ltFolder;
+    }
+}

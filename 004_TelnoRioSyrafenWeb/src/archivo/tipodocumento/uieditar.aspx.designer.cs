@@ -1,0 +1,11 @@
+namespace TelnoRio.Syrafen.Web.archivo.tipodocumento
+{
+    public partial class uieditar
+    {
+        protected global::System.Web.UI.WebControls.Button btnGuardar;
+        protected global::System.Web.UI.WebControls.HiddenField hdTipoDocumentoId;
+        protected global::System.Web.UI.WebControls.Label lblTipoDocumento;
+        protected global::System.Web.UI.WebControls.TextBox txtTipoDocumento;
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator4;
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using TelnoRio.Syrafen.Catastros.Entidades;
+
+namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
+{
+    public class VerCatastroPorRegistro: CodigoCatastralWebStrategy
+    {
+        public override string VerCodigoCatastral(List<CodigoCatastral> par_catastrales)
+        {
+
+            StringBuilder verCatastral = new StringBuilder();
+
+            var catastral = par_catastrales.FirstOrDefault();
+
+            verCatastral.Append("<table id='tbCatastro' class='tbmostrar'>");
+            verCatastral.Append("<tbody>");
+            verCatastral.Append("<tr><td>Zona:</td><td>" + catastral.Zona + "</td></tr>");
+            verCatastral.Append("<tr><td>Sector:</td><td>" + catastral.Sector + "</td></tr>");
+            verCatastral.Append("<tr><td>Manzana:</td><td>" + catastral.Manzana + "</td></tr>");
+            verCatastral.Append("<tr><td>Lote:</td><td>" + catastral.Lote + "</td></tr>");
+            verCatastral.Append("<tr><td>Ph:</td><td>" + catastral.Ph + "</td></tr>");
+            verCatastral.Append("<tr><td>Activo:</td><td>" + catastral.Activo + "</td></tr>");
+            verCatastral.Append("<tr><td>Observación:</td><td>" + catastral.Observacion + "</td></tr>");
+            verCatastral.Append("</tbody>");
+            verCatastral.Append("</table>");
+
+            return verCatastral.ToString();
+        }
+    }
+}

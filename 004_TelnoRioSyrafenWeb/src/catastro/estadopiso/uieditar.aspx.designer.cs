@@ -1,0 +1,15 @@
+namespace TelnoRio.Syrafen.Web.catastro.estadopiso
+{
+    public partial class uieditar
+    {
+        protected global::System.Web.UI.WebControls.Button btnEditar;
+        protected global::System.Web.UI.WebControls.ValidationSummary vsResumen;
+        protected global::System.Web.UI.WebControls.HiddenField hdEstadoPisoId;
+        protected global::System.Web.UI.WebControls.Label lblEstadoPiso;
+        protected global::System.Web.UI.WebControls.TextBox txtEstadoPiso;
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator4;
+        protected global::System.Web.UI.WebControls.Label lblPorcentaje;
+        protected global::System.Web.UI.WebControls.TextBox txtporcentaje;
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator1;
+    }
+}

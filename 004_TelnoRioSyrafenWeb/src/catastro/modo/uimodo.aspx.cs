@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using TelnoRio.Syrafen.Catastros.Catalogos;
+using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
+using TelnoRio.Syrafen.Catastros.Entidades;
+
+namespace TelnoRio.Syrafen.Web.catastro.modo
+{
+    public partial class uimodo : System.Web.UI.Page
+    {
+        #region Objetos
+
+        private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
+        private CatalogoPermiso Permiso = new CatalogoPermiso();
+
+        #endregion
+
+        #region Eventos
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                Int32 pagina = Convert.ToInt32(Session["usuario"]);
+                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina))
+                {
+                    Response.Redirect("/noautorizado.aspx");
+                }
+
+                if (Request.QueryString["id"] != null)
+                {
+                    LlenarTabla(Request.QueryString["id"]);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Eventos
+
+        /// <summary>
+        /// Llenar la tabla que muestra los modos
+        /// </summary>
+        private void LlenarTabla(String par_modo)
+        {
+            ModoWebStrategy Modo = new ModoWebStrategy();
+
+            List<ModoPropiedades> lotesModo = CatalogoCatastro.ObteneModosPropiedades(new ModoPropiedades { Modo = par_modo });
+
+            ltModo.Text = Modo.VerModo(lotesModo);
+        }
+
+        #endregion
+
+        #region Eventos
+
+        protected void btnConsultar_Click(object sender, EventArgs e)
+        {
+            LlenarTabla(txtModo.Text);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+namespace TelnoRio.Syrafen.Web.construccion.estructura
+{
+    public partial class uinuevo
+    {
+        protected global::System.Web.UI.WebControls.Button btnGuardar;
+        protected global::System.Web.UI.WebControls.HiddenField hdEstructuraId;
+        protected global::System.Web.UI.WebControls.Label lblEstructura;
+        protected global::System.Web.UI.WebControls.TextBox txtEstructura;
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator4;
+    }
+}

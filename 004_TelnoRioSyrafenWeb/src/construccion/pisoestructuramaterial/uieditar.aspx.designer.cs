@@ -1,0 +1,19 @@
+namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
+{
+    public partial class uieditar
+    {
+        protected global::System.Web.UI.WebControls.Button btnIngresar;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdEstructuraId;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdPisoId;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdAreaAnterior;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdAnoId;
+
+        protected global::System.Web.UI.WebControls.DropDownList cmbEstructura;
+
+        protected global::System.Web.UI.WebControls.DropDownList cmbMaterial;
+    }
+}

@@ -1,0 +1,10 @@
+namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
+{
+
+    public partial class uitipodocumento
+    {
+        protected global::System.Web.UI.WebControls.TextBox txtTipoDocumento;
+        protected global::System.Web.UI.WebControls.Button btnBuscar;
+        protected global::System.Web.UI.WebControls.Literal ltTipoDocumento;
+    }
+}

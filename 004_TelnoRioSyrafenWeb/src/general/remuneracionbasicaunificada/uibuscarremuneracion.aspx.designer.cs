@@ -1,0 +1,7 @@
+namespace TelnoRio.Syrafen.Web.general.remuneracionbasicaunificada
+{
+    public partial class uibuscarremuneracion
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

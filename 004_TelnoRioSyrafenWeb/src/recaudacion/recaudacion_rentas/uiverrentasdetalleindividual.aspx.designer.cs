@@ -1,0 +1,9 @@
+namespace TelnoRio.Syrafen.Web.recaudacion.recaudacion_rentas
+{
+    public partial class uiverrentasdetalleindividual
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.Label lblContribuyenteNombre;
+        protected global::System.Web.UI.WebControls.Literal ltDetalleDeuda;
+    }
+}

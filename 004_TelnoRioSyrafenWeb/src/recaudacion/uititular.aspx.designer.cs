@@ -1,0 +1,12 @@
+namespace TelnoRio.Syrafen.Web.recaudacion
+{
+    public partial class uititular
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.ScriptManager ScriptManager1;
+        protected global::System.Web.UI.WebControls.HiddenField hdTipo_ID;
+        protected global::System.Web.UI.WebControls.HiddenField hdLote;
+        protected global::System.Web.UI.WebControls.HiddenField hd_Usuario;
+        protected global::Microsoft.Reporting.WebForms.ReportViewer ReportViewerakardex;
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
+using TelnoRio.Syrafen.Web.Utilerias;
+namespace TelnoRio.Syrafen.Web.rentas.consulta_rentas
+{
+    public partial class uibuscarrentas : System.Web.UI.Page
+    { 
+        CatalogoRentas CatalogoRentas = new CatalogoRentas(); 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                int ousuarioid = Convert.ToInt32(Session["usuario"]);
+                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, ousuarioid)) { Response.Redirect("/noautorizado.aspx"); }
+
+
+                CargarUsuario();
+                CargarTipoLiquidacion();
+            }
+        }
+
+        private void CargarUsuario()
+        { 
+            var lstUsuario = CatalogoRentas.Obtener_Usuario_Rentas();
+            cmbUsuario.DataSource = lstUsuario;
+            cmbUsuario.DataValueField = "usuarioID";
+            cmbUsuario.DataTextField = "Usuario";
+            cmbUsuario.DataBind(); 
+        }
+
+        private void CargarTipoLiquidacion()
+        {
+            var lstTipoLiquidacion = CatalogoRentas.ObtenerTipoRubro();
+            cmbTipoLiquidacion.DataSource = lstTipoLiquidacion;
+            cmbTipoLiquidacion.DataValueField = "TipoRubroID";
+            cmbTipoLiquidacion.DataTextField = "TipoRubroDescripcion";
+            cmbTipoLiquidacion.DataBind();
+        }
+
+        private void Buscar()
+        {
+            var liquidaciones = CatalogoRentas.ObtenerLiquidacionConsulta_PorFecha(Convert.ToDateTime(txtFechaDesde.Text),
+                Convert.ToDateTime(txtFechaHasta.Text), Convert.ToInt32(cmbUsuario.SelectedValue), Convert.ToInt32(cmbTipoLiquidacion.SelectedValue));
+
+            RentasWebStrategy oRentasStrategy = new RentasWebStrategy();
+            ltLiquidaciones.Text = oRentasStrategy.VerLiquidaciones(liquidaciones);
+        }
+        protected void btnConsultar_Click(object sender, EventArgs e)
+        {
+            Buscar();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Microsoft.Reporting.WebForms;
+using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
+
+namespace TelnoRio.Syrafen.Web.reporte.general
+{
+    public partial class ui_reporte_gerencial_rubro : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                ReportViewerCredentials rvc = new ReportViewerCredentials();
+                ReportVieweralote.ProcessingMode = ProcessingMode.Remote;
+                ReportVieweralote.ServerReport.ReportServerCredentials = rvc;
+            }
+        }
+
+        protected void btnBuscar_Click(object sender, EventArgs e)
+        {
+            ReportParameter[] parametros = new ReportParameter[2];
+            parametros[0] = new ReportParameter("UsuarioID", (string)Session["usuario"]);
+            parametros[1] = new ReportParameter("fecha_dia", txtFecha.Text);
+
+            this.ReportVieweralote.ServerReport.SetParameters(parametros);
+
+        }
+
+        protected void btnAtras_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("/index.aspx");
+        }
+    }
+}

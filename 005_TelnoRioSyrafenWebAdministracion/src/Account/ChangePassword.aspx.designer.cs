@@ -1,0 +1,5 @@
+namespace TelnoRio.Syrafen.WebAdministracion.Account {
+    public partial class ChangePassword {
+        protected global::System.Web.UI.WebControls.ChangePassword ChangeUserPassword;
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Administracion.Entidades;
+
+namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
+{
+    public partial class uiusuario : System.Web.UI.Page
+    {
+        #region Objetos
+        CatalogoUsuario CatalogoUsuario = new CatalogoUsuario();
+        Usuario Usuario = new Usuario();
+        #endregion
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Request.QueryString["id"] != null)
+            {
+                LlenarTabla();
+
+                hdUsuarioId.Value = Request.QueryString["id"];
+            }
+        }
+
+        private void LlenarTabla()
+        {
+            #region Variables
+            UsuarioWebStrategy ws = new UsuarioWebStrategy();
+            List<DatosUsuario> listado = new List<DatosUsuario>();
+            #endregion
+
+            listado = CatalogoUsuario.ObtenerUsuario();
+            ltUsuario.Text = ws.VerUsuarios(listado);
+        }
+
+        protected void btnConsultar_Click1(object sender, EventArgs e)
+        {
+            LlenarTabla();
+        }
+    }
+}

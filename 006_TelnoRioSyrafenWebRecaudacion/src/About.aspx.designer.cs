@@ -1,0 +1,6 @@
+namespace TelnoRio.Syrafen.WebRecaudacion {
+    
+    
+    public partial class About {
+    }
+}

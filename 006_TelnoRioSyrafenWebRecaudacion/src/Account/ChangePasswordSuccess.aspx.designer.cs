@@ -1,0 +1,6 @@
+namespace TelnoRio.Syrafen.WebRecaudacion.Account {
+    
+    
+    public partial class ChangePasswordSuccess {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace TelnoRio.Syrafen.WebRecaudacion.Account
+{
+    public partial class paraborrar : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro
+{
+    public partial class uireintegrarpago
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdLoteID;
+
+        protected global::System.Web.UI.WebControls.Label lblPropietario;
+
+        protected global::System.Web.UI.WebControls.TextBox txtZona;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_zona;
+
+        protected global::System.Web.UI.WebControls.TextBox txtSector;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_sector;
+
+        protected global::System.Web.UI.WebControls.TextBox txtmanzana;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_manzana;
+
+        protected global::System.Web.UI.WebControls.TextBox txtLote;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_lote;
+
+        protected global::System.Web.UI.WebControls.TextBox txtPH;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_ph;
+
+        protected global::System.Web.UI.HtmlControls.HtmlInputButton btnBuscar_catastro;
+
+        protected global::System.Web.UI.WebControls.Literal ltRecaudacion;
+    }
+}
