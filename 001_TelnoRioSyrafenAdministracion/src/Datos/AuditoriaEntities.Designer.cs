@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 
 
 [assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("syrafen_auditoriaModel", "FK_construccion_materiales_estructuras_construccion_materiales", "construccion_materiales", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TelnoRio.Syrafen.Administracion.Datos.construccion_materiales), "construccion_materiales_estructuras", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TelnoRio.Syrafen.Administracion.Datos.construccion_materiales_estructuras))]
 namespace TelnoRio.Syrafen.Administracion.Datos
 {
     #region Contexts

@@ -1693,7 +1693,7 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
             int retorno = 0;
             using (var context = new syrafenEntities())
             {
-                retorno = Convert.ToInt32(context.syrafen_catastro_lindero_eliminar(par_tipo_documento.TipoDocumentoId).FirstOrDefault());
+                retorno = Convert.ToInt32(context.syrafen_catastro_tipo_documento_eliminar(par_tipo_documento.TipoDocumentoId).FirstOrDefault());
             }
             return retorno;
         }

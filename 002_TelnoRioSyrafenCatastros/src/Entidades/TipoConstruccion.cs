@@ -3,7 +3,6 @@ using System;
 using Npgsql;
 
 using TelnoRio.Syrafen.Datos;
-using TelnoRio.Syrafen.Datos.Util;
 
 namespace TelnoRio.Syrafen.Catastros.Entidades
 {

@@ -3,12 +3,6 @@ using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
-using TelnoRio.Syrafen.Datos.Comun;
-using TelnoRio.Syrafen.Datos.Comun.Clases_Procedimientos_Almacenados;
-using TelnoRio.Syrafen.Datos.Comun.Clases_Procedimientos_Almacenados.Avaluo;
-using TelnoRio.Syrafen.Datos.Comun.Clases_Procedimientos_Almacenados.Catastro;
-using TelnoRio.Syrafen.Datos.Comun.Clases_Procedimientos_Almacenados.Recaudacion;
-using TelnoRio.Syrafen.Datos.Comun.Clases_Procedimientos_Almacenados.Vehiculos;
 [assembly: EdmSchemaAttribute()]
 
 namespace TelnoRio.Syrafen.Datos.Avaluo

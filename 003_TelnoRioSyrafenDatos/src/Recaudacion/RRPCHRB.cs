@@ -1,9 +1,7 @@
 using System.Data.SqlClient ;
 using Npgsql;
-using TelnoRio.Syrafen.Datos.CoreDatos;
 using System.Data.EntityClient;
 using TelnoRio.Syrafen.Datos;
-using TelnoRio.Syrafen.Datos.Core;
 using System.Data.Objects;
 
 namespace TelnoRio.Syrafen.Datos.Recaudacion

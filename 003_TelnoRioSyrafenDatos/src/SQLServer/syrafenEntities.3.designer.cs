@@ -7,21 +7,6 @@ namespace TelnoRio.Syrafen.Datos.SQLServer {
 
     public partial class syrafenEntities : ObjectContext
     {
-        #region ObjectSet Properties
-    
-        public ObjectSet<catastro_catastros> catastro_catastros
-        {
-            get { return _catastro_catastros  ?? (_catastro_catastros = CreateObjectSet<catastro_catastros>("catastro_catastros")); }
-        }
-        private ObjectSet<catastro_catastros> _catastro_catastros;
-    
-        public ObjectSet<catastro_division_tipo> catastro_division_tipo
-        {
-            get  { return _catastro_division_tipo  ?? (_catastro_division_tipo = CreateObjectSet<catastro_division_tipo>("catastro_division_tipo"));  }
-        }
-        private ObjectSet<catastro_division_tipo> _catastro_division_tipo;
-
-        #endregion
         #region Extensions to Context Partial Class
     
         /// <summary>

@@ -15,57 +15,6 @@ namespace TelnoRio.Syrafen.Datos.SQLServer
         /// <summary>
         /// No Metadoc
         /// </summary>
-        public ObjectSet<catastro_catastros> catastro_catastros
-        {
-            get
-            {
-                return _catastro_catastros  ?? (_catastro_catastros = CreateObjectSet<catastro_catastros>("catastro_catastros"));
-            }
-        }
-        /// <summary>
-        /// No Metadoc
-        /// </summary>
-        public ObjectSet<catastro_divisiones_detalle> catastro_divisiones_detalle
-        {
-            get
-            {
-                return _catastro_divisiones_detalle  ?? (_catastro_divisiones_detalle = CreateObjectSet<catastro_divisiones_detalle>("catastro_divisiones_detalle"));
-            }
-        }
-        /// <summary>
-        /// No Metadoc
-        /// </summary>
-        public ObjectSet<catastro_convenios> catastro_convenios
-        {
-            get
-            {
-                return _catastro_convenios  ?? (_catastro_convenios = CreateObjectSet<catastro_convenios>("catastro_convenios"));
-            }
-        }
-        /// <summary>
-        /// No Metadoc
-        /// </summary>
-        public ObjectSet<catastro_horizontal_clasificacion> catastro_horizontal_clasificacion
-        {
-            get
-            {
-                return _catastro_horizontal_clasificacion  ?? (_catastro_horizontal_clasificacion = CreateObjectSet<catastro_horizontal_clasificacion>("catastro_horizontal_clasificacion"));
-            }
-        }
-        /// <summary>
-        /// No Metadoc
-        /// </summary>
-        public ObjectSet<catastro_vias> catastro_vias
-        {
-            get
-            {
-                return _catastro_vias  ?? (_catastro_vias = CreateObjectSet<catastro_vias>("catastro_vias"));
-            }
-        }
-
-        /// <summary>
-        /// No Metadoc
-        /// </summary>
         public ObjectResult<Nullable<int>> syrafen_catastro_cambio_dominio_modificar(Nullable<int> par_cambio_id, string par_observacion, Nullable<global::System.DateTime> par_fecha_cambio, Nullable<int> par_usuario_id)
         {
             ObjectParameter par_cambio_idParameter;

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.Utilities;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Web.Utilerias;
 using TelnoRio.Syrafen.Web.reporte;

@@ -1,6 +1,5 @@
 using System;
 
-using TelnoRio.Syrafen.Web.UI.Popup;
 using Microsoft.Reporting.WebForms;
 
 

@@ -1,4 +1,3 @@
-using TelnoRio.Syrafen.Catastros.Archivador.Entidades.Interface;
 
 namespace TelnoRio.Syrafen.Catastros.Archivador.Entidades
 {

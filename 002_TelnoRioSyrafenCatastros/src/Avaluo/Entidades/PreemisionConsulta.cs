@@ -1,5 +1,4 @@
 using System;
-using TelnoRio.Syrafen.Catastros.Avaluo.Entidades.Interface;
 
 namespace TelnoRio.Syrafen.Catastros.Avaluo.Entidades
 {

@@ -1,5 +1,4 @@
 using System;
-using TelnoRio.Syrafen.Catastros.Coactiva.Entidades.Interface;
 
 namespace TelnoRio.Syrafen.Catastros.Coactiva.Entidades
 {

@@ -1,5 +1,4 @@
 using TelnoRio.Syrafen.Datos;
-using TelnoRio.Syrafen.Datos.Util;
 
 namespace TelnoRio.Syrafen.Catastros.Mejoras.Entidades
 {

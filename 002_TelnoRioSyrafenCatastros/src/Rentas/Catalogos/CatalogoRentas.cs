@@ -1053,7 +1053,7 @@ namespace TelnoRio.Syrafen.Catastros.Rentas.Catalogos
                                                                                            par_alcabalas_utilidad.Canton, par_alcabalas_utilidad.UsuarioID,
                                                                                            par_alcabalas_utilidad.TipoRenta, par_alcabalas_utilidad.TerceraEdad,
                                                                                            par_alcabalas_utilidad.AnoVenta, par_alcabalas_utilidad.PrecioVenta,
-                                                                                           par_alcabalas_utilidad.CostoAdministrativo, par_alcabalas_utilidad.DiferenciaBruta,
+                                                                                           par_alcabalas_utilidad.CostoAdquisicion, par_alcabalas_utilidad.DiferenciaBruta,
                                                                                            par_alcabalas_utilidad.Mejora, par_alcabalas_utilidad.DiferenciaNeta,
                                                                                            par_alcabalas_utilidad.PorcentajeAnoTranscurrido, par_alcabalas_utilidad.PorcentajeAplicado,
                                                                                            par_alcabalas_utilidad.DiferenciaEntre, par_alcabalas_utilidad.Utilidades,

@@ -1,5 +1,4 @@
 using System;
-using TelnoRio.Syrafen.Catastros.Rentas.Entidades.Interface;
 
 namespace TelnoRio.Syrafen.Catastros.Rentas.Entidades
 {

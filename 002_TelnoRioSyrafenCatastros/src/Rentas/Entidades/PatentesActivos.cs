@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Npgsql;
 
 using TelnoRio.Syrafen.Datos;
-using TelnoRio.Syrafen.Datos.Util;
 
 namespace TelnoRio.Syrafen.Catastros.Rentas.Entidades
 {

@@ -1,4 +1,3 @@
-using TelnoRio.Syrafen.Catastros.Rentas.Entidades.Interface;
 
 
 namespace TelnoRio.Syrafen.Catastros.Rentas.Entidades

@@ -1,7 +1,6 @@
 using Npgsql;
 
 using TelnoRio.Syrafen.Datos;
-using TelnoRio.Syrafen.Datos.Util;
 
 namespace TelnoRio.Syrafen.Catastros.Rentas.Entidades
 {

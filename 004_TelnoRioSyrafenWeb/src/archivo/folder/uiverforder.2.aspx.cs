@@ -15,23 +15,7 @@ namespace TelnoRio.Syrafen.Web.archivo.folder
     public partial class uiverforder : System.Web.UI.Page
     {
         CatalogoArchivador CatalogoArchivador = new CatalogoArchivador();
-        CatalogoPermiso Permiso = new CatalogoPermiso();
 
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            if (!IsPostBack)
-            {
-                // SEGURIDAD PAGINA
-                int idusuario = Convert.ToInt32(Session["usuario"]);
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-                // FIN SEGURIDAD PAGINA
-
-               LlenarTabla(Request.QueryString["id"]);
-            }
-        }
         private void LlenarTabla(String par_asrchivador)
         {
             int id_archivador = 0;

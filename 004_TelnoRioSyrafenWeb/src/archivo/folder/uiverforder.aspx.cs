@@ -9,7 +9,7 @@ using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.archivo.folder
 {
-    public partial class uiverfolder : System.Web.UI.Page
+    public partial class uiverforder : System.Web.UI.Page
     {
 
         private CatalogoPermiso Permiso = new CatalogoPermiso();

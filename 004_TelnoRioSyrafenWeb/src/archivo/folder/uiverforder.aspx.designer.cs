@@ -4,5 +4,6 @@ namespace TelnoRio.Syrafen.Web.archivo.folder
     {
         protected global::System.Web.UI.WebControls.Literal ltAcciones;
         protected global::System.Web.UI.WebControls.Literal ltFolder;
+        protected global::System.Web.UI.WebControls.HiddenField hdFolderId;
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using TelnoRio.Syrafen.Web.catastro.ws.avaluowebservice;
 
 namespace TelnoRio.Syrafen.Web.avaluo.periodo
 {

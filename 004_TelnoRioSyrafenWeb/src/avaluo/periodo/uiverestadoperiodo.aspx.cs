@@ -40,7 +40,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo {
             }
 
             if (codigo > 0) {
-                IList<Periodo> periodo = CatalogoAvaluo.ObtenerPeriodoPorId(codigo);
+                List<Periodo> periodo = CatalogoAvaluo.ObtenerPeriodoPorId(codigo);
                 if (periodo.Count > 0) {
                     PeriodoWebStrategy PeriodoStrategy = new VerPeriodoPorRegistro();
                     ltPeriodo.Text = PeriodoStrategy.VerPeriodo(periodo);

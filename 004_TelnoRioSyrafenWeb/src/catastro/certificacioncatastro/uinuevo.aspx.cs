@@ -10,15 +10,12 @@ using System.Text;
 
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Catastros.Entidades.Proc_New;
 
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 
-using TelnoRio.Syrafen.Catastros.Plusvalia.Catalogo;
-using TelnoRio.Syrafen.Catastros.Plusvalia.Entidades;
 
 using TelnoRio.Syrafen.Web.Utilerias;
 using HtmlAgilityPack;

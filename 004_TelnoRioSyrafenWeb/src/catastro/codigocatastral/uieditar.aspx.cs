@@ -90,7 +90,7 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
                 else loteo.EstaBloqueado = true;
 
                 /******************BLOQUEO*************/
-                var resultBloqueado = CatalogoCatastro.BloquearLote(loteo);
+                CatalogoCatastro.BloquearLote(loteo);
 
                 var resutl =  CatalogoCatastro.ModificarCodigoCatastral(catastroCaset);
                 if (resutl < 0)

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 
 using TelnoRio.Syrafen.Web.Utilerias;
 using TelnoRio.Syrafen.Administracion.Catalogo;
-using TelnoRio.Syrafen.Web.catastro.MasterPages;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 namespace TelnoRio.Syrafen.Web.catastro.codigocatastral

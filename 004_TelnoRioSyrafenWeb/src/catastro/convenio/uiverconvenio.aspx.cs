@@ -12,7 +12,6 @@ using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Administracion.Entidades;
 using TelnoRio.Syrafen.Web.Utilerias;
 using System.Text;
-using TelnoRio.Syrafen.Web.adminsitracion;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Web.catastro.avaluo;
 
 
 namespace TelnoRio.Syrafen.Web.catastro.divisionlote

@@ -165,7 +165,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
 
                 if (IdLote != 0)
                 {
-                    IList<LotePropietario> lotepropietario = CatalogoCatastro.ObtenerLotePropietarioPorIdLote(IdLote);
+                    List<LotePropietario> lotepropietario = CatalogoCatastro.ObtenerLotePropietarioPorIdLote(IdLote);
                     LotePropietarioWebStrategy LotePropietario = new LotePropietarioWebStrategyVista();
                     ltPropietario.Text = LotePropietario.VerLotePropietario(lotepropietario);
                 }

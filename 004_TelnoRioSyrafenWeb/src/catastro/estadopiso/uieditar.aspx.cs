@@ -8,7 +8,6 @@ using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Web.Utilerias;
-using TelnoRio.Syrafen.Web.JqGrid;
 
 namespace TelnoRio.Syrafen.Web.catastro.estadopiso
 {

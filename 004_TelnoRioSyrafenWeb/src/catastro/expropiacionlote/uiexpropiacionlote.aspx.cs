@@ -11,7 +11,6 @@ using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Web.catastro.lotepropietario;
 using TelnoRio.Syrafen.Web.catastro.divisionlote;
 using TelnoRio.Syrafen.Web.catastro.codigocatastral;
-using TelnoRio.Syrafen.Config;
 using TelnoRio.Syrafen.Web.Utilerias;
 
 
@@ -302,7 +301,7 @@ namespace TelnoRio.Syrafen.Web.catastro.expropiacionlote
 
                int id_lote = CatalogoCatastro.ObtenerId_Lote_por_Catastro(Convert.ToInt32(hdCatastroId.Value));
 
-               r = CatalogoCatastro.ModificarEstadoLote_Expropiacion(id_lote);
+               CatalogoCatastro.ModificarEstadoLote_Expropiacion(id_lote);
 
                     ltAgregarCatastro.Text = "";
                     ltCatastro.Text = "";

@@ -8,13 +8,9 @@ using System.Web.UI.WebControls;
 
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Web.catastro.catastral;
 using TelnoRio.Syrafen.Web.Utilerias;
-using TelnoRio.Syrafen.Web.catastro.condominio;
-using TelnoRio.Syrafen.Web.catastro.MasterPages;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.Catalogos;
-using TelnoRio.Syrafen.Reporting;
 using TelnoRio.Syrafen.Web.catastro.lotepropietario;
 using TelnoRio.Syrafen.Web.catastro.divisionlote;
 using TelnoRio.Syrafen.Web.catastro.codigocatastral;

@@ -9,7 +9,6 @@ using TelnoRio.Syrafen.Administracion.Entidades;
 using System.Web.Security;
 using TelnoRio.Syrafen.Web.Utilerias;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
-using TelnoRio.Syrafen.Catastros.Convenio.Entidades;
 using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;
 using TelnoRio.Syrafen.Administracion.Catalogo; 

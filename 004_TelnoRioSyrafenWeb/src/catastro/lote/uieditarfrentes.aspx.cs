@@ -6,7 +6,6 @@ using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Web.Utilerias;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Web.tramites.pagos;
 
 namespace TelnoRio.Syrafen.Web.catastro.lote
 {

@@ -3,10 +3,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Catalogos;
-using TelnoRio.Syrafen.Web.Utilerias.WS;
 using HtmlAgilityPack;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Web.AdministracionWS;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 
 namespace TelnoRio.Syrafen.Web.catastro.lote

@@ -83,7 +83,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lotepropietario
                                 lotepropiadd.LotePropietario.LotePropietarioId = Convert.ToInt32(celda.InnerText);
                                 break;
                             case "propietario":
-                                lotepropiadd.LotePropietario.Propietario.PropietarioId = Convert.ToInt32(celda.InnerText);
+                                lotepropiadd.LotePropietario.PropietarioId = Convert.ToInt32(celda.InnerText);
                                 break;
                             case "lote":
                                 var lote = Convert.ToInt32(hdLote.Value);

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Linq;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Catastros.Entidades.Report;
 
 namespace TelnoRio.Syrafen.Web.catastro.modo
 {

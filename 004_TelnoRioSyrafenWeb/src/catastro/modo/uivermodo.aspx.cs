@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Catastros.Catalogos;
-using TelnoRio.Syrafen.Administracion.Entidades.Permisos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using System.Text;
 using TelnoRio.Syrafen.Web.Utilerias;

@@ -1,5 +1,4 @@
 using System;
-using TelnoRio.Syrafen.Exceptions;
 using System.Data.SqlClient;
 using System.Linq;
 using TelnoRio.Syrafen.Catastros.Catalogos;
@@ -7,7 +6,6 @@ using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Administracion.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using System.Collections.Generic;
-using TelnoRio.Syrafen.Catastros.Reportes.Entidades;
 
 namespace TelnoRio.Syrafen.Web.catastro.propietario
 {

@@ -50,7 +50,7 @@ namespace TelnoRio.Syrafen.Web.construccion.estadopiso
                 id = 0;
             }
             List<PisoEstado> lstPisoEstado =
-                CatalogoConstruccion.ObtenerEstadoPisoPorId(id);
+                CatalogoConstruccion.ObtenerPisoEstadoPorId(id);
             if (lstPisoEstado.Count > 0)
             {
                 EstadoPisoWebStrategy uso = new VerEstadoPisoPorRegistro();

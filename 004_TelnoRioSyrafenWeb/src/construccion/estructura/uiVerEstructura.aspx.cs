@@ -15,7 +15,7 @@ using TelnoRio.Syrafen.Catastros.Catalogos;
 
 namespace TelnoRio.Syrafen.Web.construccion.estructura
 {
-    public partial class uiverclasificacionconstru : System.Web.UI.Page
+    public partial class uiverestructura : System.Web.UI.Page
     {
         CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         CatalogoConstruccion CatalogoConstruccion = new CatalogoConstruccion();

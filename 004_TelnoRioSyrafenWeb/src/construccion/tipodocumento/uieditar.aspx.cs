@@ -9,11 +9,8 @@ using System.Web.UI.WebControls.WebParts;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using Microsoft.Reporting.WebForms;
-using TelnoRio.Syrafen.Catastros.Clases;
-using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
-using TelnoRio.Syrafen.Web.Clases;
 using TelnoRio.Syrafen.Web.Utilerias;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 

@@ -13,7 +13,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
-using obout_Grid_NET;
 
 /// <summary>
 /// Summary description for uitipodocumento

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
-using TelnoRio.Syrafen.Catastros.Avaluo.Catalogos;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 

@@ -11,7 +11,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using obout_Grid_NET;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
@@ -22,7 +21,6 @@ using TelnoRio.Syrafen.Administracion.Catalogo;
 using System.Web.Services;
 using TelnoRio.Syrafen.Web.Utilerias;
 using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
-using TelnoRio.Syrafen.Window;
 
 /// <summary>
 /// Summary description for uiano

@@ -11,7 +11,6 @@ using System.Web.UI.HtmlControls;
 using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
 using TelnoRio.Syrafen.Catastros.Mejoras.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Catastros.Configuracion.Catalogos;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using System.Globalization;
 namespace TelnoRio.Syrafen.Web.mejoras.estadoobras

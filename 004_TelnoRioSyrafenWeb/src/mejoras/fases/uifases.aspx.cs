@@ -13,7 +13,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using obout_Grid_NET;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
@@ -21,12 +20,6 @@ using TelnoRio.Syrafen.Catastros.Mejoras.Catalogos;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using System.Web.Services;
 using TelnoRio.Syrafen.Web.Utilerias;
-using TelnoRio.Syrafen.Window;
-using TelnoRio.Syrafen.Web.Administracion.Multiproposito;
-using TelnoRio.Syrafen.Web.Administracion.Usuario;
-using TelnoRio.Syrafen.Web.Administracion.Catalogo;
-using TelnoRio.Syrafen.Web.Administracion.Sistemas;
-using TelnoRio.Syrafen.Label;
 
 /// <summary>
 /// Summary description for uifases

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Collections.Generic;
 using System.Text;
-using TelnoRio.Syrafen.Label;
 using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
 using TelnoRio.Syrafen.Catastros.Mejoras.Catalogos;
 using TelnoRio.Syrafen.Web.Utilerias;

@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Mejoras.Catalogos;
 using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
-using TelnoRio.Syrafen.Catastros.Avaluo.Catalogos;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Web.Utilerias;

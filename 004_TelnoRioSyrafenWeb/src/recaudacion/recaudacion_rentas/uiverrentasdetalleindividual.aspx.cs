@@ -14,15 +14,11 @@ using System.Web.UI.HtmlControls;
 using TelnoRio.Syrafen.Web.Utilerias;
 using System.Net.Mail;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Catastros.SDK.Catalogos;
 using TelnoRio.Syrafen.Administracion.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
-using TelnoRio.Syrafen.Administracion.Servicios;
-using TelnoRio.Syrafen.Catastros.SDK.Servicios;
 using TelnoRio.Syrafen.Administracion;
 using TelnoRio.Syrafen.Catastros.Rentas.Entidades;
 using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
-using TelnoRio.Syrafen.Web.rentas.RentasRegistrarAbono;
 
 #endregion
 

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Text;
 using TelnoRio.Syrafen.Web.Utilerias;
-using TelnoRio.Syrafen.Catastros.Recaudacion.Services;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
 

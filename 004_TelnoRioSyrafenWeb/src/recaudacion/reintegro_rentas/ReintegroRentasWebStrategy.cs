@@ -9,7 +9,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.Utilities;
 
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
 using TelnoRio.Syrafen.Catastros.Rentas.Entidades;

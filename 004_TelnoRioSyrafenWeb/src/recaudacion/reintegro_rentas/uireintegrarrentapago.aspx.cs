@@ -7,7 +7,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.Utilities;
 
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Web.Utilerias;

@@ -8,7 +8,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.Utilities;
 using System.Linq;
 
 using TelnoRio.Syrafen.Administracion.Catalogo;

@@ -4,8 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Web.Utilerias;
-using TelnoRio.Syrafen.SDK.Catalogos;
-using TelnoRio.Syrafen.Web.SDK;
 
 namespace TelnoRio.Syrafen.Web.reporte.catastro
 {

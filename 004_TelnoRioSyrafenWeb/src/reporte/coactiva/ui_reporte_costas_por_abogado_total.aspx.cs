@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
-using TelnoRio.Syrafen.Web.Wsportalcoactiva;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 namespace TelnoRio.Syrafen.Web.reporte.coactiva

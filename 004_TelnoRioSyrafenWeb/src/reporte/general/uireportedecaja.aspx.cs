@@ -10,11 +10,9 @@ using Microsoft.Reporting.WebForms;
 
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Catastros.Entidades.Proc_New;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 
 
-using TelnoRio.Syrafen.Catastros.Municipio.Catalogo;
 
 
 

@@ -15,8 +15,6 @@ using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Administracion.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
-using TelnoRio.Syrafen.Administracion.Servicios;
-using TelnoRio.Syrafen.Catastros.Servicios;
 using TelnoRio.Syrafen.Administracion;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;

@@ -14,12 +14,10 @@ using Microsoft.Reporting.WebForms;
 
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
-using TelnoRio.Syrafen.Catastros.Entidades.Proc_New;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
-using TelnoRio.Syrafen.Catastros.Municipio.Catalogo;
 using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.mejoras

@@ -1,7 +1,7 @@
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
-using TelnoRio.Syrafen.WebRecaudacion.Utilerias;
+using TelnoRio.Syrafen.Web.Utilerias;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,6 @@
 using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
+using TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas;
 using System;
 using System.Collections.Generic;
 using System.Linq;

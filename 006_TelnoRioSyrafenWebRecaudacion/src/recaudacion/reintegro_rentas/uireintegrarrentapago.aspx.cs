@@ -18,7 +18,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro_rentas
                 int idUsuario = Convert.ToInt32(Session["usuario"]);
                 string _PathUrl = this.Request.Url.AbsolutePath;
 
-                if (!TelnoRio.Syrafen.WebRecaudacion.Utilerias.Acceso.TieneAcceso(_PathUrl, idUsuario))
+                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(_PathUrl, idUsuario))
                 {
 
                     Response.Redirect("/noautorizado.aspx");
@@ -35,7 +35,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro_rentas
             {
                 lblContribuyenteNombre.Text = _Lote.FirstOrDefault().Contribuyente.Nombre;
                 hdContribuyenteId.Value = _Lote.FirstOrDefault().Contribuyente.ContribuyenteID.ToString();
-                TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro_rentas.ReintegroRentasWebStrategy _wbsrg = new TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro_rentas.ReintegroRentasWebStrategy();
+                TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas.ReintegroRentasWebStrategy _wbsrg = new TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas.ReintegroRentasWebStrategy();
                 ltPagosRenta.Text = _wbsrg.VerRecaudacionesPagosRentas(_Lote);
             }
             else
