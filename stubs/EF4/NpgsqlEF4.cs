@@ -1,10 +1,9 @@
 // Replacement for outside code that can't be had here: an Entity Framework 4 store provider for
 // PostgreSQL (no EF4 provider for PostgreSQL is served; Npgsql 2.x is not). It runs function
-// imports only: each one becomes "SELECT * FROM [schema.]name(@p1, ...)" over Npgsql.
+// imports only: each one becomes "SELECT * FROM [schema.]name(CAST(@p1 AS type), ...)" over Npgsql.
 // Registered in web.config/app.config under <system.data><DbProviderFactories> with the
 // invariant name "Npgsql.EF4", which is also the SSDL's Provider attribute.
 using System;
-using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Common.CommandTrees;
 using System.Data.Metadata.Edm;

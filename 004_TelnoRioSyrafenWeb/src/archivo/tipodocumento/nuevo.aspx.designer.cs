@@ -1,0 +1,7 @@
+namespace TelnoRio.Syrafen.Web.archivo.tipodocumento
+{
+    public partial class uinuevo
+    {
+        protected global::System.Web.UI.WebControls.TextBox txtTipoDocumento;
+    }
+}

@@ -1,0 +1,8 @@
+namespace TelnoRio.Syrafen.Web.reporte.general
+{
+    public partial class ui_reporte_gerencial_rubro
+    {
+        protected global::System.Web.UI.WebControls.TextBox txtFecha;
+        protected global::Microsoft.Reporting.WebForms.ReportViewer ReportVieweralote;
+    }
+}
