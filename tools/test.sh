@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds the whole solution, starts the project's own PostgreSQL cluster (tools/db.sh) and runs the tests under Mono.
-# Results: .run/test/results.trx
+# Results: .run/test/results.xml
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
@@ -8,4 +8,6 @@ dotnet build TelnoRioSyrafen.sln -nologo -clp:ErrorsOnly
 tools/db.sh
 trap 'tools/db.sh stop' EXIT
 export MONO_ENV_OPTIONS=--debug MONO_IOMAP=all
-dotnet test tests/Tests.csproj --no-build -nologo --logger "trx;LogFileName=results.trx" --results-directory "$ROOT/.run/test"
+mkdir -p "$ROOT/.run/test"
+cd tests/bin/Debug/net48
+mono xunit.console.exe TelnoRio.Syrafen.Tests.dll -appdomains denied -xml "$ROOT/.run/test/results.xml"

@@ -14,6 +14,7 @@ namespace TelnoRio.Syrafen.Tests.Datos
         public static IEnumerable<object[]> Ensamblados()
         {
             yield return new object[] { "TelnoRio.Syrafen.Datos" };
+            yield return new object[] { "TelnoRio.Syrafen.Administracion" };
         }
 
         [Theory, MemberData(nameof(Ensamblados))]

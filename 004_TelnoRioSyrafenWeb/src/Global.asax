@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="TelnoRio.Syrafen.Web.Global" Language="C#" %>

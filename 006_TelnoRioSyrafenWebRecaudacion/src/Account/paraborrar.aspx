@@ -1,0 +1,1 @@
+<%@ Page Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="paraborrar.aspx.cs" Inherits="TelnoRio.Syrafen.WebRecaudacion.Account.paraborrar" %>

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="TelnoRio.Syrafen.WebRecaudacion.Global" Language="C#" %>
