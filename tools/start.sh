@@ -16,7 +16,7 @@ for app in 004_TelnoRioSyrafenWeb:8004 005_TelnoRioSyrafenWebAdministracion:8005
   dir=${app%%:*}; port=${app##*:}
   fastcgi-mono-server4 --applications=/:"$ROOT/$dir/src" --socket=tcp:127.0.0.1:$((port + 1000)) \
     >"$RUN/$dir.log" 2>&1 & pids+=($!)
-  servers+="server { listen 127.0.0.1:$port; root $ROOT/$dir/src; index index.aspx Default.aspx;
+  servers+="server { listen 127.0.0.1:$port; root $ROOT/$dir/src; index index.aspx Default.aspx; location = / { }
     location / { fastcgi_pass 127.0.0.1:$((port + 1000)); include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO \"\"; fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
       fastcgi_index index.aspx; } }
