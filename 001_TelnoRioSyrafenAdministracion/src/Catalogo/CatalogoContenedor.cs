@@ -40,7 +40,7 @@ namespace TelnoRio.Syrafen.Administracion.Catalogo
                     _transaccion.Rollback();
                 }
             }
-            return _respuesta2;
+            return _respuesta;
         }//Fin IngresarContenedor
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace TelnoRio.Syrafen.Administracion.Catalogo
                     _transaccion.Rollback();
                 }
             }
-            return _respuesta2;
+            return _respuesta;
         }//Fin ModificarContenedor
 
         /// <summary>
