@@ -6,7 +6,7 @@ ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 dotnet build TelnoRioSyrafen.sln -nologo -clp:ErrorsOnly
 tools/db.sh
-trap 'tools/db.sh stop' EXIT
+trap '"$ROOT/tools/db.sh" stop' EXIT
 export MONO_ENV_OPTIONS=--debug MONO_IOMAP=all
 mkdir -p "$ROOT/.run/test"
 cd tests/bin/Debug/net48
