@@ -1,5 +1,5 @@
 // Stand-in for the obout Calendar2 control (OboutInc.Calendar2.Calendar, outside control that can't be had here).
-// A date input that posts back its date into SelectedDate; with TextBoxId, picking a date also writes it into that text box.
+// A date input that posts back its date into SelectedDate.
 using System;
 using System.Collections.Specialized;
 using System.Globalization;
@@ -18,17 +18,12 @@ namespace OboutInc.Calendar2
             set { ViewState["SelectedDate"] = value; }
         }
 
-        public string TextBoxId { get; set; }
-
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "date");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, SelectedDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
-            Control caja = String.IsNullOrEmpty(TextBoxId) ? null : NamingContainer.FindControl(TextBoxId);
-            if (caja != null)
-                writer.AddAttribute("onchange", "document.getElementById('" + caja.ClientID + "').value=this.value;");
         }
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)

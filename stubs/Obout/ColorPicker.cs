@@ -1,6 +1,5 @@
 // Stand-in for the obout color picker (OboutInc.ColorPicker.ColorPicker, outside control that can't be had here).
-// A color input that writes the picked color (#rrggbb) into the control named by TargetId.
-using System;
+// A plain color input; the pages use none of its members.
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -10,15 +9,10 @@ namespace OboutInc.ColorPicker
     {
         public ColorPicker() : base(HtmlTextWriterTag.Input) { }
 
-        public string TargetId { get; set; }
-
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "color");
-            Control destino = String.IsNullOrEmpty(TargetId) ? null : NamingContainer.FindControl(TargetId);
-            if (destino != null)
-                writer.AddAttribute("onchange", "document.getElementById('" + destino.ClientID + "').value=this.value;");
         }
     }
 }
