@@ -5,6 +5,7 @@
 # Database syrafen, user syrafen, password syrafen, port $SYRAFEN_PGPORT (55432).
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
+export LC_ALL=C  # files load in byte order of their names
 PORT=${SYRAFEN_PGPORT:-55432}
 DATA=${SYRAFEN_PGDATA:-/tmp/syrafen-pg-$PORT}
 BIN=/usr/lib/postgresql/15/bin

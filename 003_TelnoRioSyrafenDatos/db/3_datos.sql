@@ -426,8 +426,6 @@ INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (16, '/reporte/rentas/reporte_liquidacion_rentas.aspx', 'reporte_liquidacion_rentas');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (11, '/uinoautorizado.aspx', 'uinoautorizado');
 
-INSERT INTO usuario_permisos (usuario_id, formulario_ruta_id, esta_activo)
-SELECT 1, formulario_ruta_id, true FROM usuario_formulario_ruta;
 
 -- Las secuencias siguen tras los ids dados arriba.
 DO $$ BEGIN
