@@ -206,3 +206,35 @@ RETURNS TABLE(documento_id integer, tipo_id integer, lote_id integer, descripcio
     FROM archivo_documentos d WHERE d.lote_id = par_lote_id
     ORDER BY d.fecha_creacion, d.documento_id
 $$;
+
+-- De lotes (copia; al integrar queda la del dueño)
+-- uidocumento (Bloqueado) lee EstaBloqueado del lote por CatalogoCatastro.ObtenerLotesPorId.
+CREATE VIEW catastro_lote_ct AS
+SELECT l.lote_id, l.catastro_id, c.zona AS zona_c, c.sector, c.manzana, c.lote, c.ph,
+    l.notaria_id, coalesce(na.notaria, '') AS notaria, l.notario_id, coalesce(no.apellidos, '') AS apellidos,
+    coalesce(no.nombres, '') AS nombres, l.barrio_id, coalesce(b.barrio, '') AS barrio, l.zona_id,
+    coalesce(z.zona, '') AS zona, l.parroquia_id, coalesce(p.parroquia, '') AS parroquia, l.clasificacion_id,
+    coalesce(cl.clasificiacion, '') AS clasificiacion, l.modo_id, coalesce(m.modo, '') AS modo, l.tenencia_id,
+    coalesce(t.tenencia, '') AS tenencia, l.area_m2, l.perimetro_m, l.area_geografica, l.perimetro_geografico,
+    l.fecha_notarizacion, l.fecha_inscripcion_rp, l.fecha_registro, l.tiene_electricidad, l.tiene_agua,
+    l.tiene_alcantarillado, l.esta_bloqueada, l.observacion AS "Observacion", l.frente_util, l.direccion,
+    l.es_tercera_edad, l.esta_expropiado, l.observacion_bloqueado, l.interseccion_uno,
+    coalesce(v1.descripcion, '') AS interseccion_uno_desc, l.interseccion_dos,
+    coalesce(v2.descripcion, '') AS interseccion_dos_desc, l.frente_total
+FROM catastro_lotes l
+JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+LEFT JOIN catastro_notarias na ON na.notaria_id = l.notaria_id
+LEFT JOIN catastro_notarios no ON no.notario_id = l.notario_id
+LEFT JOIN catastro_barrios b ON b.barrio_id = l.barrio_id
+LEFT JOIN catastro_zonas z ON z.zona_id = l.zona_id
+LEFT JOIN catastro_parroquias p ON p.parroquia_id = l.parroquia_id
+LEFT JOIN catastro_clasificacion_lote cl ON cl.clasificacion_id = l.clasificacion_id
+LEFT JOIN catastro_modo_propiedades m ON m.modo_id = l.modo_id
+LEFT JOIN catastro_tenencias t ON t.tenencia_id = l.tenencia_id
+LEFT JOIN catastro_vias v1 ON v1.via_id = l.interseccion_uno
+LEFT JOIN catastro_vias v2 ON v2.via_id = l.interseccion_dos;
+
+CREATE FUNCTION syrafen_catastro_lote_obtenerporid(par_lote_id integer)
+RETURNS SETOF catastro_lote_ct LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_lote_ct WHERE lote_id = par_lote_id
+$$;
