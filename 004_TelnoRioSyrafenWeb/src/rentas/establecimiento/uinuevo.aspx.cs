@@ -90,7 +90,7 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
 
 
 
-            if (lote.LoteId < 0)
+            if (lote.LoteId <= 0)
             {
                 mensage = "El código catastras no tiene un lote asignado";
 
