@@ -223,3 +223,191 @@ RETURNS SETOF rentas_establecimientos_vista LANGUAGE sql STABLE AS $$
     SELECT * FROM rentas_establecimientos_vista WHERE nombre_comercial ILIKE '%' || coalesce(par_nombre, '') || '%'
     ORDER BY nombre_comercial, establecimiento_id
 $$;
+
+-- Detalle de tipos de rubro (los rubros de cada tipo de renta) ------------------------------------
+-- tipo_valor dice cómo se calcula el valor del rubro sobre la base imponible (rentas_valor_rubro):
+-- 'VALOR' es el valor fijo, 'PORCENTAJE' el porcentaje valor de la base y 'RANGO' el que dan los rangos
+-- de valor de su tipo de rubro. Un rubro título (es_titulo) solo encabeza los demás.
+
+-- Un tipo de rubro no repite la descripción de un rubro.
+CREATE FUNCTION syrafen_rentas_tipo_rubro_detalle_ingresar(par_tipo_id integer, par_rubro varchar, par_es_titulo boolean,
+    par_valor numeric, par_tipo_valor varchar, par_usuarioid integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_tipo_rubros_detalle WHERE tipo_id = par_tipo_id AND lower(rubro) = lower(trim(par_rubro))) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO rentas_tipo_rubros_detalle (tipo_id, rubro, es_titulo, valor, tipo_valor, usuario)
+    VALUES (par_tipo_id, trim(par_rubro), coalesce(par_es_titulo, false), coalesce(par_valor, 0), upper(par_tipo_valor), par_usuarioid)
+    RETURNING rubro_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_detalle_modificar(par_rubro_id integer, par_tipo_id integer, par_rubro varchar,
+    par_es_titulo boolean, par_valor numeric, par_tipo_valor varchar, par_usuarioid integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_tipo_rubros_detalle WHERE tipo_id = par_tipo_id AND lower(rubro) = lower(trim(par_rubro))
+               AND rubro_id <> par_rubro_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE rentas_tipo_rubros_detalle SET tipo_id = par_tipo_id, rubro = trim(par_rubro), es_titulo = coalesce(par_es_titulo, false),
+        valor = coalesce(par_valor, 0), tipo_valor = upper(par_tipo_valor), usuario = par_usuarioid
+    WHERE rubro_id = par_rubro_id;
+    IF NOT FOUND THEN RETURN 0; END IF;
+    RETURN par_rubro_id;
+END $$;
+
+-- Un rubro que ya está en una liquidación no se elimina.
+CREATE FUNCTION syrafen_rentas_tipo_rubro_detalle_eliminar(par_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM rentas_tipo_rubros_detalle WHERE rubro_id = par_id;
+    IF NOT FOUND THEN RETURN 0; END IF;
+    RETURN par_id;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+CREATE VIEW rentas_tipo_rubros_detalle_vista AS
+    SELECT d.rubro_id, d.tipo_id, d.rubro, d.es_titulo, d.valor, d.tipo_valor, t.tipo_rubro
+    FROM rentas_tipo_rubros_detalle d JOIN rentas_tipo_rubros t ON t.tipo_id = d.tipo_id;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_detalle_obtener()
+RETURNS SETOF rentas_tipo_rubros_detalle_vista LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_tipo_rubros_detalle_vista ORDER BY tipo_id, rubro_id
+$$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_detalle_obtener_por_id(par_id integer)
+RETURNS SETOF rentas_tipo_rubros_detalle_vista LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_tipo_rubros_detalle_vista WHERE rubro_id = par_id
+$$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_detalle_obtener_por_descr(par_descr varchar)
+RETURNS SETOF rentas_tipo_rubros_detalle_vista LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_tipo_rubros_detalle_vista WHERE rubro ILIKE '%' || coalesce(par_descr, '') || '%'
+    ORDER BY tipo_id, rubro_id
+$$;
+
+-- Rangos de valor por tipo de rubro ---------------------------------------------------------------
+-- Una banda [minimo, maximo] de la base imponible de un tipo de rubro y un año. Su valor es el valor
+-- fijo (tipo_valor 'VALOR') o el porcentaje valor de la base (tipo_valor 'PORCENTAJE'); con exeso 'SI'
+-- se suma porcentaje_exeso % de lo que la base excede el mínimo; una base hasta valor_exencion no paga
+-- y valor_limite (si es mayor que 0) es el máximo a pagar.
+
+-- Las bandas de un tipo y un año no se superponen.
+CREATE FUNCTION syrafen_rentas_tipo_rubro_valor_rango_ingresar(par_tipo_id integer, par_minimo numeric, par_maximo numeric,
+    par_valor numeric, par_porcentaje_exeso numeric, par_exceso varchar, par_tipo_valor varchar, par_ano integer,
+    par_valor_excencion numeric, par_valor_limite numeric, par_usuarioid integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_tipo_rubro_valor_rangos WHERE tipo_id = par_tipo_id AND ano_id = par_ano
+               AND minimo <= par_maximo AND par_minimo <= maximo) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO rentas_tipo_rubro_valor_rangos (tipo_id, minimo, maximo, valor, porcentaje_exeso, exeso, tipo_valor, ano_id,
+        valor_exencion, valor_limite, usuario)
+    VALUES (par_tipo_id, par_minimo, par_maximo, par_valor, par_porcentaje_exeso, upper(trim(par_exceso)), upper(trim(par_tipo_valor)),
+        par_ano, par_valor_excencion, par_valor_limite, par_usuarioid)
+    RETURNING rango_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_valor_rango_modificar(par_rango_id integer, par_tipo_id integer, par_minimo numeric,
+    par_maximo numeric, par_valor numeric, par_porcentaje_exeso numeric, par_exceso varchar, par_tipo_valor varchar,
+    par_ano integer, par_valor_excencion numeric, par_valor_limite numeric, par_usuarioid integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_tipo_rubro_valor_rangos WHERE tipo_id = par_tipo_id AND ano_id = par_ano
+               AND minimo <= par_maximo AND par_minimo <= maximo AND rango_id <> par_rango_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE rentas_tipo_rubro_valor_rangos SET tipo_id = par_tipo_id, minimo = par_minimo, maximo = par_maximo, valor = par_valor,
+        porcentaje_exeso = par_porcentaje_exeso, exeso = upper(trim(par_exceso)), tipo_valor = upper(trim(par_tipo_valor)),
+        ano_id = par_ano, valor_exencion = par_valor_excencion, valor_limite = par_valor_limite, usuario = par_usuarioid
+    WHERE rango_id = par_rango_id;
+    IF NOT FOUND THEN RETURN 0; END IF;
+    RETURN par_rango_id;
+END $$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_valor_rango_eliminar(par_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM rentas_tipo_rubro_valor_rangos WHERE rango_id = par_id;
+    IF NOT FOUND THEN RETURN 0; END IF;
+    RETURN par_id;
+END $$;
+
+CREATE VIEW rentas_tipo_rubro_valor_rangos_vista AS
+    SELECT r.*, t.tipo_rubro FROM rentas_tipo_rubro_valor_rangos r JOIN rentas_tipo_rubros t ON t.tipo_id = r.tipo_id;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_valor_rango_obtener()
+RETURNS SETOF rentas_tipo_rubro_valor_rangos_vista LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_tipo_rubro_valor_rangos_vista ORDER BY tipo_id, ano_id, minimo
+$$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_valor_rango_obtener_por_id(par_id integer)
+RETURNS SETOF rentas_tipo_rubro_valor_rangos_vista LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_tipo_rubro_valor_rangos_vista WHERE rango_id = par_id
+$$;
+
+-- Valor de un rubro sobre una base imponible, redondeado a centavos. Los rangos son los del año en curso
+-- o, si ese año no los tiene, los del último año anterior que los tenga.
+CREATE FUNCTION rentas_valor_rubro(par_rubro_id integer, par_base numeric)
+RETURNS numeric LANGUAGE plpgsql STABLE AS $$
+DECLARE
+    d rentas_tipo_rubros_detalle;
+    r rentas_tipo_rubro_valor_rangos;
+    base numeric := coalesce(par_base, 0);
+    v numeric;
+BEGIN
+    SELECT * INTO d FROM rentas_tipo_rubros_detalle WHERE rubro_id = par_rubro_id;
+    IF d.es_titulo THEN RETURN 0; END IF;
+    IF d.tipo_valor = 'PORCENTAJE' THEN RETURN round(base * d.valor / 100, 2); END IF;
+    IF d.tipo_valor <> 'RANGO' THEN RETURN round(d.valor, 2); END IF;
+    SELECT * INTO r FROM rentas_tipo_rubro_valor_rangos
+    WHERE tipo_id = d.tipo_id AND base BETWEEN minimo AND maximo
+      AND ano_id = (SELECT max(ano_id) FROM rentas_tipo_rubro_valor_rangos
+                    WHERE tipo_id = d.tipo_id AND ano_id <= extract(year FROM current_date))
+    ORDER BY minimo LIMIT 1;
+    IF NOT FOUND OR base <= r.valor_exencion THEN RETURN 0; END IF;
+    v := CASE WHEN r.tipo_valor = 'PORCENTAJE' THEN base * r.valor / 100 ELSE r.valor END;
+    IF r.exeso = 'SI' THEN v := v + (base - r.minimo) * r.porcentaje_exeso / 100; END IF;
+    IF r.valor_limite > 0 AND v > r.valor_limite THEN v := r.valor_limite; END IF;
+    RETURN round(v, 2);
+END $$;
+
+-- Rubros de un tipo de renta con su valor sobre la base imponible (RegistroPropiedadRubroCT).
+CREATE FUNCTION rentas_consulta_rubro(par_tipo_id integer, par_base numeric)
+RETURNS TABLE (tipo_rubro varchar, rubro_id integer, rubro varchar, valor numeric, es_titulo boolean, tipo_valor varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_rubro, d.rubro_id, d.rubro, rentas_valor_rubro(d.rubro_id, par_base), d.es_titulo, d.tipo_valor
+    FROM rentas_tipo_rubros_detalle d JOIN rentas_tipo_rubros t ON t.tipo_id = d.tipo_id
+    WHERE d.tipo_id = par_tipo_id ORDER BY d.rubro_id
+$$;
+
+CREATE FUNCTION syrafen_rentas_registro_propiedad_consulta_rubro(base_imponible numeric)
+RETURNS TABLE (tipo_rubro varchar, rubro_id integer, rubro varchar, valor numeric, es_titulo boolean, tipo_valor varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_consulta_rubro(2, base_imponible)
+$$;
+
+CREATE FUNCTION syrafen_rentas_alcabalas_utilidad_consulta_rubro(par_tipo_rubro integer, par_base_imponible numeric)
+RETURNS TABLE (tipo_rubro varchar, rubro_id integer, rubro varchar, valor numeric, es_titulo boolean, tipo_valor varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_consulta_rubro($1, $2)
+$$;
+
+CREATE FUNCTION syrafen_rentas_patentes_activos_consulta_rubro(par_tipo_rubro integer, par_base_imponible numeric)
+RETURNS TABLE (tipo_rubro varchar, rubro_id integer, rubro varchar, valor numeric, es_titulo boolean, tipo_valor varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_consulta_rubro($1, $2)
+$$;
+
+CREATE FUNCTION syrafen_rentas_multas_varios_consulta_rubro(par_tipo_rubro integer, par_base_imponible numeric)
+RETURNS TABLE (tipo_rubro varchar, rubro_id integer, rubro varchar, valor numeric, es_titulo boolean, tipo_valor varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_consulta_rubro($1, $2)
+$$;
