@@ -34,6 +34,30 @@ LANGUAGE sql STABLE AS $$
     FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id ORDER BY a.ano_id
 $$;
 
+CREATE FUNCTION syrafen_general_iva_obtener()
+RETURNS SETOF general_iva LANGUAGE sql STABLE AS $$
+    SELECT * FROM general_iva ORDER BY porcentaje, iva_id
+$$;
+
+CREATE FUNCTION syrafen_general_descuento_obtener()
+RETURNS SETOF general_descuento LANGUAGE sql STABLE AS $$
+    SELECT * FROM general_descuento ORDER BY valor, descuento_id
+$$;
+
+-- De avaluo (copia; al integrar queda la del dueño)
+
+CREATE FUNCTION syrafen_avaluos_certificacion_obtener_por_solicitud_numero(par_solicitud_numero integer)
+RETURNS SETOF avaluos_certificacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM avaluos_certificacion WHERE solicitud_numero = par_solicitud_numero ORDER BY certificacion_id
+$$;
+
+-- Contribución de mejoras emitida al lote en ese año (0 si no la tiene).
+CREATE FUNCTION syrafen_avaluo_emision_anual_obtener_valor_mejora_por_lote_id_ano_id(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT coalesce(sum(coalesce(mejoras, 0) + coalesce(mejoras2, 0)), 0) FROM avaluo_emision_anual_cabecera
+    WHERE lote_id = par_lote_id AND ano_id = par_ano_id
+$$;
+
 -- Contribuyentes ---------------------------------------------------------------------------------
 
 CREATE FUNCTION syrafen_rentas_contribuyentes_ingresar(par_tipo_documento_id integer, par_documento varchar,
@@ -410,4 +434,270 @@ CREATE FUNCTION syrafen_rentas_multas_varios_consulta_rubro(par_tipo_rubro integ
 RETURNS TABLE (tipo_rubro varchar, rubro_id integer, rubro varchar, valor numeric, es_titulo boolean, tipo_valor varchar)
 LANGUAGE sql STABLE AS $$
     SELECT * FROM rentas_consulta_rubro($1, $2)
+$$;
+
+-- Liquidaciones: cabecera y rubros ----------------------------------------------------------------
+-- Cada cabecera guarda su valor (la suma que muestra la página), lo pagado y el saldo (valor - pagado);
+-- cada rubro guarda su valor y su saldo. La cabecera y sus rubros se escriben en una transacción del
+-- catálogo: -1 de cualquiera de ellas la deshace.
+
+-- Registro de la propiedad (tipo de renta 2). El número de guía no se repite.
+CREATE FUNCTION syrafen_rentas_registro_propiedad_ingresar(par_giua_numero integer, par_contribuyente_id integer,
+    par_fecha timestamp, par_detalle varchar, par_base_imponible numeric, par_valor numeric, par_valor_pagado numeric,
+    par_usuario integer, es_factura boolean)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_registro_propiedad WHERE giua_numero = par_giua_numero) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO rentas_registro_propiedad (giua_numero, contribuyente_id, fecha, detalle, base_imponible, valor, valor_pagado,
+        saldo, usuario, es_factura)
+    VALUES (par_giua_numero, par_contribuyente_id, par_fecha, coalesce(par_detalle, ''), par_base_imponible, par_valor,
+        coalesce(par_valor_pagado, 0), par_valor - coalesce(par_valor_pagado, 0), par_usuario, $9)
+    RETURNING registro_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+-- Subtotal del rubro: valor - descuento + IVA.
+CREATE FUNCTION syrafen_rentas_registro_propiedad_detalle_ingresar(par_registro_id integer, par_rubro_id integer,
+    par_valor_descuento numeric, par_valor_iva numeric, par_valor numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer; subtotal numeric := par_valor - coalesce(par_valor_descuento, 0) + coalesce(par_valor_iva, 0);
+BEGIN
+    INSERT INTO rentas_registro_propiedad_detalle (registro_id, rubro_id, valor, valor_iva, subtotal, valor_pagado, saldo, valor_descuento)
+    VALUES (par_registro_id, par_rubro_id, par_valor, coalesce(par_valor_iva, 0), subtotal, 0, subtotal, coalesce(par_valor_descuento, 0))
+    RETURNING registro_detalle_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+-- Multas (6) y títulos varios (7).
+CREATE FUNCTION syrafen_rentas_multas_varios_ingresar(par_contribuyente_id integer, par_detalle varchar, par_valor numeric,
+    par_valor_pagado numeric, par_usuario integer, par_tipo_renta integer, par_es_factura boolean)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer; pagado numeric := coalesce(par_valor_pagado, 0);
+BEGIN
+    INSERT INTO rentas_multas_varios (contribuyente_id, fecha, detalle, valor, valor_pagado, saldo, usuario, tipo_renta, es_factura,
+        costa, costa_pagada, costa_saldo, total, total_pagado, total_saldo)
+    VALUES (par_contribuyente_id, localtimestamp, coalesce(par_detalle, ''), par_valor, pagado, par_valor - pagado, par_usuario,
+        par_tipo_renta, par_es_factura, 0, 0, 0, par_valor, pagado, par_valor - pagado)
+    RETURNING registro_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+-- Subtotal del rubro: valor + IVA.
+CREATE FUNCTION syrafen_rentas_multas_varios_detalles_ingresar(par_registro_id integer, par_rubro_id integer, par_valor numeric,
+    par_valor_iva numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer; subtotal numeric := par_valor + coalesce(par_valor_iva, 0);
+BEGIN
+    INSERT INTO rentas_multas_varios_detalles (registro_id, rubro_id, valor, valor_pagado, saldo, valor_iva, subtotal)
+    VALUES (par_registro_id, par_rubro_id, par_valor, 0, subtotal, coalesce(par_valor_iva, 0), subtotal)
+    RETURNING registro_detalle_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+-- Interés por mora de una patente (4) o de activos totales (5) del año dado, sobre la base (el valor a
+-- pagar): la suma de los porcentajes mensuales de interés (emision_porcentaje_pago_interes, por año y
+-- número de mes) de cada mes o fracción de mora, hasta el mes en curso. La obligación del año vence en
+-- enero del año siguiente; para un contribuyente que inició sus actividades después, vence el mes
+-- siguiente al inicio de su primer establecimiento. Los permisos de funcionamiento (8) no causan interés.
+CREATE FUNCTION syrafen_rentas_patentes_activos_calculo_interes(par_tipo_renta_id integer, par_contribuyente_id integer,
+    par_ano integer, par_base_imponible numeric)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    WITH vence AS (
+        SELECT greatest(make_date(par_ano + 1, 1, 1),
+                        (SELECT date_trunc('month', min(fecha_inicio_actividades))::date + interval '1 month'
+                         FROM rentas_establecimientos WHERE contribuyente_id = par_contribuyente_id)) AS mes
+    )
+    SELECT CASE WHEN par_tipo_renta_id IN (4, 5) THEN
+        round(coalesce(par_base_imponible, 0) * coalesce(sum(i.porcentaje), 0) / 100, 2) ELSE 0 END
+    FROM emision_porcentaje_pago_interes i, vence
+    WHERE make_date(i.ano_id, i.numero, 1) >= vence.mes
+      AND make_date(i.ano_id, i.numero, 1) <= date_trunc('month', current_date)
+$$;
+
+-- Patentes (4), activos totales (5) y permisos de funcionamiento (8): uno por contribuyente, tipo y
+-- año; 0 cuando ya está registrado. Guarda el interés por mora del valor y el total (valor + interés).
+CREATE FUNCTION syrafen_rentas_patentes_activos_ingresar(par_contribuyente_id integer, par_fecha timestamp,
+    par_detalle varchar, par_base_imponible numeric, par_valor numeric, par_valor_pagado numeric, par_activo_total numeric,
+    par_deducible numeric, par_usuario integer, par_tipo_renta integer, par_ano_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    nuevo integer;
+    pagado numeric := coalesce(par_valor_pagado, 0);
+    interes numeric := syrafen_rentas_patentes_activos_calculo_interes(par_tipo_renta, par_contribuyente_id, par_ano_id, par_valor);
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_patentes_activos WHERE contribuyente_id = par_contribuyente_id
+               AND tipo_renta = par_tipo_renta AND ano_id = par_ano_id) THEN
+        RETURN 0;
+    END IF;
+    INSERT INTO rentas_patentes_activos (contribuyente_id, detalle, valor, valor_pagado, saldo, activo_total, deducible,
+        base_imponible, usuario, fecha, tipo_renta, ano_id, interes, interes_pagado, interes_saldo, costa, costa_pagada,
+        costa_saldo, total, total_pagado, total_saldo)
+    VALUES (par_contribuyente_id, coalesce(par_detalle, ''), par_valor, pagado, par_valor - pagado, par_activo_total,
+        par_deducible, par_base_imponible, par_usuario, par_fecha, par_tipo_renta, par_ano_id, interes, 0, interes, 0, 0, 0,
+        par_valor + interes, pagado, par_valor + interes - pagado)
+    RETURNING registro_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+CREATE FUNCTION syrafen_rentas_patentes_activos_detalle_ingresar(par_registro_id integer, par_rubro_id integer, par_valor numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    INSERT INTO rentas_patentes_activos_detalles (registro_id, rubro_id, valor, valor_pagado, saldo)
+    VALUES (par_registro_id, par_rubro_id, par_valor, 0, par_valor)
+    RETURNING registro_detalle_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+-- Solo los establecimientos del contribuyente de la patente.
+CREATE FUNCTION syrafen_rentas_patentes_activos_establecimientos_ingresar(par_registro_id integer, par_establecimiento_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM rentas_patentes_activos p JOIN rentas_establecimientos e ON e.contribuyente_id = p.contribuyente_id
+                   WHERE p.registro_id = par_registro_id AND e.establecimiento_id = par_establecimiento_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO rentas_patentes_activos_establecimientos (registro_id, establecimiento_id)
+    VALUES (par_registro_id, par_establecimiento_id)
+    RETURNING patentes_activos_establecimientos_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- Alcabalas (1) y utilidades (3): una por certificado catastral y tipo de renta. Para la utilidad se
+-- calculan aquí las cifras intermedias (COOTAD, impuesto a las utilidades en la transferencia de predios):
+-- diferencia bruta = precio de venta - costo de adquisición; diferencia neta = diferencia bruta - mejoras;
+-- porcentaje aplicado = años transcurridos desde el año de adquisición (ano_venta) x porcentaje por año,
+-- hasta 100; diferencia entre = diferencia neta x porcentaje aplicado / 100 (lo que se deduce);
+-- utilidades = diferencia neta - diferencia entre (no menos de 0). El impuesto y el costo administrativo
+-- son los rubros de la liquidación.
+CREATE FUNCTION syrafen_rentas_alcabalas_utilidad_ingresar(par_certificacion_id integer, par_lote_id integer,
+    par_contribuyente_id integer, par_fecha timestamp, par_detalle varchar, par_base_imponible numeric, par_valor numeric,
+    par_valor_pagado numeric, par_parroquia varchar, par_canton varchar, par_usuario integer, par_tipo_renta integer,
+    par_tercera_edad boolean, par_ano_venta integer, par_precio_venta numeric, par_costo_adquisicion numeric,
+    par_diferencia_bruta numeric, par_mejoras numeric, par_diferencia_neta numeric, par_porcentaje_ano_transcurrido numeric,
+    par_porcentaje_aplicado numeric, par_diferencia_entre numeric, par_utilidades numeric, par_impuesto_utilidades numeric,
+    par_costo_administrativo numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    nuevo integer;
+    pagado numeric := coalesce(par_valor_pagado, 0);
+    bruta numeric := 0; neta numeric := 0; aplicado numeric := 0; entre numeric := 0; utilidad numeric := 0;
+BEGIN
+    IF EXISTS (SELECT 1 FROM rentas_alcabalas_utilidad WHERE certificacion_id = par_certificacion_id AND tipo_renta = par_tipo_renta) THEN
+        RETURN -1;
+    END IF;
+    IF par_tipo_renta = 3 THEN
+        bruta := coalesce(par_precio_venta, 0) - coalesce(par_costo_adquisicion, 0);
+        neta := bruta - coalesce(par_mejoras, 0);
+        aplicado := least(100, greatest(0, extract(year FROM par_fecha)::integer - par_ano_venta) * coalesce(par_porcentaje_ano_transcurrido, 0));
+        entre := round(neta * aplicado / 100, 2);
+        utilidad := greatest(0, neta - entre);
+    END IF;
+    INSERT INTO rentas_alcabalas_utilidad (certificacion_id, lote_id, contribuyente_id, fecha, detalle, base_imponible, valor,
+        valor_pagado, saldo, parroquia, canton, usuario, tipo_renta, tercera_edad, ano_venta, precio_venta, costo_adquisicion,
+        diferencia_bruta, mejoras, diferencia_neta, porcentaje_ano_transcurrido, porcentaje_aplicado, diferencia_entre,
+        utilidades, impuesto_utilidades, costo_administrativo)
+    VALUES (par_certificacion_id, par_lote_id, par_contribuyente_id, par_fecha, coalesce(par_detalle, ''), par_base_imponible,
+        par_valor, pagado, par_valor - pagado, par_parroquia, par_canton, par_usuario, par_tipo_renta, coalesce(par_tercera_edad, false),
+        coalesce(par_ano_venta, 0), coalesce(par_precio_venta, 0), coalesce(par_costo_adquisicion, 0), bruta, coalesce(par_mejoras, 0),
+        neta, coalesce(par_porcentaje_ano_transcurrido, 0), aplicado, entre, utilidad, coalesce(par_impuesto_utilidades, 0),
+        coalesce(par_costo_administrativo, 0))
+    RETURNING registro_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+CREATE FUNCTION syrafen_rentas_alcabalas_utilidad_detalle_ingresar(par_registro_id integer, par_rubro_id integer, par_valor numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    INSERT INTO rentas_alcabalas_utilidad_detalle (registro_id, rubro_id, valor, valor_pagado, saldo)
+    VALUES (par_registro_id, par_rubro_id, par_valor, 0, par_valor)
+    RETURNING registro_detalle_id INTO nuevo;
+    RETURN nuevo;
+EXCEPTION WHEN foreign_key_violation THEN
+    RETURN -1;
+END $$;
+
+-- Liquidación ya registrada con ese certificado y tipo de renta (NULL si no la hay).
+CREATE FUNCTION syrafen_rentas_alcabalas_utilidad_obtener_por_certificado_tipo_renta(par_certificado_id integer, par_tipo_renta integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT min(registro_id) FROM rentas_alcabalas_utilidad WHERE certificacion_id = par_certificado_id AND tipo_renta = par_tipo_renta
+$$;
+
+-- Consulta de liquidaciones -----------------------------------------------------------------------
+
+-- Cada rubro de las liquidaciones registradas entre dos fechas (días completos), de un usuario (0: de
+-- todos) y un tipo de renta (0: de todos); la patente suma su interés como un rubro más. Número de guía:
+-- el del registro de la propiedad o el del certificado de alcabalas y utilidades.
+CREATE FUNCTION syrafen_rentas_otros_consulta_liquidaciones(fecha_liquidacion_inicil timestamp, fecha_liquidacion_final timestamp,
+    usuario_id integer, tipo_liquidacion integer)
+RETURNS TABLE (registro_id integer, tipo_id integer, contributente_id integer, tipo_rubro varchar, documento varchar, nombre varchar,
+    giua_numero integer, fecha timestamp, detalle varchar, rubro varchar, valor numeric, saldo numeric, ano integer)
+LANGUAGE sql STABLE AS $$
+    SELECT l.registro_id, l.tipo_id, c.contributente_id, t.tipo_rubro, c.documento, c.nombre, l.giua_numero, l.fecha, l.detalle,
+        l.rubro, l.valor, l.saldo, l.ano
+    FROM (
+        SELECT h.registro_id, 2 AS tipo_id, h.contribuyente_id, h.giua_numero, h.fecha, h.detalle, r.rubro, d.subtotal AS valor,
+            d.saldo, NULL::integer AS ano, h.usuario, d.registro_detalle_id AS orden
+        FROM rentas_registro_propiedad h JOIN rentas_registro_propiedad_detalle d ON d.registro_id = h.registro_id
+        JOIN rentas_tipo_rubros_detalle r ON r.rubro_id = d.rubro_id
+        UNION ALL
+        SELECT h.registro_id, h.tipo_renta, h.contribuyente_id, h.certificacion_id, h.fecha, h.detalle, r.rubro, d.valor, d.saldo,
+            NULL, h.usuario, d.registro_detalle_id
+        FROM rentas_alcabalas_utilidad h JOIN rentas_alcabalas_utilidad_detalle d ON d.registro_id = h.registro_id
+        JOIN rentas_tipo_rubros_detalle r ON r.rubro_id = d.rubro_id
+        UNION ALL
+        SELECT h.registro_id, h.tipo_renta, h.contribuyente_id, 0, h.fecha, h.detalle, r.rubro, d.valor, d.saldo, h.ano_id,
+            h.usuario, d.registro_detalle_id
+        FROM rentas_patentes_activos h JOIN rentas_patentes_activos_detalles d ON d.registro_id = h.registro_id
+        JOIN rentas_tipo_rubros_detalle r ON r.rubro_id = d.rubro_id
+        UNION ALL
+        SELECT h.registro_id, h.tipo_renta, h.contribuyente_id, 0, h.fecha, h.detalle, 'INTERÉS', h.interes, h.interes_saldo, h.ano_id,
+            h.usuario, 2147483647
+        FROM rentas_patentes_activos h WHERE h.interes > 0
+        UNION ALL
+        SELECT h.registro_id, h.tipo_renta, h.contribuyente_id, 0, h.fecha, h.detalle, r.rubro, d.subtotal, d.saldo, NULL,
+            h.usuario, d.registro_detalle_id
+        FROM rentas_multas_varios h JOIN rentas_multas_varios_detalles d ON d.registro_id = h.registro_id
+        JOIN rentas_tipo_rubros_detalle r ON r.rubro_id = d.rubro_id
+    ) l
+    JOIN rentas_contribuyentes c ON c.contributente_id = l.contribuyente_id
+    JOIN rentas_tipo_rubros t ON t.tipo_id = l.tipo_id
+    WHERE l.fecha::date BETWEEN fecha_liquidacion_inicil::date AND fecha_liquidacion_final::date
+      AND ($3 = 0 OR l.usuario = $3) AND ($4 = 0 OR l.tipo_id = $4)
+    ORDER BY l.fecha::date, l.tipo_id, l.registro_id, l.orden
+$$;
+
+-- Usuarios con permiso en alguna página de rentas; primero 'TODOS' (id 0, la consulta no filtra por usuario).
+CREATE FUNCTION syrafen_rentas_obtener_usuario_de_rentas()
+RETURNS TABLE (usuario_id integer, usuario_name varchar) LANGUAGE sql STABLE AS $$
+    SELECT 0, 'TODOS'::varchar
+    UNION ALL
+    SELECT * FROM (
+        SELECT DISTINCT m.usuario_id, u.username::varchar
+        FROM usuario_permisos p
+        JOIN usuario_formulario_ruta r ON r.formulario_ruta_id = p.formulario_ruta_id
+        JOIN usuario_contenedor c ON c.contenedor_id = r.contenedor_id AND c.contenedor = 'rentas'
+        JOIN aspnet_membership m ON m.usuario_id = p.usuario_id
+        JOIN aspnet_users u ON u.userid = m.userid
+        WHERE p.esta_activo) o
+    ORDER BY 1
 $$;

@@ -34,3 +34,7 @@ INSERT INTO rentas_codigos_ciiu (ciiu_codigo, descripcion, usuario) VALUES
     ('I5510.01', 'SERVICIOS DE ALOJAMIENTO EN HOTELES', 1),
     ('I5610.01', 'RESTAURANTES, CEVICHERÍAS, PICANTERÍAS Y CAFETERÍAS', 1),
     ('M6910.01', 'ACTIVIDADES JURÍDICAS', 1);
+
+-- Tarifas de IVA y descuentos que las liquidaciones de rentas ofrecen (tablas de general; ninguna página las ingresa).
+INSERT INTO general_iva (descripcion, porcentaje) VALUES ('IVA 0%', 0), ('IVA 15%', 15);
+INSERT INTO general_descuento (descripcion, valor) VALUES ('SIN DESCUENTO', 0), ('TERCERA EDAD', 50), ('DISCAPACIDAD', 50);

@@ -79,3 +79,8 @@ function rentasSuma(tabla, celda) {
     for (var i = 0; i < celdas.length; i++) total += rentasNumero(celdas[i].textContent);
     return total;
 }
+
+// Validadores de la página antes de enviarla con un botón que no los dispara.
+function rentasValido() {
+    return typeof Page_ClientValidate != 'function' || Page_ClientValidate();
+}
