@@ -42,17 +42,18 @@ function rentasElegir(oculto, caja, id, texto) {
     rentasControl(caja).value = texto;
 }
 
-// Filas de rubros de una liquidación (tabla de la página, id tabla): cada fila lleva el id del rubro
-// en la celda RubroID; celdas es el HTML de las demás celdas.
-function rentasAgregarFila(tabla, rubroId, celdas) {
+// Filas de una liquidación (tabla de la página, id tabla): cada fila lleva su id en la celda con id
+// idCelda (RubroID si no se da); celdas es el HTML de las demás celdas.
+function rentasAgregarFila(tabla, id, celdas, idCelda) {
+    idCelda = idCelda || 'RubroID';
     var cuerpo = document.getElementById(tabla).tBodies[0];
     var filas = cuerpo.rows;
     for (var i = 0; i < filas.length; i++) {
-        if (filas[i].querySelector('#RubroID').textContent == rubroId) { alert('El rubro ya está en la lista.'); return null; }
+        if (filas[i].querySelector('#' + idCelda).textContent == id) { alert('Ya está en la lista.'); return null; }
     }
     var fila = cuerpo.insertRow(-1);
     fila.innerHTML = "<td><a href='#' onclick='return rentasQuitarFila(this);'>Quitar</a></td>" +
-        "<td id='RubroID' style='display:none;'>" + rubroId + "</td>" + celdas;
+        "<td id='" + idCelda + "' style='display:none;'>" + id + "</td>" + celdas;
     return fila;
 }
 
