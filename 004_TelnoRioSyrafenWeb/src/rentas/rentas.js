@@ -76,7 +76,7 @@ function rentasCambiarValor(enlace) {
 }
 
 function rentasSuma(tabla, celda) {
-    var total = 0, celdas = document.getElementById(tabla).querySelectorAll('tbody td#' + celda);
+    var total = 0, celdas = document.getElementById(tabla).querySelectorAll('tbody #' + celda);
     for (var i = 0; i < celdas.length; i++) total += rentasNumero(celdas[i].textContent);
     return total;
 }
