@@ -4,6 +4,7 @@
 // Registered in web.config/app.config under <system.data><DbProviderFactories> with the
 // invariant name "Npgsql.EF4", which is also the SSDL's Provider attribute.
 using System;
+using System.Data;
 using System.Data.Common;
 using System.Data.Common.CommandTrees;
 using System.Data.Metadata.Edm;
@@ -63,7 +64,7 @@ namespace Stubs.EF4
             // so PostgreSQL folds the names to lower case as it did when the functions were created.
             command.CommandText = "SELECT * FROM " + (string.IsNullOrEmpty(schema) ? "" : schema + ".") + name + "("
                 + string.Join(", ", function.Parameters.Select(p => "CAST(@" + p.Name + " AS " + p.TypeUsage.EdmType.Name + ")")) + ")";
-            return CreateCommandDefinition(command);
+            return CreateCommandDefinition(new BufferedCommand(command));
         }
 
         protected override string GetDbProviderManifestToken(DbConnection connection) { return "15"; }
@@ -104,5 +105,49 @@ namespace Stubs.EF4
         {
             throw new System.Data.ProviderIncompatibleException("NpgsqlEF4 provides no " + informationType);
         }
+    }
+
+    // The procedures ran on SQL Server with several readers open on one connection: a catalog calls the next
+    // procedure while it still reads the rows of the last. Npgsql runs one command at a time on a connection,
+    // so each result is read in full and handed to EF from memory.
+    public sealed class BufferedCommand : DbCommand, ICloneable
+    {
+        private readonly NpgsqlCommand command;
+
+        public BufferedCommand(NpgsqlCommand command) { this.command = command; }
+
+        public object Clone() { return new BufferedCommand(command.Clone()); }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            DataTable table = new DataTable();
+            using (DbDataReader reader = command.ExecuteReader(behavior & ~CommandBehavior.SequentialAccess))
+            {
+                // A function that returns void answers one column of type void (DBNull here).
+                for (int i = 0; i < reader.FieldCount; i++)
+                    table.Columns.Add(reader.GetName(i), reader.GetFieldType(i) == typeof(DBNull) ? typeof(object) : reader.GetFieldType(i));
+                object[] values = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    reader.GetValues(values);
+                    table.Rows.Add(values);
+                }
+            }
+            return table.CreateDataReader();
+        }
+
+        public override string CommandText { get { return command.CommandText; } set { command.CommandText = value; } }
+        public override int CommandTimeout { get { return command.CommandTimeout; } set { command.CommandTimeout = value; } }
+        public override CommandType CommandType { get { return command.CommandType; } set { command.CommandType = value; } }
+        public override UpdateRowSource UpdatedRowSource { get { return command.UpdatedRowSource; } set { command.UpdatedRowSource = value; } }
+        public override bool DesignTimeVisible { get; set; }
+        protected override DbConnection DbConnection { get { return command.Connection; } set { command.Connection = (NpgsqlConnection)value; } }
+        protected override DbTransaction DbTransaction { get { return command.Transaction; } set { command.Transaction = (NpgsqlTransaction)value; } }
+        protected override DbParameterCollection DbParameterCollection { get { return command.Parameters; } }
+        protected override DbParameter CreateDbParameter() { return command.CreateParameter(); }
+        public override void Cancel() { command.Cancel(); }
+        public override int ExecuteNonQuery() { return command.ExecuteNonQuery(); }
+        public override object ExecuteScalar() { return command.ExecuteScalar(); }
+        public override void Prepare() { command.Prepare(); }
     }
 }
