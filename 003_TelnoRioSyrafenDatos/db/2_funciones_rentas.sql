@@ -10,13 +10,6 @@
 
 -- De construccion (copia; al integrar queda la del dueño)
 
-CREATE FUNCTION syrafen_catastro_tipo_documento_obtener(par_documento varchar)
-RETURNS TABLE(tipo_doc_id integer, documento varchar) LANGUAGE sql STABLE AS $$
-    SELECT t.tipo_doc_id, t.documento FROM catastro_tipos_documento t
-    WHERE strpos(lower(t.documento), lower(coalesce(par_documento, ''))) > 0
-    ORDER BY t.documento, t.tipo_doc_id
-$$;
-
 -- De lotes (copia; al integrar queda la del dueño)
 
 -- ObtenerId_Lote_por_Catastro: id del lote de ese código, NULL (0) cuando no tiene lote.

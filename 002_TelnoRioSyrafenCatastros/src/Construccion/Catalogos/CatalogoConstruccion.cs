@@ -463,7 +463,7 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
 
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultado = contexto.syrafen_construccion_estructura_material_periodo_obtenerPorIDEstructuraIDMaterial(par_estructuraID, par_materialID).ToList();
+                var par_resultado = contexto.syrafen_construccion_estructura_material_periodo_obtenerPorIDEstructuraIDMaterial(par_estructuraID, par_materialID);
 
                 foreach (var item in par_resultado)
                 {
@@ -568,18 +568,18 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             List<Bloque> lista = new List<Bloque>();
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultado = contexto.syrafen_construccion_bloque_obtener_por_id_lote(par_id_lote, par_ano_id).ToList();
+                var par_resultado = contexto.syrafen_construccion_bloque_obtener_por_id_lote(par_id_lote, par_ano_id);
 
                 foreach (var bloque in par_resultado)
                 {
                     List<Pisos> ListaPisos = new List<Pisos>();
-                    var par_resultadoPiso = contexto.syrafen_construccion_piso_obtener_por_id_bloque(bloque.bloque_id).ToList();
+                    var par_resultadoPiso = contexto.syrafen_construccion_piso_obtener_por_id_bloque(bloque.bloque_id);
 
                     foreach (var piso in par_resultadoPiso)
                     {
 
                         List<PisoMaterialesEstructura> pisoMaterialesEstructura = new List<PisoMaterialesEstructura>();
-                        var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(piso.piso_id).ToList();
+                        var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(piso.piso_id);
                         foreach (var item in par_resultadoPisoMaterialesEstructura)
                         {
                             ConstruccionEstructuraMateriales constEstructura = new ConstruccionEstructuraMateriales();
@@ -667,12 +667,12 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             decimal par_saldo = 0;
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultado = contexto.syrafen_construccion_bloque_obtener_por_id_lote(par_id_lote, par_ano_id).ToList();
+                var par_resultado = contexto.syrafen_construccion_bloque_obtener_por_id_lote(par_id_lote, par_ano_id);
 
                 foreach (var bloque in par_resultado)
                 {
                     List<Pisos> ListaPisos = new List<Pisos>();
-                    var par_resultadoPiso = contexto.syrafen_construccion_piso_obtener_por_id_bloque(bloque.bloque_id).ToList();
+                    var par_resultadoPiso = contexto.syrafen_construccion_piso_obtener_por_id_bloque(bloque.bloque_id);
 
                     foreach (var piso in par_resultadoPiso)
                     {
@@ -721,18 +721,18 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             Bloque salida = new Bloque();
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultado = contexto.syrafen_construccion_bloque_obtener_por_id_bloque(par_id_bloque).ToList();
+                var par_resultado = contexto.syrafen_construccion_bloque_obtener_por_id_bloque(par_id_bloque);
 
                 foreach (var bloque in par_resultado)
                 {
                     List<Pisos> ListaPisos = new List<Pisos>();
-                    var par_resultadoPiso = contexto.syrafen_construccion_piso_obtener_por_id_bloque(bloque.bloque_id).ToList();
+                    var par_resultadoPiso = contexto.syrafen_construccion_piso_obtener_por_id_bloque(bloque.bloque_id);
 
                     foreach (var piso in par_resultadoPiso)
                     {
 
                         List<PisoMaterialesEstructura> pisoMaterialesEstructura = new List<PisoMaterialesEstructura>();
-                        var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(piso.piso_id).ToList();
+                        var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(piso.piso_id);
                         foreach (var item in par_resultadoPisoMaterialesEstructura)
                         {
                             ConstruccionEstructuraMateriales constEstructura = new ConstruccionEstructuraMateriales();
@@ -909,12 +909,12 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
                 //Obtengo los Pisos del Bloque
-                var par_resultado = contexto.syrafen_construccion_piso_obtener_por_id_bloque(par_id_bloque).ToList();
+                var par_resultado = contexto.syrafen_construccion_piso_obtener_por_id_bloque(par_id_bloque);
 
                 foreach (var piso in par_resultado)
                 {
                     List<PisoMaterialesEstructura> pisoMaterialesEstructura = new List<PisoMaterialesEstructura>();
-                    var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(piso.piso_id).ToList();
+                    var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(piso.piso_id);
                     foreach (var item in par_resultadoPisoMaterialesEstructura)
                     {
                         ConstruccionEstructuraMateriales constEstructura = new ConstruccionEstructuraMateriales();
@@ -978,7 +978,7 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             Pisos salida = new Pisos();
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultado = contexto.syrafen_construccion_piso_obtener_por_id_piso(par_id_piso).ToList();
+                var par_resultado = contexto.syrafen_construccion_piso_obtener_por_id_piso(par_id_piso);
 
                 foreach (var item in par_resultado)
                 {
@@ -1132,7 +1132,7 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             List<PisoMaterialesEstructura> lista = new List<PisoMaterialesEstructura>();
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(par_id_piso).ToList();
+                var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(par_id_piso);
                 foreach (var item in par_resultadoPisoMaterialesEstructura)
                 {
                     ConstruccionEstructuraMateriales constEstructura = new ConstruccionEstructuraMateriales();
@@ -1181,7 +1181,7 @@ namespace TelnoRio.Syrafen.Catastros.Construccion.Catalogos
             PisoMaterialesEstructura salida = new PisoMaterialesEstructura();
             using (syrafenEntities1 contexto = new syrafenEntities1())
             {
-                var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_PisoMaterialesEstructura(par_id_piso_materiales_estructura).ToList();
+                var par_resultadoPisoMaterialesEstructura = contexto.syrafen_construccion_piso_materiales_estructuras_obtener_por_id_PisoMaterialesEstructura(par_id_piso_materiales_estructura);
                 foreach (var item in par_resultadoPisoMaterialesEstructura)
                 {
                     ConstruccionEstructuraMateriales constEstructura = new ConstruccionEstructuraMateriales();
