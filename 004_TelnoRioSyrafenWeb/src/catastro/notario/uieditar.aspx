@@ -1,0 +1,10 @@
+<%@ Page Title="Editar: notario" Language="C#" AutoEventWireup="true" CodeBehind="uieditar.aspx.cs" Inherits="TelnoRio.Syrafen.Web.catastro.notario.uieditar" MasterPageFile="~/Formularios.Master" %>
+<asp:Content ContentPlaceHolderID="seccionRutaFormulario" runat="server">Catastro &gt; <a href="/catastro/notario/uinotario.aspx">Notarios</a></asp:Content>
+<asp:Content ContentPlaceHolderID="seccionTituloFormulario" runat="server">Editar: notario</asp:Content>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">
+    <asp:ValidationSummary ID="vsResumen" runat="server" />
+    <asp:HiddenField ID="hdNotarioId" runat="server" />
+    <p><asp:Label ID="lblNotario" runat="server" AssociatedControlID="txtApellidos" Text="Apellidos:" /> <asp:TextBox ID="txtApellidos" runat="server" /> <asp:RequiredFieldValidator ID="rfvNotaria" runat="server" ControlToValidate="txtApellidos" ErrorMessage="Ingrese los apellidos" Text="*" /></p>
+    <p><asp:Label ID="lblNombres" runat="server" AssociatedControlID="txtNombres" Text="Nombres:" /> <asp:TextBox ID="txtNombres" runat="server" /> <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtNombres" ErrorMessage="Ingrese los nombres" Text="*" /></p>
+    <p><asp:Button ID="btnEditar" runat="server" Text="Guardar cambios" OnClick="btnEditar_Click" /></p>
+</asp:Content>
