@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Catalogos;
+using TelnoRio.Syrafen.Catastros.Entidades;
 
 namespace TelnoRio.Syrafen.Web.catastro.pendiente
 {
@@ -18,10 +21,32 @@ namespace TelnoRio.Syrafen.Web.catastro.pendiente
         }
 
         /// <summary>
-        /// Has an empty body and is never called from this page.
+        /// Lists the slopes whose name contains the typed text (an empty box lists them all).
         /// </summary>
         private void Buscar()
         {
+            StringBuilder tabla = new StringBuilder();
+            tabla.Append("<table id='tbPendiente' class='tbbusqueda'><thead><tr>");
+            tabla.Append("<th>PendienteId</th><th>Pendiente</th><th>Porcentaje</th>");
+            tabla.Append("</tr></thead>");
+            tabla.Append("<tbody>");
+            List<Pendiente> lista = CatalogoCatastro.ListaPendiente(txtPendiente.Text);
+            foreach (Pendiente entity in lista)
+            {
+                tabla.Append("<tr>");
+                tabla.Append("<td>" + entity.PendienteId + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(entity.Descripcion) + "</td>");
+                tabla.Append("<td>" + entity.Porcentaje + "</td>");
+                tabla.Append("</tr>");
+            }
+            tabla.Append("</tbody>");
+            tabla.Append("</table>");
+            ltPendiente.Text = tabla.ToString();
+        }
+
+        protected void btnBuscar_Click(object sender, EventArgs e)
+        {
+            Buscar();
         }
     }
 }
