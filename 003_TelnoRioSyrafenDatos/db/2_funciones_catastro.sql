@@ -6,11 +6,6 @@
 --   _eliminar devuelve el id, -1 cuando el registro está relacionado (no se borra), 0 cuando el id no existe;
 --   _obtener(texto) lista los que contienen el texto (vacío: todos), ordenados por nombre.
 
--- Estados de piso (tabla de construccion): como en su 1_tablas_construccion.sql, fecha, accion y usuario quedan libres
--- (la copia de sus funciones, al final, no los llena).
-ALTER TABLE construccion_piso_estado ALTER COLUMN fecha SET DEFAULT localtimestamp, ALTER COLUMN fecha DROP NOT NULL,
-    ALTER COLUMN accion DROP NOT NULL, ALTER COLUMN usuario DROP NOT NULL;
-
 -- syrafenEntities (CatalogoCatastro)
 
 -- Parroquias; relacionadas: catastro_lotes.parroquia_id.
@@ -592,57 +587,6 @@ $$;
 
 -- De construccion (copia; al integrar queda la del dueño)
 -- Estados de piso (porcentaje: parte del valor que conserva un piso en ese estado, de 0 a 100)
-
-CREATE FUNCTION syrafen_construccion_piso_estado_obtener(par_estado varchar)
-RETURNS TABLE(estado_id integer, estado varchar, usuario_id integer, porcentaje numeric) LANGUAGE sql STABLE AS $$
-    SELECT e.estado_id, e.estado, e.usuario_id, e.porcentaje FROM construccion_piso_estado e
-    WHERE strpos(lower(e.estado), lower(coalesce(par_estado, ''))) > 0
-    ORDER BY e.estado, e.estado_id
-$$;
-
-CREATE FUNCTION syrafen_construccion_piso_estado_obtener_por_id(par_estado_id integer)
-RETURNS TABLE(estado_id integer, estado varchar, usuario_id integer, porcentaje numeric) LANGUAGE sql STABLE AS $$
-    SELECT e.estado_id, e.estado, e.usuario_id, e.porcentaje FROM construccion_piso_estado e WHERE e.estado_id = par_estado_id
-$$;
-
-CREATE FUNCTION syrafen_construccion_pido_estado_ingresar(par_estado varchar, par_usuario_id integer, par_porcentaje numeric)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE nuevo integer;
-BEGIN
-    IF EXISTS (SELECT 1 FROM construccion_piso_estado e WHERE lower(btrim(e.estado)) = lower(btrim(par_estado))) THEN
-        RETURN -1;
-    END IF;
-    INSERT INTO construccion_piso_estado (estado, usuario_id, porcentaje) VALUES (btrim(par_estado), par_usuario_id, par_porcentaje)
-    RETURNING estado_id INTO nuevo;
-    RETURN nuevo;
-END $$;
-
-CREATE FUNCTION syrafen_construccion_piso_estado_modificar(par_estado varchar, par_estado_id integer, par_usuario_id integer, par_porcentaje numeric)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE filas integer;
-BEGIN
-    IF EXISTS (SELECT 1 FROM construccion_piso_estado e WHERE e.estado_id <> par_estado_id
-               AND lower(btrim(e.estado)) = lower(btrim(par_estado))) THEN
-        RETURN -1;
-    END IF;
-    UPDATE construccion_piso_estado SET estado = btrim(par_estado), usuario_id = par_usuario_id, porcentaje = par_porcentaje
-    WHERE estado_id = par_estado_id;
-    GET DIAGNOSTICS filas = ROW_COUNT;
-    RETURN filas;
-END $$;
-
--- Un estado que tiene pisos no se elimina (-1).
-CREATE FUNCTION syrafen_construccion_piso_estado_eliminar(par_estado_id integer, par_usuario_id integer)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE filas integer;
-BEGIN
-    IF EXISTS (SELECT 1 FROM construccion_pisos p WHERE p.estado_id = par_estado_id) THEN
-        RETURN -1;
-    END IF;
-    DELETE FROM construccion_piso_estado WHERE estado_id = par_estado_id;
-    GET DIAGNOSTICS filas = ROW_COUNT;
-    RETURN filas;
-END $$;
 
 -- De avaluo (copia; al integrar queda la del dueño)
 CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)

@@ -539,26 +539,7 @@ BEGIN
     WHERE pme.id = par_piso_materiales_estructura_id;
 END $$;
 
--- De catastro (copia; al integrar queda la del dueño)
-
--- CatalogoGeneral.ObtenerAnoPorId: el año con su periodo (AnoCt).
-CREATE FUNCTION syrafen_general_ano_obtener_por_id(par_ano_id integer)
-RETURNS TABLE(ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean) LANGUAGE sql STABLE AS $$
-    SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
-    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id
-    WHERE a.ano_id = par_ano_id
-$$;
-
 -- De avaluo (copia; al integrar queda la del dueño)
-
--- CatalogoAvaluo.ObtenerPeriodos: periodos cuyo nombre contiene el texto (vacío: todos).
-CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)
-RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido FROM avaluo_periodos p
-    WHERE strpos(lower(p.periodo), lower(coalesce(par_periodo, ''))) > 0
-    ORDER BY p.periodo, p.periodo_id
-$$;
 
 CREATE FUNCTION syrafen_avaluo_periodo_obtener_por_id(par_periodo_id integer)
 RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)

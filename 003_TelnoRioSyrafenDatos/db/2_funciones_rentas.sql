@@ -8,8 +8,6 @@
 -- 1 alcabalas, 2 registro de la propiedad, 3 utilidades, 4 patentes, 5 activos totales,
 -- 6 multas, 7 títulos varios, 8 permisos de funcionamiento.
 
--- De construccion (copia; al integrar queda la del dueño)
-
 -- De lotes (copia; al integrar queda la del dueño)
 
 -- ObtenerId_Lote_por_Catastro: id del lote de ese código, NULL (0) cuando no tiene lote.
@@ -19,13 +17,6 @@ RETURNS integer LANGUAGE sql STABLE AS $$
 $$;
 
 -- De catastro (copia; al integrar queda la del dueño)
-
-CREATE FUNCTION syrafen_general_ano_obtener()
-RETURNS TABLE (ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
-    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id ORDER BY a.ano_id
-$$;
 
 CREATE FUNCTION syrafen_general_iva_obtener()
 RETURNS SETOF general_iva LANGUAGE sql STABLE AS $$
