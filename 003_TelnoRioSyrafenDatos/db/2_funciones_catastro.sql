@@ -585,9 +585,6 @@ LANGUAGE sql STABLE AS $$
     FROM general_remuneracion_basica_unificada r WHERE r.remuneracion_id = par_remuneracion_id
 $$;
 
--- De construccion (copia; al integrar queda la del dueño)
--- Estados de piso (porcentaje: parte del valor que conserva un piso en ese estado, de 0 a 100)
-
 -- De avaluo (copia; al integrar queda la del dueño)
 CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)
 RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
