@@ -1,0 +1,190 @@
+-- avaluoEntities (CatalogoAvaluo): una función por procedimiento almacenado, con su nombre (en
+-- minúsculas) y sus parámetros en el orden del SSDL. Un código negativo es el rechazo que leen el
+-- catálogo y la página; 0 es "ninguna fila".
+
+-- Periodos de avalúo ---------------------------------------------------------------------------
+
+-- IngresarPeriodo: id del periodo nuevo; -1 cuando ya existe un periodo con ese nombre. Un periodo
+-- marcado como actual deja de serlo en los demás (uno solo es el actual).
+CREATE FUNCTION syrafen_avaluo_periodo_ingresar(par_periodo varchar, par_observacion varchar, par_esta_activo boolean, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_periodos WHERE lower(trim(periodo)) = lower(trim(par_periodo))) THEN
+        RETURN -1;
+    END IF;
+    IF par_esta_activo THEN
+        UPDATE avaluo_periodos SET esta_actual = false WHERE esta_actual;
+    END IF;
+    INSERT INTO avaluo_periodos (periodo, observacion, esta_actual, usuario_id, esta_emitido, fecha, accion, usuario)
+    VALUES (trim(par_periodo), coalesce(par_observacion, ''), coalesce(par_esta_activo, false), coalesce(par_usuario_id, 0),
+            false, localtimestamp, 'I', coalesce(par_usuario_id, 0)::text)
+    RETURNING periodo_id INTO v_id;
+    RETURN v_id;
+END $$;
+
+-- ModificarPeriodo: el id; -1 cuando otro periodo ya tiene ese nombre; 0 si el periodo no existe.
+CREATE FUNCTION syrafen_avaluo_periodo_modificar(par_periodo_id integer, par_periodo varchar, par_observacion varchar, par_esta_activo boolean, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM avaluo_periodos WHERE periodo_id = par_periodo_id) THEN
+        RETURN 0;
+    END IF;
+    IF EXISTS (SELECT 1 FROM avaluo_periodos WHERE lower(trim(periodo)) = lower(trim(par_periodo)) AND periodo_id <> par_periodo_id) THEN
+        RETURN -1;
+    END IF;
+    IF par_esta_activo THEN
+        UPDATE avaluo_periodos SET esta_actual = false WHERE esta_actual AND periodo_id <> par_periodo_id;
+    END IF;
+    UPDATE avaluo_periodos
+    SET periodo = trim(par_periodo), observacion = coalesce(par_observacion, ''), esta_actual = coalesce(par_esta_activo, false),
+        usuario_id = coalesce(par_usuario_id, usuario_id), fecha = localtimestamp, accion = 'M',
+        usuario = coalesce(par_usuario_id, usuario_id)::text
+    WHERE periodo_id = par_periodo_id;
+    RETURN par_periodo_id;
+END $$;
+
+-- EliminarPeriodo: 1 borrado; -2 el periodo es el actual; -1 está relacionado (años, avalúos de
+-- manzana, valores de material y estructura); 0 si no existe.
+CREATE FUNCTION syrafen_avaluo_periodo_eliminar(par_periodo_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_actual boolean;
+BEGIN
+    SELECT esta_actual INTO v_actual FROM avaluo_periodos WHERE periodo_id = par_periodo_id;
+    IF NOT FOUND THEN
+        RETURN 0;
+    END IF;
+    IF v_actual THEN
+        RETURN -2;
+    END IF;
+    IF EXISTS (SELECT 1 FROM general_ano WHERE periodo_id = par_periodo_id)
+       OR EXISTS (SELECT 1 FROM avaluo_manzanas WHERE periodo_id = par_periodo_id)
+       OR EXISTS (SELECT 1 FROM construccion_materiales_estructuras WHERE periodo_id = par_periodo_id) THEN
+        RETURN -1;
+    END IF;
+    DELETE FROM avaluo_periodos WHERE periodo_id = par_periodo_id;
+    RETURN 1;
+END $$;
+
+-- ObtenerPeriodos: los periodos cuyo nombre contiene el texto ('' = todos), por nombre.
+CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)
+RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido
+    FROM avaluo_periodos p
+    WHERE p.periodo ILIKE '%' || coalesce(par_periodo, '') || '%'
+    ORDER BY p.periodo, p.periodo_id
+$$;
+
+CREATE FUNCTION syrafen_avaluo_periodo_obtener_por_id(par_periodo_id integer)
+RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido
+    FROM avaluo_periodos p WHERE p.periodo_id = par_periodo_id
+$$;
+
+-- Avalúo de lotes: reglas de cálculo ----------------------------------------------------------
+-- Una manzana valorada en un periodo (avaluo_manzanas) tiene el valor por m2 de sus cuatro vías
+-- (via1..via4) y los recargos de lote esquinero y de tres frentes, en porcentaje. Cada lote de la
+-- manzana tiene, por año del periodo, su avalúo (avaluo_lotes) con sus propios valores de vía (al
+-- principio los de la manzana; 0 en una vía a la que el lote no da), sus recargos y su tipo:
+--   1 medianero, 2 esquinero (+ porcentaje_esquinero %), 3 tres frentes (+ porcentaje_tres_frentes %).
+-- valor (por m2) = la vía de mayor valor del lote x (1 + recargo del tipo / 100), redondeado a 2 decimales;
+-- total (avalúo del terreno) = valor x área del lote (catastro_lotes.area_m2), redondeado a 2 decimales.
+-- La base imponible de un lote en un año es ese total más el valor de su construcción: la suma de
+-- valor_area de los materiales y estructuras de los pisos activos de sus bloques activos del año.
+
+CREATE FUNCTION avaluo_lote_valor_unitario(par_via1 numeric, par_via2 numeric, par_via3 numeric, par_via4 numeric,
+    par_tipo_lote_id integer, par_porcentaje_esquinero numeric, par_porcentaje_tres_frentes numeric)
+RETURNS numeric LANGUAGE sql IMMUTABLE AS $$
+    SELECT round(greatest(coalesce(par_via1, 0), coalesce(par_via2, 0), coalesce(par_via3, 0), coalesce(par_via4, 0))
+        * (1 + CASE par_tipo_lote_id WHEN 2 THEN coalesce(par_porcentaje_esquinero, 0)
+                                    WHEN 3 THEN coalesce(par_porcentaje_tres_frentes, 0) ELSE 0 END / 100), 2)
+$$;
+
+CREATE FUNCTION avaluo_construccion_valor(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT coalesce(sum(pme.valor_area), 0)
+    FROM construccion_bloques b
+    JOIN construccion_pisos p ON p.bloque_id = b.bloque_id AND p.activo
+    JOIN construccion_piso_materiales_estructuras pme ON pme.piso_id = p.piso_id
+    WHERE b.lote_id = par_lote_id AND b.ano_id = par_ano_id AND b.activo
+$$;
+
+CREATE FUNCTION avaluo_base_imponible(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT coalesce((SELECT sum(al.total) FROM avaluo_lotes al WHERE al.lote_id = par_lote_id AND al.ano_id = par_ano_id), 0)
+         + avaluo_construccion_valor(par_lote_id, par_ano_id)
+$$;
+
+-- Crea el avalúo de un lote en cada año no emitido del periodo de la manzana valorada; devuelve el
+-- primer id creado (NULL si no creó ninguno).
+CREATE FUNCTION avaluo_lote_crear(par_manzana_id integer, par_lote_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer; v_primero integer;
+    m avaluo_manzanas%ROWTYPE; a record; v_area numeric;
+BEGIN
+    SELECT * INTO m FROM avaluo_manzanas WHERE manzana_id = par_manzana_id;
+    SELECT area_m2 INTO v_area FROM catastro_lotes WHERE lote_id = par_lote_id;
+    FOR a IN SELECT ano_id FROM general_ano WHERE periodo_id = m.periodo_id AND NOT emitido ORDER BY ano_id LOOP
+        CONTINUE WHEN EXISTS (SELECT 1 FROM avaluo_lotes WHERE lote_id = par_lote_id AND ano_id = a.ano_id);
+        INSERT INTO avaluo_lotes (manazana_id, lote_id, ano_id, angulo, tipo_lote_id, porcentaje_esquinero, porcentaje_tres_frentes,
+            valor, total, modificado, via1, via2, via3, via4, usuario_id)
+        VALUES (m.manzana_id, par_lote_id, a.ano_id, 0, 1, m.porcentaje_esquinero, m.porcentaje_tres_frentes,
+            avaluo_lote_valor_unitario(m.via1, m.via2, m.via3, m.via4, 1, m.porcentaje_esquinero, m.porcentaje_tres_frentes), 0,
+            false, m.via1, m.via2, m.via3, m.via4, coalesce(par_usuario_id, 0))
+        RETURNING avaluolote_id INTO v_id;
+        UPDATE avaluo_lotes SET total = round(valor * coalesce(v_area, 0), 2) WHERE avaluolote_id = v_id;
+        v_primero := coalesce(v_primero, v_id);
+    END LOOP;
+    RETURN v_primero;
+END $$;
+
+-- Lotes (activos en catastro) de una zona, sector y manzana, sin distinguir la propiedad horizontal.
+CREATE FUNCTION avaluo_lotes_de_manzana(par_zona varchar, par_sector varchar, par_manzana varchar)
+RETURNS TABLE(lote_id integer) LANGUAGE sql STABLE AS $$
+    SELECT l.lote_id FROM catastro_lotes l JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    WHERE c.activo AND c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana
+$$;
+
+-- Avalúo de lotes: búsquedas compartidas ------------------------------------------------------
+
+-- ObtenerAvaluoLotePor_Codigo_Catastral: el avalúo del lote con ese código en el año, con el área
+-- del lote y la descripción de las vías de su manzana (desc1..desc4).
+CREATE FUNCTION syrafen_catastro_avaluo_lote_obtener_por_zona_sector_manzana_ph(par_zona varchar, par_sector varchar, par_manzana varchar,
+    par_lote varchar, par_ph varchar, par_ano integer)
+RETURNS TABLE(avaluolote_id integer, manazana_id integer, lote_id integer, area_m2 numeric, ano_id integer, angulo integer,
+    tipo_lote_id integer, porcentaje_esquinero numeric, porcentaje_tres_frentes numeric, valor numeric, total numeric, modificado boolean,
+    via1 numeric, via2 numeric, via3 numeric, via4 numeric, desc1 varchar, desc2 varchar, desc3 varchar, desc4 varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT al.avaluolote_id, al.manazana_id, al.lote_id, l.area_m2, al.ano_id, al.angulo, al.tipo_lote_id, al.porcentaje_esquinero,
+        al.porcentaje_tres_frentes, al.valor, al.total, al.modificado, al.via1, al.via2, al.via3, al.via4,
+        coalesce(v1.descripcion, ''), coalesce(v2.descripcion, ''), coalesce(v3.descripcion, ''), coalesce(v4.descripcion, '')
+    FROM avaluo_lotes al
+    JOIN catastro_lotes l ON l.lote_id = al.lote_id
+    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    LEFT JOIN avaluo_manzanas m ON m.manzana_id = al.manazana_id
+    LEFT JOIN catastro_vias v1 ON v1.via_id = m.via1_id
+    LEFT JOIN catastro_vias v2 ON v2.via_id = m.via2_id
+    LEFT JOIN catastro_vias v3 ON v3.via_id = m.via3_id
+    LEFT JOIN catastro_vias v4 ON v4.via_id = m.via4_id
+    WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
+      AND al.ano_id = par_ano
+    ORDER BY c.activo DESC, al.avaluolote_id
+$$;
+
+-- ObtenerTotalAvaluoLote: avalúo del terreno del lote en el año (NULL, 0 para el llamador, si no hay).
+CREATE FUNCTION syrafen_avaluo_lote_obtener_total_por_lote_id(lote_id integer, ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT al.total FROM avaluo_lotes al
+    WHERE al.lote_id = syrafen_avaluo_lote_obtener_total_por_lote_id.lote_id AND al.ano_id = syrafen_avaluo_lote_obtener_total_por_lote_id.ano_id
+    ORDER BY al.avaluolote_id LIMIT 1
+$$;
+
+-- ObtenerAnosNoPagados_PorLoteID: los años con emisión del lote que no está pagada.
+CREATE FUNCTION syrafen_avaluo_emison_anual_obtener_anos_por_lote_id(par_lote_id integer)
+RETURNS TABLE(ano_id integer) LANGUAGE sql STABLE AS $$
+    SELECT e.ano_id FROM avaluo_emision_anual_cabecera e
+    WHERE e.lote_id = par_lote_id AND NOT e.esta_pagado
+    ORDER BY e.ano_id
+$$;
