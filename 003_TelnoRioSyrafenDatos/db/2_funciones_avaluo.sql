@@ -188,3 +188,174 @@ RETURNS TABLE(ano_id integer) LANGUAGE sql STABLE AS $$
     WHERE e.lote_id = par_lote_id AND NOT e.esta_pagado
     ORDER BY e.ano_id
 $$;
+
+-- Registro de rubros (los conceptos que se cobran) ----------------------------------------------
+
+-- IngresarRegistroRubro: id nuevo; -1 cuando ya existe un rubro con ese nombre.
+CREATE FUNCTION syrafen_avaluo_registro_rubros_ingresar(par_rubro varchar, par_es_valor boolean, par_es_porcentaje boolean,
+    par_aplica_descuento boolean, par_aplica_intereses boolean, par_usuario_id integer, tipo_rubro integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_registro_rubros WHERE lower(trim(rubro)) = lower(trim(par_rubro))) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO avaluo_registro_rubros (rubro, es_valor, es_porcentaje, aplica_descuento, aplica_intereses, tipo_id, usuario_id)
+    VALUES (trim(par_rubro), coalesce(par_es_valor, false), coalesce(par_es_porcentaje, false), coalesce(par_aplica_descuento, false),
+            coalesce(par_aplica_intereses, false), tipo_rubro, coalesce(par_usuario_id, 0))
+    RETURNING registro_rubros_id INTO v_id;
+    RETURN v_id;
+END $$;
+
+-- ModificarRegistroRubro: el id; -1 cuando otro rubro ya tiene ese nombre; 0 si no existe.
+CREATE FUNCTION syrafen_avaluo_registro_rubros_modificar(par_registro_rubro_id integer, par_rubro varchar, par_es_valor boolean,
+    par_es_porcentaje boolean, par_aplica_descuento boolean, par_aplica_intereses boolean, par_usuario_id integer, tipo_rubro integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_registro_rubros WHERE lower(trim(rubro)) = lower(trim(par_rubro))
+               AND registro_rubros_id <> par_registro_rubro_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE avaluo_registro_rubros
+    SET rubro = trim(par_rubro), es_valor = coalesce(par_es_valor, false), es_porcentaje = coalesce(par_es_porcentaje, false),
+        aplica_descuento = coalesce(par_aplica_descuento, false), aplica_intereses = coalesce(par_aplica_intereses, false),
+        tipo_id = tipo_rubro, usuario_id = coalesce(par_usuario_id, usuario_id)
+    WHERE registro_rubros_id = par_registro_rubro_id;
+    RETURN CASE WHEN FOUND THEN par_registro_rubro_id ELSE 0 END;
+END $$;
+
+-- EliminarRegistroRubro: 1 borrado; -1 cuando tiene valores por año (avaluo_rubro); 0 si no existe.
+CREATE FUNCTION syrafen_avaluo_registro_rubros_eliminar(par_registro_rubro_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_rubro WHERE registro_rubros_id = par_registro_rubro_id) THEN
+        RETURN -1;
+    END IF;
+    DELETE FROM avaluo_registro_rubros WHERE registro_rubros_id = par_registro_rubro_id;
+    RETURN CASE WHEN FOUND THEN 1 ELSE 0 END;
+END $$;
+
+CREATE FUNCTION syrafen_avaluo_registro_rubros_obtener_por_id(par_registro_rubro_id integer)
+RETURNS TABLE(registro_rubros_id integer, rubro varchar, es_valor boolean, es_porcentaje boolean, aplica_descuento boolean,
+    aplica_intereses boolean, tipo_id integer, usuario_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT r.registro_rubros_id, r.rubro, r.es_valor, r.es_porcentaje, r.aplica_descuento, r.aplica_intereses, r.tipo_id, r.usuario_id
+    FROM avaluo_registro_rubros r WHERE r.registro_rubros_id = par_registro_rubro_id
+$$;
+
+-- ObtenerRegistroRubro_PorRubro: los rubros cuyo nombre contiene el texto ('' = todos), por nombre.
+CREATE FUNCTION syrafen_avaluo_registro_rubros_obtener_por_nombre(par_rubro varchar)
+RETURNS TABLE(registro_rubros_id integer, rubro varchar, es_valor boolean, es_porcentaje boolean, aplica_descuento boolean,
+    aplica_intereses boolean, tipo_id integer, usuario_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT r.registro_rubros_id, r.rubro, r.es_valor, r.es_porcentaje, r.aplica_descuento, r.aplica_intereses, r.tipo_id, r.usuario_id
+    FROM avaluo_registro_rubros r WHERE r.rubro ILIKE '%' || coalesce(par_rubro, '') || '%'
+    ORDER BY r.rubro, r.registro_rubros_id
+$$;
+
+-- Obtener_Tipo_Rubro: los tipos de rubro (datos de referencia de 3_datos_avaluo.sql).
+CREATE FUNCTION syrafen_avaluo_tipo_rubros_obtener()
+RETURNS TABLE(tipo_id integer, tipo_rubro varchar) LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_id, t.tipo_rubro FROM avaluo_tipo_rubros t ORDER BY t.tipo_id
+$$;
+
+CREATE FUNCTION syrafen_avaluo_tipo_rubros_obtener_por_id(par_tipo_id integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_rubro FROM avaluo_tipo_rubros t WHERE t.tipo_id = par_tipo_id
+$$;
+
+-- Rubros: el valor de un rubro registrado en un año (porcentaje de la base imponible, o valor fijo) --
+
+-- IngresarRubro: id nuevo; -1 cuando el rubro ya tiene valor en ese año.
+CREATE FUNCTION syrafen_avaluo_rubro_ingresar(par_registro_rubros_id integer, par_valor numeric, par_ano_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_rubro WHERE registro_rubros_id = par_registro_rubros_id AND ano_id = par_ano_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO avaluo_rubro (registro_rubros_id, ano_id, valor, usuario_id)
+    VALUES (par_registro_rubros_id, par_ano_id, par_valor, coalesce(par_usuario_id, 0))
+    RETURNING rubro_id INTO v_id;
+    RETURN v_id;
+END $$;
+
+-- ModificarRubro: el id; -1 cuando otro valor del mismo rubro ya está en ese año; 0 si no existe.
+CREATE FUNCTION syrafen_avaluo_rubro_modificar(par_rubro_id integer, par_registro_rubros_id integer, par_valor numeric, par_ano_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_rubro WHERE registro_rubros_id = par_registro_rubros_id AND ano_id = par_ano_id AND rubro_id <> par_rubro_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE avaluo_rubro SET registro_rubros_id = par_registro_rubros_id, valor = par_valor, ano_id = par_ano_id,
+        usuario_id = coalesce(par_usuario_id, usuario_id)
+    WHERE rubro_id = par_rubro_id;
+    RETURN CASE WHEN FOUND THEN par_rubro_id ELSE 0 END;
+END $$;
+
+-- EliminarRubro: 1 borrado; -1 cuando ya se aplicó a algún lote (pre-emisión o emisión); 0 si no existe.
+CREATE FUNCTION syrafen_avaluo_rubro_eliminar(par_rubro_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_rubro_lote WHERE rubro_id = par_rubro_id)
+       OR EXISTS (SELECT 1 FROM avaluo_emision_anual_detalle WHERE rubro_id = par_rubro_id) THEN
+        RETURN -1;
+    END IF;
+    DELETE FROM avaluo_rubro WHERE rubro_id = par_rubro_id;
+    RETURN CASE WHEN FOUND THEN 1 ELSE 0 END;
+END $$;
+
+CREATE FUNCTION avaluo_rubros(par_rubro_id integer, par_rubro varchar, par_ano_id integer)
+RETURNS TABLE(rubro_id integer, registro_rubros_id integer, rubro varchar, es_valor boolean, es_porcentaje boolean, ano_id integer,
+    valor numeric, aplica_descuento boolean, aplica_intereses boolean, tipo_rubro varchar, tipo_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT a.rubro_id, r.registro_rubros_id, r.rubro, r.es_valor, r.es_porcentaje, a.ano_id, a.valor, r.aplica_descuento,
+        r.aplica_intereses, coalesce(t.tipo_rubro, ''), r.tipo_id
+    FROM avaluo_rubro a
+    JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id
+    LEFT JOIN avaluo_tipo_rubros t ON t.tipo_id = r.tipo_id
+    WHERE (par_rubro_id IS NULL OR a.rubro_id = par_rubro_id)
+      AND (par_rubro IS NULL OR r.rubro ILIKE '%' || par_rubro || '%')
+      AND (par_ano_id IS NULL OR a.ano_id = par_ano_id)
+    ORDER BY r.rubro, a.ano_id, a.rubro_id
+$$;
+
+CREATE FUNCTION syrafen_avaluo_rubro_obtener_por_id(par_rubro_id integer)
+RETURNS TABLE(rubro_id integer, registro_rubros_id integer, rubro varchar, es_valor boolean, es_porcentaje boolean, ano_id integer,
+    valor numeric, aplica_descuento boolean, aplica_intereses boolean, tipo_rubro varchar, tipo_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM avaluo_rubros(coalesce(par_rubro_id, 0), NULL, NULL)
+$$;
+
+-- ObtenerRubros_PorRubroDetalle: los valores del año de los rubros cuyo nombre contiene el texto.
+CREATE FUNCTION syrafen_avaluo_rubro_obtener_por_nombre(par_rubro varchar, par_ano_id integer)
+RETURNS TABLE(rubro_id integer, registro_rubros_id integer, rubro varchar, es_valor boolean, es_porcentaje boolean, ano_id integer,
+    valor numeric, aplica_descuento boolean, aplica_intereses boolean, tipo_rubro varchar, tipo_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM avaluo_rubros(NULL, coalesce(par_rubro, ''), coalesce(par_ano_id, 0))
+$$;
+
+-- De catastro (copia; al integrar queda la del dueño) ----------------------------------------
+
+-- CatalogoGeneral.ObtenerAnos: los años con su periodo de avalúo.
+CREATE FUNCTION syrafen_general_ano_obtener()
+RETURNS TABLE(ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
+    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id
+    ORDER BY a.ano_id
+$$;
+
+-- CatalogoGeneral.ObtenerAnoPorPeriodoId: los años del periodo.
+CREATE FUNCTION syrafen_general_ano_obtener_por_periodo_id(periodo_id integer)
+RETURNS TABLE(ano_id integer) LANGUAGE sql STABLE AS $$
+    SELECT a.ano_id FROM general_ano a WHERE a.periodo_id = syrafen_general_ano_obtener_por_periodo_id.periodo_id ORDER BY a.ano_id
+$$;
+
+-- CatalogoGeneral.ModificarPermiso (ControlAcceso.PuedeModificarAvaluoLote): si el usuario tiene
+-- permiso activo en la página de avalúo de lotes.
+CREATE FUNCTION syrafen_usuario_permiso_obtener_modificar(par_usuario_id integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+    SELECT EXISTS (SELECT 1 FROM usuario_permisos p JOIN usuario_formulario_ruta r ON r.formulario_ruta_id = p.formulario_ruta_id
+                   WHERE p.usuario_id = par_usuario_id AND p.esta_activo AND lower(r.formulario_ruta) = '/avaluo/lote/uiavaluolote.aspx')
+$$;

@@ -30,6 +30,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
                 {
                     this.Response.Redirect("/noautorizado.aspx");
                 }
+                LlenarTipoRubro();
             }
             
         }
