@@ -335,6 +335,200 @@ LANGUAGE sql STABLE AS $$
     SELECT * FROM avaluo_rubros(NULL, coalesce(par_rubro, ''), coalesce(par_ano_id, 0))
 $$;
 
+-- Avalúo por manzana --------------------------------------------------------------------------
+
+CREATE FUNCTION syrafen_avaluo_manzana_obtener_por_zona_sector_manzana(par_zona varchar, par_sector varchar, par_manzana varchar, par_periodo_id integer)
+RETURNS TABLE(manzana_id integer, periodo_id integer, via1 numeric, via2 numeric, via3 numeric, via4 numeric, zona varchar, sector varchar,
+    manzana varchar, porcentaje_esquinero numeric, porcentaje_tres_frentes numeric, via1_id integer, via2_id integer, via3_id integer,
+    via4_id integer, usuario_id integer, manaza_post_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT m.manzana_id, m.periodo_id, m.via1, m.via2, m.via3, m.via4, m.zona, m.sector, m.manzana, m.porcentaje_esquinero,
+        m.porcentaje_tres_frentes, m.via1_id, m.via2_id, m.via3_id, m.via4_id, m.usuario_id, m.manaza_post_id
+    FROM avaluo_manzanas m
+    WHERE m.zona = par_zona AND m.sector = par_sector AND m.manzana = par_manzana AND m.periodo_id = par_periodo_id
+    ORDER BY m.manzana_id
+$$;
+
+CREATE FUNCTION syrafen_avaluos_manzana_obtener_por_id_avaluo_manzana(par_avaluo_manzana_id integer)
+RETURNS TABLE(manzana_id integer, periodo_id integer, via1 numeric, via2 numeric, via3 numeric, via4 numeric, zona varchar, sector varchar,
+    manzana varchar, porcentaje_esquinero numeric, porcentaje_tres_frentes numeric, via1_id integer, via2_id integer, via3_id integer,
+    via4_id integer, usuario_id integer, manaza_post_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT m.manzana_id, m.periodo_id, m.via1, m.via2, m.via3, m.via4, m.zona, m.sector, m.manzana, m.porcentaje_esquinero,
+        m.porcentaje_tres_frentes, m.via1_id, m.via2_id, m.via3_id, m.via4_id, m.usuario_id, m.manaza_post_id
+    FROM avaluo_manzanas m WHERE m.manzana_id = par_avaluo_manzana_id
+$$;
+
+-- ObtenerManzanaPor_Zona_Sector_Manzana: cuántos códigos catastrales activos tiene la manzana.
+CREATE FUNCTION syrafen_catastro_catastro_obtener_por_zona_sector_manzana(par_zona varchar, par_sector varchar, par_manzana varchar)
+RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT count(*)::integer FROM catastro_catastros c
+    WHERE c.activo AND c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana
+$$;
+
+-- AvaluoManzanaIngresarModificar (alta): id nuevo; -1 cuando la manzana ya está valorada en el periodo.
+CREATE FUNCTION syrafen_avaluos_manzana_ingresar(par_manzana_id integer, par_periodo_id integer, par_zona varchar, par_sector varchar,
+    par_manzana varchar, par_via1_id integer, par_via1 numeric, par_via2_id integer, par_via2 numeric, par_via3_id integer, par_via3 numeric,
+    par_via4_id integer, par_via4 numeric, par_porcentaje_esquinero numeric, par_porcentaje_tres_frente numeric, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_manzanas WHERE periodo_id = par_periodo_id AND zona = par_zona AND sector = par_sector AND manzana = par_manzana) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO avaluo_manzanas (periodo_id, zona, sector, manzana, via1_id, via1, via2_id, via2, via3_id, via3, via4_id, via4,
+        porcentaje_esquinero, porcentaje_tres_frentes, usuario_id)
+    VALUES (par_periodo_id, par_zona, par_sector, par_manzana, par_via1_id, par_via1, par_via2_id, par_via2, par_via3_id, par_via3,
+        par_via4_id, par_via4, par_porcentaje_esquinero, par_porcentaje_tres_frente, coalesce(par_usuario_id, 0))
+    RETURNING manzana_id INTO v_id;
+    RETURN v_id;
+END $$;
+
+-- AvaluoManzanaIngresarModificar (cambio): el id; -1 cuando no existe o cuando otra valoración del
+-- mismo periodo ya tiene esa zona, sector y manzana.
+CREATE FUNCTION syrafen_avaluos_manzana_modificar(par_manzana_id integer, par_zona varchar, par_sector varchar, par_manzana varchar,
+    par_via1_id integer, par_via1 numeric, par_via2_id integer, par_via2 numeric, par_via3_id integer, par_via3 numeric,
+    par_via4_id integer, par_via4 numeric, par_porcentaje_esquinero numeric, par_porcentaje_tres_frente numeric, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_manzanas o JOIN avaluo_manzanas m ON m.manzana_id = par_manzana_id
+               WHERE o.periodo_id = m.periodo_id AND o.manzana_id <> m.manzana_id
+                 AND o.zona = par_zona AND o.sector = par_sector AND o.manzana = par_manzana) THEN
+        RETURN -1;
+    END IF;
+    UPDATE avaluo_manzanas
+    SET zona = par_zona, sector = par_sector, manzana = par_manzana, via1_id = par_via1_id, via1 = par_via1, via2_id = par_via2_id,
+        via2 = par_via2, via3_id = par_via3_id, via3 = par_via3, via4_id = par_via4_id, via4 = par_via4,
+        porcentaje_esquinero = par_porcentaje_esquinero, porcentaje_tres_frentes = par_porcentaje_tres_frente,
+        usuario_id = coalesce(par_usuario_id, usuario_id)
+    WHERE manzana_id = par_manzana_id;
+    RETURN CASE WHEN FOUND THEN par_manzana_id ELSE -1 END;
+END $$;
+
+-- Tras valorar una manzana nueva: el avalúo de cada uno de sus lotes en cada año no emitido del periodo.
+CREATE FUNCTION syrafen_avaluo_lote_ingresar(par_avaluo_manzana integer, par_usuario integer)
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE m avaluo_manzanas%ROWTYPE; l record;
+BEGIN
+    SELECT * INTO m FROM avaluo_manzanas WHERE manzana_id = par_avaluo_manzana;
+    FOR l IN SELECT lote_id FROM avaluo_lotes_de_manzana(m.zona, m.sector, m.manzana) ORDER BY lote_id LOOP
+        PERFORM avaluo_lote_crear(m.manzana_id, l.lote_id, par_usuario);
+    END LOOP;
+END $$;
+
+-- Tras cambiar una manzana, en este orden, sobre los avalúos de sus lotes de años no emitidos:
+-- 1) los valores de vía de la manzana pasan a los lotes no modificados uno por uno;
+CREATE FUNCTION syrafen_avaluo_lote_modificar_vias__manzana_modificada(par_avaluo_manzana integer)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE avaluo_lotes al SET via1 = m.via1, via2 = m.via2, via3 = m.via3, via4 = m.via4
+    FROM avaluo_manzanas m, general_ano a
+    WHERE m.manzana_id = par_avaluo_manzana AND al.manazana_id = m.manzana_id AND a.ano_id = al.ano_id AND NOT a.emitido AND NOT al.modificado
+$$;
+
+-- 2) también sus recargos, y se recalcula el valor por m2 de todos;
+CREATE FUNCTION syrafen_avaluo_lote_modificar__manzana_modificada(par_avaluo_manzana integer)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE avaluo_lotes al SET porcentaje_esquinero = m.porcentaje_esquinero, porcentaje_tres_frentes = m.porcentaje_tres_frentes
+    FROM avaluo_manzanas m, general_ano a
+    WHERE m.manzana_id = par_avaluo_manzana AND al.manazana_id = m.manzana_id AND a.ano_id = al.ano_id AND NOT a.emitido AND NOT al.modificado;
+    UPDATE avaluo_lotes al
+    SET valor = avaluo_lote_valor_unitario(al.via1, al.via2, al.via3, al.via4, al.tipo_lote_id, al.porcentaje_esquinero, al.porcentaje_tres_frentes)
+    FROM general_ano a
+    WHERE al.manazana_id = par_avaluo_manzana AND a.ano_id = al.ano_id AND NOT a.emitido
+$$;
+
+-- 3) y su total (valor x área).
+CREATE FUNCTION syrafen_avaluo_lote_modificar_total__manzana_modificada(par_avaluo_manzana integer)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE avaluo_lotes al SET total = round(al.valor * l.area_m2, 2)
+    FROM catastro_lotes l, general_ano a
+    WHERE al.manazana_id = par_avaluo_manzana AND l.lote_id = al.lote_id AND a.ano_id = al.ano_id AND NOT a.emitido
+$$;
+
+-- Avalúo de un lote -----------------------------------------------------------------------------
+
+-- ModificarAvaluoLote: el id; -1 cuando el año no está marcado por emitir (o ya se emitió); 0 si
+-- el lote no tiene avalúo en ese año. El avalúo queda como modificado a mano: los cambios de su
+-- manzana ya no le cambian vías ni recargos.
+CREATE FUNCTION syrafen_avaluo_lote_modificar_vias_porcentajes(par_avaluolote_id integer, par_via1 numeric, par_via2 numeric, par_via3 numeric,
+    par_via4 numeric, par_porcentaje_esquinero numeric, par_porcentaje_tres_frentes numeric, par_angulo integer, par_tipo_lote_id integer,
+    par_ano_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM general_ano WHERE ano_id = par_ano_id AND por_emitir AND NOT emitido) THEN
+        RETURN -1;
+    END IF;
+    UPDATE avaluo_lotes
+    SET via1 = par_via1, via2 = par_via2, via3 = par_via3, via4 = par_via4, porcentaje_esquinero = par_porcentaje_esquinero,
+        porcentaje_tres_frentes = par_porcentaje_tres_frentes, angulo = par_angulo, tipo_lote_id = par_tipo_lote_id, modificado = true,
+        usuario_id = coalesce(par_usuario_id, usuario_id)
+    WHERE avaluolote_id = par_avaluolote_id AND ano_id = par_ano_id;
+    RETURN CASE WHEN FOUND THEN par_avaluolote_id ELSE 0 END;
+END $$;
+
+CREATE FUNCTION syrafen_avaluo_lote_modificar_valor(par_avaluolote_id integer)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE avaluo_lotes SET valor = avaluo_lote_valor_unitario(via1, via2, via3, via4, tipo_lote_id, porcentaje_esquinero, porcentaje_tres_frentes)
+    WHERE avaluolote_id = par_avaluolote_id
+$$;
+
+CREATE FUNCTION syrafen_avaluo_lote_modificar_totales(par_avaluolote_id integer)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE avaluo_lotes al SET total = round(al.valor * l.area_m2, 2)
+    FROM catastro_lotes l WHERE al.avaluolote_id = par_avaluolote_id AND l.lote_id = al.lote_id
+$$;
+
+-- IngresarAvaluoLoteIndividual: el avalúo de un lote que se registró después de valorar su manzana
+-- (la de su periodo actual o, si no, la del último periodo): id del primero creado; -1 el código
+-- catastral no existe; -2 su manzana no está valorada; -3 el lote ya tiene avalúo en esos años.
+CREATE FUNCTION syrafen_avaluo_lote_ingresar_individual(par_zona varchar, par_sector varchar, par_manzana varchar, par_lote varchar,
+    par_ph varchar, usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_lote integer; v_manzana integer; v_id integer;
+BEGIN
+    SELECT l.lote_id INTO v_lote FROM catastro_lotes l JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
+    ORDER BY c.activo DESC, l.lote_id DESC LIMIT 1;
+    IF v_lote IS NULL THEN
+        RETURN -1;
+    END IF;
+    SELECT m.manzana_id INTO v_manzana FROM avaluo_manzanas m JOIN avaluo_periodos p ON p.periodo_id = m.periodo_id
+    WHERE m.zona = par_zona AND m.sector = par_sector AND m.manzana = par_manzana
+    ORDER BY p.esta_actual DESC, p.periodo_id DESC LIMIT 1;
+    IF v_manzana IS NULL THEN
+        RETURN -2;
+    END IF;
+    v_id := avaluo_lote_crear(v_manzana, v_lote, syrafen_avaluo_lote_ingresar_individual.usuario_id);
+    RETURN coalesce(v_id, -3);
+END $$;
+
+-- IngresarAvaluoLoteIndividual, después del avalúo: el lote nuevo entra en cada recaudación de
+-- mejoras aún no emitida que cubre su manzana (o ese lote) y en la que no está; devuelve los ids de
+-- esas recaudaciones, que el catálogo vuelve a repartir (syrafen_mejora_recaudacion_detalle_actualizar).
+CREATE FUNCTION syrafen_mejora_recaudacion_detalle_ingreso_individual(par_zona varchar, par_sector varchar, par_manzana varchar,
+    par_lote varchar, par_ph varchar, par_usuario_id integer)
+RETURNS TABLE(recaudacion_id integer) LANGUAGE plpgsql AS $$
+DECLARE v_lote integer; v_frente numeric; r record;
+BEGIN
+    SELECT l.lote_id, l.frente_util INTO v_lote, v_frente FROM catastro_lotes l JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
+    ORDER BY c.activo DESC, l.lote_id DESC LIMIT 1;
+    IF v_lote IS NULL THEN
+        RETURN;
+    END IF;
+    FOR r IN SELECT DISTINCT rc.recaudacion_id AS id, rc.ano_id
+             FROM mejora_establecer_manzana e JOIN mejora_recaduciones rc ON rc.recaudacion_id = e.recaudacion_id
+             WHERE e.zona = par_zona AND e.sector = par_sector AND e.manzana = par_manzana AND coalesce(e.lote, '') IN ('', par_lote)
+               AND rc.emitido = 0
+               AND NOT EXISTS (SELECT 1 FROM mejora_recaudacion_detalle d WHERE d.recaudacion_id = rc.recaudacion_id AND d.lote_id = v_lote)
+             ORDER BY 1 LOOP
+        INSERT INTO mejora_recaudacion_detalle (recaudacion_id, lote_id, avaluo, frente_util, por_avaluo, por_frente, mejora_avaluo, mejora_frente, activo)
+        VALUES (r.id, v_lote, avaluo_base_imponible(v_lote, r.ano_id), coalesce(v_frente, 0), 0, 0, 0, 0, true);
+        recaudacion_id := r.id;
+        RETURN NEXT;
+    END LOOP;
+END $$;
+
 -- De catastro (copia; al integrar queda la del dueño) ----------------------------------------
 
 -- CatalogoGeneral.ObtenerAnos: los años con su periodo de avalúo.
@@ -359,3 +553,38 @@ RETURNS boolean LANGUAGE sql STABLE AS $$
     SELECT EXISTS (SELECT 1 FROM usuario_permisos p JOIN usuario_formulario_ruta r ON r.formulario_ruta_id = p.formulario_ruta_id
                    WHERE p.usuario_id = par_usuario_id AND p.esta_activo AND lower(r.formulario_ruta) = '/avaluo/lote/uiavaluolote.aspx')
 $$;
+
+-- syrafenEntities (CatalogoCatastro.ObtenerVia_PorId): la vía y su tipo.
+CREATE FUNCTION syrafen_catastro_vias_obtener_por_id_via(par_via_id integer)
+RETURNS TABLE(via_id integer, descripcion varchar, tipo_via_id integer, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT v.via_id, v.descripcion, v.tipo_via_id, v.usuario_id FROM catastro_vias v WHERE v.via_id = par_via_id
+$$;
+
+CREATE FUNCTION syrafen_catastro_vias_tipo_obtener_por_id(par_tipo_via_id integer)
+RETURNS TABLE(tipo_via_id integer, descripcion varchar) LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_via_id, t.descripcion FROM catastro_via_tipo t WHERE t.tipo_via_id = par_tipo_via_id
+$$;
+
+-- De mejoras (copia; al integrar queda la del dueño) -----------------------------------------
+
+-- Recalcula el reparto de una recaudación de mejoras entre sus lotes activos: cada lote paga del
+-- valor por avalúo de la inversión la parte de su avalúo (por_avaluo) y del valor por frente la de
+-- su frente útil (por_frente). Devuelve cuántos lotes repartió.
+CREATE FUNCTION syrafen_mejora_recaudacion_detalle_actualizar(par_id_recaudacion integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_avaluo numeric; v_frente numeric; v_valor_avaluo numeric; v_valor_frente numeric; v_n integer;
+BEGIN
+    SELECT i.valor_avaluo, i.valor_frente INTO v_valor_avaluo, v_valor_frente
+    FROM mejora_recaduciones r JOIN mejora_recuperacion_inversion i ON i.inversion_id = r.inversion_id
+    WHERE r.recaudacion_id = par_id_recaudacion;
+    SELECT sum(avaluo), sum(frente_util) INTO v_avaluo, v_frente
+    FROM mejora_recaudacion_detalle WHERE recaudacion_id = par_id_recaudacion AND activo;
+    UPDATE mejora_recaudacion_detalle
+    SET por_avaluo = CASE WHEN coalesce(v_avaluo, 0) = 0 THEN 0 ELSE avaluo / v_avaluo END,
+        por_frente = CASE WHEN coalesce(v_frente, 0) = 0 THEN 0 ELSE frente_util / v_frente END,
+        mejora_avaluo = CASE WHEN coalesce(v_avaluo, 0) = 0 THEN 0 ELSE round(coalesce(v_valor_avaluo, 0) * avaluo / v_avaluo, 2) END,
+        mejora_frente = CASE WHEN coalesce(v_frente, 0) = 0 THEN 0 ELSE round(coalesce(v_valor_frente, 0) * frente_util / v_frente, 2) END
+    WHERE recaudacion_id = par_id_recaudacion AND activo;
+    GET DIAGNOSTICS v_n = ROW_COUNT;
+    RETURN v_n;
+END $$;

@@ -41,6 +41,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
             manzana.Zona_Postgres = txtZona.Text;
             manzana.Sector_Postgres = txtsector.Text;
             manzana.Manzana_Postgres = txtManzana.Text;
+            manzana.Periodo = CatalogoAvaluo.ObtenerPeriodos(new Periodo { PeriodoDetalle = "" }).FirstOrDefault(p => p.EstaActual) ?? new Periodo();
             List<Manzana> Manzanas = CatalogoAvaluo.ObtenerManzanaPor_Zona_Sector_Manzana(manzana);
             foreach (Manzana item in Manzanas)
             {
