@@ -529,6 +529,348 @@ BEGIN
     END LOOP;
 END $$;
 
+-- Pre-emisión y emisión anual ------------------------------------------------------------------
+-- La pre-emisión de un lote en un año (avaluo_rubro_lote) es una fila por rubro del año con la base
+-- imponible del lote (avalúo del terreno + construcción) y su valor:
+--   rubro de porcentaje: base x porcentaje / 100, redondeado a 2 decimales; rubro de valor: el valor fijo.
+-- La emisión copia los rubros activos de la pre-emisión en una cabecera (avaluo_emision_anual_cabecera:
+-- rubros, interés y costas con su valor, lo pagado y el saldo; total = rubros + interés + costas) y sus
+-- detalles (estado E emitido, A alta, B baja).
+
+CREATE FUNCTION avaluo_valor_rubro(par_es_porcentaje boolean, par_valor_rubro numeric, par_base numeric)
+RETURNS numeric LANGUAGE sql IMMUTABLE AS $$
+    SELECT CASE WHEN par_es_porcentaje THEN round(coalesce(par_base, 0) * par_valor_rubro / 100, 2) ELSE par_valor_rubro END
+$$;
+
+-- Los rubros del año para un lote, calculados sobre su base imponible.
+CREATE FUNCTION avaluo_preemision_calcular(par_lote_id integer, par_ano_id integer)
+RETURNS TABLE(rubro_id integer, rubro varchar, base_imponible numeric, valor numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT a.rubro_id, r.rubro, b.base, avaluo_valor_rubro(r.es_porcentaje, a.valor, b.base)
+    FROM avaluo_rubro a JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id,
+         (SELECT avaluo_base_imponible(par_lote_id, par_ano_id) AS base) b
+    WHERE a.ano_id = par_ano_id
+    ORDER BY r.rubro, a.rubro_id
+$$;
+
+-- Por qué un lote no se puede pre-emitir en un año: -3 bloqueado, -4 expropiado, -1 ya tiene
+-- pre-emisión, -2 no existe o no tiene avalúo ese año; 0 si se puede.
+CREATE FUNCTION avaluo_preemision_impedimento(par_lote_id integer, par_ano_id integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN l.lote_id IS NULL THEN -2
+                WHEN l.esta_bloqueada THEN -3
+                WHEN l.esta_expropiado THEN -4
+                WHEN EXISTS (SELECT 1 FROM avaluo_rubro_lote rl WHERE rl.lote_id = par_lote_id AND rl.ano_id = par_ano_id) THEN -1
+                WHEN NOT EXISTS (SELECT 1 FROM avaluo_lotes al WHERE al.lote_id = par_lote_id AND al.ano_id = par_ano_id) THEN -2
+                ELSE 0 END
+    FROM (SELECT 1) x LEFT JOIN catastro_lotes l ON l.lote_id = par_lote_id
+$$;
+
+-- ObtenerValorPreemision_PorLoteID_Ano_Usuario: los valores que tendría la pre-emisión del lote, sin
+-- guardarlos; o una sola fila con el impedimento en ano_id.
+CREATE FUNCTION syrafen_avaluo_emision_calculos_por_lote_consultar(par_lote_id integer, par_ano_id integer, par_usuario integer)
+RETURNS TABLE(fecha timestamp, ano_id integer, lote_id integer, catastro varchar, direccion varchar, valor_lote numeric, rubro_id integer,
+    rubro varchar, valor numeric, esta_emitido varchar, usuario integer, activo integer)
+LANGUAGE plpgsql STABLE AS $$
+DECLARE v_codigo integer := avaluo_preemision_impedimento(par_lote_id, par_ano_id);
+BEGIN
+    IF v_codigo < 0 THEN
+        RETURN QUERY SELECT localtimestamp, v_codigo, par_lote_id, ''::varchar, ''::varchar, 0::numeric, 0, ''::varchar, 0::numeric,
+            ''::varchar, par_usuario, 0;
+        RETURN;
+    END IF;
+    RETURN QUERY
+    SELECT localtimestamp, par_ano_id, par_lote_id, (c.zona || '-' || c.sector || '-' || c.manzana || '-' || c.lote || '-' || c.ph)::varchar,
+        l.direccion, p.base_imponible, p.rubro_id, p.rubro, p.valor, 'NO'::varchar, par_usuario, 1
+    FROM avaluo_preemision_calcular(par_lote_id, par_ano_id) p
+    JOIN catastro_lotes l ON l.lote_id = par_lote_id
+    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id;
+END $$;
+
+-- GenerarEmision_PorLote (primer paso): guarda la pre-emisión del lote; cuántos rubros guardó, o el
+-- impedimento.
+CREATE FUNCTION syrafen_avaluo_emision_calculos_por_lote(par_lote_id integer, par_ano_id integer, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_codigo integer := avaluo_preemision_impedimento(par_lote_id, par_ano_id); v_n integer;
+BEGIN
+    IF v_codigo < 0 THEN
+        RETURN v_codigo;
+    END IF;
+    INSERT INTO avaluo_rubro_lote (fecha_registro, ano_id, lote_id, base_imponible, rubro_id, valor, esta_emitido, usuario_id, activo)
+    SELECT localtimestamp, par_ano_id, par_lote_id, p.base_imponible, p.rubro_id, p.valor, false, coalesce(par_usuario, 0), true
+    FROM avaluo_preemision_calcular(par_lote_id, par_ano_id) p;
+    GET DIAGNOSTICS v_n = ROW_COUNT;
+    RETURN v_n;
+END $$;
+
+-- GenerarEmision_PorLote (segundo paso): emite la pre-emisión activa del lote en el año; id de la
+-- emisión; -1 el lote ya tiene emisión ese año; -3 bloqueado; -4 expropiado; -2 nada que emitir.
+CREATE FUNCTION syrafen_avaluo_emision_generar_por_lote(par_ano_id integer, par_lote_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer; v_base numeric; v_total numeric;
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluo_emision_anual_cabecera WHERE lote_id = par_lote_id AND ano_id = par_ano_id) THEN
+        RETURN -1;
+    END IF;
+    IF EXISTS (SELECT 1 FROM catastro_lotes WHERE lote_id = par_lote_id AND esta_bloqueada) THEN
+        RETURN -3;
+    END IF;
+    IF EXISTS (SELECT 1 FROM catastro_lotes WHERE lote_id = par_lote_id AND esta_expropiado) THEN
+        RETURN -4;
+    END IF;
+    SELECT max(base_imponible), sum(valor) INTO v_base, v_total
+    FROM avaluo_rubro_lote WHERE lote_id = par_lote_id AND ano_id = par_ano_id AND activo AND NOT esta_emitido;
+    IF v_total IS NULL THEN
+        RETURN -2;
+    END IF;
+    INSERT INTO avaluo_emision_anual_cabecera (ano_id, lote_id, base_imponible, rubro_valor, rubro_pagado, rubro_saldo, interes_valor,
+        interes_pagado, interes_saldo, costa_valor, costa_pagado, costa_saldo, total_valor, total_pagado, total_saldo, esta_convenio, esta_pagado)
+    VALUES (par_ano_id, par_lote_id, v_base, v_total, 0, v_total, 0, 0, 0, 0, 0, 0, v_total, 0, v_total, false, false)
+    RETURNING emision_id INTO v_id;
+    INSERT INTO avaluo_emision_anual_detalle (emision_id, rubro_lote_id, rubro_id, valor, valor_porcentaje, valor_total, valor_pagado, saldo, estado)
+    SELECT v_id, rl.rubro_lote_id, rl.rubro_id, rl.valor, CASE WHEN r.es_porcentaje THEN a.valor ELSE 0 END, rl.valor, 0, rl.valor, 'E'
+    FROM avaluo_rubro_lote rl
+    JOIN avaluo_rubro a ON a.rubro_id = rl.rubro_id JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id
+    WHERE rl.lote_id = par_lote_id AND rl.ano_id = par_ano_id AND rl.activo AND NOT rl.esta_emitido
+    ORDER BY rl.rubro_lote_id;
+    UPDATE avaluo_rubro_lote SET esta_emitido = true WHERE lote_id = par_lote_id AND ano_id = par_ano_id;
+    RETURN v_id;
+END $$;
+
+-- GenerarEmision: emite el año para cada lote con avalúo o pre-emisión que aún no tiene emisión (el
+-- que no tiene pre-emisión la recibe antes); marca el año como emitido, y su periodo cuando ya no le
+-- quedan años por emitir. Cuántas emisiones creó; -1 el año ya fue emitido; -2 el año no existe.
+CREATE FUNCTION syrafen_avaluo_emision_generar(par_ano_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_emitido boolean; v_periodo integer; l record; v_n integer := 0;
+BEGIN
+    SELECT emitido, periodo_id INTO v_emitido, v_periodo FROM general_ano WHERE ano_id = par_ano_id;
+    IF NOT FOUND THEN
+        RETURN -2;
+    END IF;
+    IF v_emitido THEN
+        RETURN -1;
+    END IF;
+    FOR l IN SELECT x.lote_id FROM (SELECT lote_id FROM avaluo_lotes WHERE ano_id = par_ano_id
+                                    UNION SELECT lote_id FROM avaluo_rubro_lote WHERE ano_id = par_ano_id) x
+             WHERE NOT EXISTS (SELECT 1 FROM avaluo_emision_anual_cabecera e WHERE e.lote_id = x.lote_id AND e.ano_id = par_ano_id)
+             ORDER BY x.lote_id LOOP
+        IF NOT EXISTS (SELECT 1 FROM avaluo_rubro_lote WHERE lote_id = l.lote_id AND ano_id = par_ano_id) THEN
+            PERFORM syrafen_avaluo_emision_calculos_por_lote(l.lote_id, par_ano_id, 0);
+        END IF;
+        IF syrafen_avaluo_emision_generar_por_lote(par_ano_id, l.lote_id) > 0 THEN
+            v_n := v_n + 1;
+        END IF;
+    END LOOP;
+    UPDATE general_ano SET emitido = true, por_emitir = false WHERE ano_id = par_ano_id;
+    UPDATE avaluo_periodos SET esta_emitido = true
+    WHERE periodo_id = v_periodo AND NOT EXISTS (SELECT 1 FROM general_ano WHERE periodo_id = v_periodo AND NOT emitido);
+    RETURN v_n;
+END $$;
+
+-- ObtenerEmision_PorAnoID: por año (los que empiezan con el texto; '' = todos), el total emitido y si
+-- el año está emitido.
+CREATE FUNCTION syrafen_avaluo_emision_por_ano_id(par_ano_id varchar)
+RETURNS TABLE(ano_id integer, valor numeric, esta_emitido boolean) LANGUAGE sql STABLE AS $$
+    SELECT a.ano_id, (SELECT sum(e.total_valor) FROM avaluo_emision_anual_cabecera e WHERE e.ano_id = a.ano_id), a.emitido
+    FROM general_ano a WHERE a.ano_id::text LIKE coalesce(trim(par_ano_id), '') || '%'
+    ORDER BY a.ano_id DESC
+$$;
+
+-- Revisión de la pre-emisión de un lote (uiRevisar) ------------------------------------------
+
+-- ObtenerRubrosLote: los rubros activos de la pre-emisión del lote en el año.
+CREATE FUNCTION syrafen_rubro_lote_obtenerrubrosporlote(lote_id integer, ano integer)
+RETURNS TABLE(rubro_lote_id integer, rubro varchar, base_imponible numeric, porcentaje numeric, total numeric, es_valor boolean, rubro_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT rl.rubro_lote_id, r.rubro, rl.base_imponible, a.valor, rl.valor, r.es_valor, rl.rubro_id
+    FROM avaluo_rubro_lote rl
+    JOIN avaluo_rubro a ON a.rubro_id = rl.rubro_id JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id
+    WHERE rl.lote_id = syrafen_rubro_lote_obtenerrubrosporlote.lote_id AND rl.ano_id = syrafen_rubro_lote_obtenerrubrosporlote.ano AND rl.activo
+    ORDER BY rl.rubro_lote_id
+$$;
+
+-- Un lote ya emitido en el año, o un año emitido, no admite cambios en su pre-emisión.
+CREATE FUNCTION avaluo_preemision_cerrada(par_lote_id integer, par_ano_id integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+    SELECT EXISTS (SELECT 1 FROM general_ano WHERE ano_id = par_ano_id AND emitido)
+        OR EXISTS (SELECT 1 FROM avaluo_emision_anual_cabecera WHERE lote_id = par_lote_id AND ano_id = par_ano_id)
+$$;
+
+-- IngresarImpuestosLote (fila nueva): agrega el rubro a la pre-emisión del lote (o reactiva el que se
+-- había quitado); la base imponible es la dada o, si es 0, la del lote; el valor es el calculado para
+-- un rubro de porcentaje y el dado para uno de valor. Id de la fila; -1 ya emitido; -2 el rubro no existe.
+CREATE FUNCTION syrafen_rubro_lote_ingresar(ano_id integer, lote_id integer, base_imponible numeric, rubro_id integer, valor numeric,
+    activo boolean, usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_ano integer := ano_id; v_lote integer := lote_id; v_rubro integer := rubro_id; v_base numeric; v_valor numeric; v_id integer;
+    v_es_porcentaje boolean; v_valor_rubro numeric;
+BEGIN
+    IF avaluo_preemision_cerrada(v_lote, v_ano) THEN
+        RETURN -1;
+    END IF;
+    SELECT r.es_porcentaje, a.valor INTO v_es_porcentaje, v_valor_rubro
+    FROM avaluo_rubro a JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id WHERE a.rubro_id = v_rubro;
+    IF NOT FOUND THEN
+        RETURN -2;
+    END IF;
+    v_base := coalesce(nullif(syrafen_rubro_lote_ingresar.base_imponible, 0), avaluo_base_imponible(v_lote, v_ano));
+    v_valor := CASE WHEN v_es_porcentaje THEN avaluo_valor_rubro(true, v_valor_rubro, v_base)
+                    ELSE coalesce(syrafen_rubro_lote_ingresar.valor, v_valor_rubro) END;
+    UPDATE avaluo_rubro_lote rl SET activo = coalesce(syrafen_rubro_lote_ingresar.activo, true), valor = v_valor, base_imponible = v_base
+    WHERE rl.ano_id = v_ano AND rl.lote_id = v_lote AND rl.rubro_id = v_rubro
+    RETURNING rl.rubro_lote_id INTO v_id;
+    IF v_id IS NULL THEN
+        INSERT INTO avaluo_rubro_lote (fecha_registro, ano_id, lote_id, base_imponible, rubro_id, valor, esta_emitido, usuario_id, activo)
+        VALUES (localtimestamp, v_ano, v_lote, v_base, v_rubro, v_valor, false, coalesce(syrafen_rubro_lote_ingresar.usuario_id, 0),
+                coalesce(syrafen_rubro_lote_ingresar.activo, true))
+        RETURNING rubro_lote_id INTO v_id;
+    END IF;
+    RETURN v_id;
+END $$;
+
+-- IngresarImpuestosLote (fila existente): la activa o la quita; el valor sólo cambia en un rubro de
+-- valor. El id; -1 ya emitido; 0 si la fila no existe.
+CREATE FUNCTION syrafen_rubro_lote_modificar(rubro_lote_id integer, activo boolean, valor numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer := rubro_lote_id; rl avaluo_rubro_lote%ROWTYPE; v_es_valor boolean;
+BEGIN
+    SELECT * INTO rl FROM avaluo_rubro_lote x WHERE x.rubro_lote_id = v_id;
+    IF NOT FOUND THEN
+        RETURN 0;
+    END IF;
+    IF rl.esta_emitido OR avaluo_preemision_cerrada(rl.lote_id, rl.ano_id) THEN
+        RETURN -1;
+    END IF;
+    SELECT NOT r.es_porcentaje INTO v_es_valor
+    FROM avaluo_rubro a JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id WHERE a.rubro_id = rl.rubro_id;
+    UPDATE avaluo_rubro_lote x
+    SET activo = coalesce(syrafen_rubro_lote_modificar.activo, x.activo),
+        valor = CASE WHEN v_es_valor THEN coalesce(syrafen_rubro_lote_modificar.valor, x.valor) ELSE x.valor END
+    WHERE x.rubro_lote_id = v_id;
+    RETURN v_id;
+END $$;
+
+-- Altas y bajas de una emisión ------------------------------------------------------------------
+
+-- ObtenerAltasBajasEmision_PorLoteID_AnoID: los detalles de la emisión del lote en el año, con los
+-- valores de su cabecera.
+CREATE FUNCTION syrafen_avaluo_emision_obtener_detalles_por_lote_id_ano_id(par_lote_id integer, par_ano_id integer)
+RETURNS TABLE(emision_id integer, emision_detalle_id integer, rubro_id integer, rubro varchar, saldo numeric, estado varchar,
+    base_imponible numeric, interes_valor numeric, costa_valor numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT e.emision_id, d.emision_detalle_id, d.rubro_id, coalesce(r.rubro, ''), d.saldo, d.estado, e.base_imponible, e.interes_valor, e.costa_valor
+    FROM avaluo_emision_anual_cabecera e
+    JOIN avaluo_emision_anual_detalle d ON d.emision_id = e.emision_id
+    LEFT JOIN avaluo_rubro a ON a.rubro_id = d.rubro_id LEFT JOIN avaluo_registro_rubros r ON r.registro_rubros_id = a.registro_rubros_id
+    WHERE e.lote_id = par_lote_id AND e.ano_id = par_ano_id
+    ORDER BY d.emision_detalle_id
+$$;
+
+-- IngresarAltasYBajas, antes y después de los cambios: una fotografía de la cabecera y de sus
+-- detalles con el estado dado (B antes, A después). Id de la fotografía; -1 si la emisión no existe.
+CREATE FUNCTION syrafen_avaluo_alta_baja_anual_cabecera_y_detalle_ingresar(par_emision_id integer, par_fecha timestamp, par_observacion varchar,
+    par_estado varchar, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+    INSERT INTO avaluo_alta_baja_anual_cabecera (emision_id, fecha, observacion, estado, usuario_id, base_imponible, rubro_valor, interes_valor,
+        costa_valor, total_valor, total_saldo)
+    SELECT e.emision_id, coalesce(par_fecha, localtimestamp), coalesce(par_observacion, ''), par_estado, coalesce(par_usuario, 0), e.base_imponible,
+        e.rubro_valor, e.interes_valor, e.costa_valor, coalesce(e.total_valor, 0), coalesce(e.total_saldo, 0)
+    FROM avaluo_emision_anual_cabecera e WHERE e.emision_id = par_emision_id
+    RETURNING alta_baja_id INTO v_id;
+    IF v_id IS NULL THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO avaluo_alta_baja_anual_detalle (alta_baja_id, emision_detalle_id, rubro_id, valor, saldo, estado)
+    SELECT v_id, d.emision_detalle_id, d.rubro_id, d.valor, d.saldo, d.estado
+    FROM avaluo_emision_anual_detalle d WHERE d.emision_id = par_emision_id ORDER BY d.emision_detalle_id;
+    RETURN v_id;
+END $$;
+
+-- IngresarAltasYBajas, por cada fila cambiada. Las filas de cabecera son el interés (detalle 0) y las
+-- costas (detalle 100001): su valor pasa a ser el dado (0 en una baja). Un detalle dado de baja (sin
+-- estado) queda en B con saldo 0; uno de alta toma el valor dado, saldo = valor - pagado, y su estado
+-- (A si no viene). 1; -1 si la emisión o el detalle no existen.
+CREATE FUNCTION syrafen_avaluo_emision_anual_detalle_modificar_estado(par_emision_detalle_id integer, par_estado varchar, par_valor numeric,
+    par_es_cabecera boolean, par_emision_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_valor numeric := CASE WHEN par_estado IS NULL THEN 0 ELSE coalesce(par_valor, 0) END;
+    v_detalle boolean := EXISTS (SELECT 1 FROM avaluo_emision_anual_detalle WHERE emision_detalle_id = par_emision_detalle_id AND emision_id = par_emision_id);
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM avaluo_emision_anual_cabecera WHERE emision_id = par_emision_id) THEN
+        RETURN -1;
+    END IF;
+    IF par_emision_detalle_id = 0 THEN
+        UPDATE avaluo_emision_anual_cabecera SET interes_valor = v_valor WHERE emision_id = par_emision_id;
+        RETURN 1;
+    END IF;
+    IF par_emision_detalle_id = 100001 AND (coalesce(par_es_cabecera, false) OR NOT v_detalle) THEN
+        UPDATE avaluo_emision_anual_cabecera SET costa_valor = v_valor WHERE emision_id = par_emision_id;
+        RETURN 1;
+    END IF;
+    IF NOT v_detalle THEN
+        RETURN -1;
+    END IF;
+    IF par_estado IS NULL THEN
+        UPDATE avaluo_emision_anual_detalle SET estado = 'B', saldo = 0 WHERE emision_detalle_id = par_emision_detalle_id;
+    ELSE
+        UPDATE avaluo_emision_anual_detalle
+        SET valor = v_valor, valor_total = v_valor, saldo = v_valor - valor_pagado, estado = coalesce(nullif(trim(par_estado), ''), 'A')
+        WHERE emision_detalle_id = par_emision_detalle_id;
+    END IF;
+    RETURN 1;
+END $$;
+
+-- IngresarAltasYBajas, por cada rubro agregado a la emisión: id del detalle nuevo; -1 si la emisión o
+-- el rubro no existen.
+CREATE FUNCTION syrafen_avaluo_emision_anual_detalle_ingresar_individual(par_emision_id integer, par_rubro_lote_id integer, par_rubro_id integer,
+    par_valor numeric, par_valor_porcentaje numeric, par_valor_pagado numeric, par_estado varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM avaluo_emision_anual_cabecera WHERE emision_id = par_emision_id)
+       OR NOT EXISTS (SELECT 1 FROM avaluo_rubro WHERE rubro_id = par_rubro_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO avaluo_emision_anual_detalle (emision_id, rubro_lote_id, rubro_id, valor, valor_porcentaje, valor_total, valor_pagado, saldo, estado)
+    VALUES (par_emision_id, coalesce(par_rubro_lote_id, 0), par_rubro_id, coalesce(par_valor, 0), coalesce(par_valor_porcentaje, 0),
+        coalesce(par_valor, 0), coalesce(par_valor_pagado, 0), coalesce(par_valor, 0) - coalesce(par_valor_pagado, 0),
+        coalesce(nullif(trim(par_estado), ''), 'A'))
+    RETURNING emision_detalle_id INTO v_id;
+    RETURN v_id;
+END $$;
+
+-- IngresarAltasYBajas, tras los cambios: los totales de la cabecera desde sus detalles (los dados de
+-- baja no suman) y su interés y costas; pagada cuando ya se pagó algo y no queda saldo. 1; -1 si no existe.
+CREATE FUNCTION syrafen_avaluo_emision_anual_cabecera_actualizar_saldo(par_emision_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE avaluo_emision_anual_cabecera e
+    SET rubro_valor = d.valor, rubro_pagado = d.pagado, rubro_saldo = d.saldo,
+        interes_saldo = e.interes_valor - e.interes_pagado, costa_saldo = e.costa_valor - e.costa_pagado,
+        total_valor = d.valor + e.interes_valor + e.costa_valor,
+        total_pagado = d.pagado + e.interes_pagado + e.costa_pagado,
+        total_saldo = d.saldo + (e.interes_valor - e.interes_pagado) + (e.costa_valor - e.costa_pagado),
+        esta_pagado = (d.pagado + e.interes_pagado + e.costa_pagado) > 0
+                      AND d.saldo + (e.interes_valor - e.interes_pagado) + (e.costa_valor - e.costa_pagado) <= 0
+    FROM (SELECT coalesce(sum(valor_total) FILTER (WHERE estado IS DISTINCT FROM 'B'), 0) AS valor,
+                 coalesce(sum(valor_pagado), 0) AS pagado, coalesce(sum(saldo), 0) AS saldo
+          FROM avaluo_emision_anual_detalle WHERE emision_id = par_emision_id) d
+    WHERE e.emision_id = par_emision_id;
+    RETURN CASE WHEN FOUND THEN 1 ELSE -1 END;
+END $$;
+
+-- ObtenerValorMejoras_PorLoteID_AnoID (rentas): lo que el lote paga ese año por contribución especial
+-- de mejoras (sus detalles de recaudación de mejoras emitidos en el año).
+CREATE FUNCTION syrafen_avaluo_emision_anual_obtener_valor_mejora_por_lote_id_ano_id(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT sum(d.mejora_avaluo + d.mejora_frente)
+    FROM mejora_emision me JOIN mejora_recaudacion_detalle d ON d.id = me.mejora_detalle_id
+    WHERE me.lote_id = par_lote_id AND me.ano_id = par_ano_id
+$$;
+
 -- De catastro (copia; al integrar queda la del dueño) ----------------------------------------
 
 -- CatalogoGeneral.ObtenerAnos: los años con su periodo de avalúo.
@@ -588,3 +930,50 @@ BEGIN
     GET DIAGNOSTICS v_n = ROW_COUNT;
     RETURN v_n;
 END $$;
+
+-- De lotes (copia; al integrar queda la del dueño) -------------------------------------------
+
+-- CatalogoCatastro.ObtenerLotesPorCodigoCatastralSeparados: el lote de ese código catastral con los
+-- nombres de sus catálogos.
+CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar, par_manzana varchar,
+    par_lote varchar, par_ph varchar)
+RETURNS TABLE(lote_id integer, catastro_id integer, zona_c varchar, sector varchar, manzana varchar, lote varchar, ph varchar,
+    notaria_id integer, notaria varchar, notario_id integer, apellidos varchar, nombres varchar, barrio_id integer, barrio varchar,
+    zona_id integer, zona varchar, parroquia_id integer, parroquia varchar, clasificacion_id integer, clasificiacion varchar,
+    modo_id integer, modo varchar, tenencia_id integer, tenencia varchar, area_m2 numeric, perimetro_m numeric, area_geografica numeric,
+    perimetro_geografico numeric, fecha_notarizacion timestamp, fecha_inscripcion_rp timestamp, fecha_registro timestamp,
+    tiene_electricidad boolean, tiene_agua boolean, tiene_alcantarillado boolean, esta_bloqueada boolean, observacion varchar,
+    frente_util numeric, direccion varchar, es_tercera_edad boolean, esta_expropiado boolean, observacion_bloqueado varchar,
+    interseccion_uno integer, interseccion_uno_desc varchar, interseccion_dos integer, interseccion_dos_desc varchar, frente_total numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT l.lote_id, c.catastro_id, c.zona, c.sector, c.manzana, c.lote, c.ph, l.notaria_id, coalesce(na.notaria, ''), l.notario_id,
+        coalesce(no.apellidos, ''), coalesce(no.nombres, ''), l.barrio_id, coalesce(b.barrio, ''), l.zona_id, coalesce(z.zona, ''),
+        l.parroquia_id, coalesce(p.parroquia, ''), l.clasificacion_id, coalesce(cl.clasificiacion, ''), l.modo_id, coalesce(m.modo, ''),
+        l.tenencia_id, coalesce(t.tenencia, ''), l.area_m2, l.perimetro_m, l.area_geografica, l.perimetro_geografico, l.fecha_notarizacion,
+        l.fecha_inscripcion_rp, l.fecha_registro, l.tiene_electricidad, l.tiene_agua, l.tiene_alcantarillado, l.esta_bloqueada, l.observacion,
+        l.frente_util, l.direccion, l.es_tercera_edad, l.esta_expropiado, l.observacion_bloqueado, l.interseccion_uno, coalesce(v1.descripcion, ''),
+        l.interseccion_dos, coalesce(v2.descripcion, ''), l.frente_total
+    FROM catastro_lotes l
+    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    LEFT JOIN catastro_notarias na ON na.notaria_id = l.notaria_id
+    LEFT JOIN catastro_notarios no ON no.notario_id = l.notario_id
+    LEFT JOIN catastro_barrios b ON b.barrio_id = l.barrio_id
+    LEFT JOIN catastro_zonas z ON z.zona_id = l.zona_id
+    LEFT JOIN catastro_parroquias p ON p.parroquia_id = l.parroquia_id
+    LEFT JOIN catastro_clasificacion_lote cl ON cl.clasificacion_id = l.clasificacion_id
+    LEFT JOIN catastro_modo_propiedades m ON m.modo_id = l.modo_id
+    LEFT JOIN catastro_tenencias t ON t.tenencia_id = l.tenencia_id
+    LEFT JOIN catastro_vias v1 ON v1.via_id = l.interseccion_uno
+    LEFT JOIN catastro_vias v2 ON v2.via_id = l.interseccion_dos
+    WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
+    ORDER BY c.activo DESC, l.lote_id DESC
+$$;
+
+-- CatalogoCatastro.ObtenerCodigoCatastral_PorLoteID: el código catastral del lote.
+CREATE FUNCTION syrafen_catastro_catastro_obtener_por_lote_id(par_lote_id integer)
+RETURNS TABLE(catastro_id integer, zona varchar, sector varchar, manzana varchar, lote varchar, ph varchar, activo boolean, observacion varchar,
+    usuario_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT c.catastro_id, c.zona, c.sector, c.manzana, c.lote, c.ph, c.activo, c.observacion, c.usuario_id
+    FROM catastro_lotes l JOIN catastro_catastros c ON c.catastro_id = l.catastro_id WHERE l.lote_id = par_lote_id
+$$;
