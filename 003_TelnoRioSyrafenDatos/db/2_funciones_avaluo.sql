@@ -873,13 +873,11 @@ $$;
 
 -- De catastro (copia; al integrar queda la del dueño) ----------------------------------------
 
--- CatalogoGeneral.ObtenerAnos: los años con su periodo de avalúo.
 CREATE FUNCTION syrafen_general_ano_obtener()
-RETURNS TABLE(ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
+RETURNS TABLE (ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
 LANGUAGE sql STABLE AS $$
     SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
-    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id
-    ORDER BY a.ano_id
+    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id ORDER BY a.ano_id
 $$;
 
 -- CatalogoGeneral.ObtenerAnoPorPeriodoId: los años del periodo.
@@ -896,84 +894,83 @@ RETURNS boolean LANGUAGE sql STABLE AS $$
                    WHERE p.usuario_id = par_usuario_id AND p.esta_activo AND lower(r.formulario_ruta) = '/avaluo/lote/uiavaluolote.aspx')
 $$;
 
--- syrafenEntities (CatalogoCatastro.ObtenerVia_PorId): la vía y su tipo.
 CREATE FUNCTION syrafen_catastro_vias_obtener_por_id_via(par_via_id integer)
-RETURNS TABLE(via_id integer, descripcion varchar, tipo_via_id integer, usuario_id integer) LANGUAGE sql STABLE AS $$
+RETURNS TABLE (via_id integer, descripcion varchar, tipo_via_id integer, usuario_id integer) LANGUAGE sql STABLE AS $$
     SELECT v.via_id, v.descripcion, v.tipo_via_id, v.usuario_id FROM catastro_vias v WHERE v.via_id = par_via_id
 $$;
 
 CREATE FUNCTION syrafen_catastro_vias_tipo_obtener_por_id(par_tipo_via_id integer)
-RETURNS TABLE(tipo_via_id integer, descripcion varchar) LANGUAGE sql STABLE AS $$
+RETURNS TABLE (tipo_via_id integer, descripcion varchar) LANGUAGE sql STABLE AS $$
     SELECT t.tipo_via_id, t.descripcion FROM catastro_via_tipo t WHERE t.tipo_via_id = par_tipo_via_id
 $$;
 
 -- De mejoras (copia; al integrar queda la del dueño) -----------------------------------------
 
--- Recalcula el reparto de una recaudación de mejoras entre sus lotes activos: cada lote paga del
--- valor por avalúo de la inversión la parte de su avalúo (por_avaluo) y del valor por frente la de
--- su frente útil (por_frente). Devuelve cuántos lotes repartió.
+-- Recalcula el reparto de una emisión que aún no se emite: porcentajes y valores de cada lote activo (los
+-- inactivos quedan en 0). Devuelve el número de lotes de la emisión (0 si no tiene o no existe).
 CREATE FUNCTION syrafen_mejora_recaudacion_detalle_actualizar(par_id_recaudacion integer)
 RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE v_avaluo numeric; v_frente numeric; v_valor_avaluo numeric; v_valor_frente numeric; v_n integer;
+DECLARE
+    cuota numeric; por_avaluo_plan numeric; por_frente_plan numeric; suma_avaluo numeric; suma_frente numeric; filas integer;
 BEGIN
-    SELECT i.valor_avaluo, i.valor_frente INTO v_valor_avaluo, v_valor_frente
-    FROM mejora_recaduciones r JOIN mejora_recuperacion_inversion i ON i.inversion_id = r.inversion_id
-    WHERE r.recaudacion_id = par_id_recaudacion;
-    SELECT sum(avaluo), sum(frente_util) INTO v_avaluo, v_frente
-    FROM mejora_recaudacion_detalle WHERE recaudacion_id = par_id_recaudacion AND activo;
-    UPDATE mejora_recaudacion_detalle
-    SET por_avaluo = CASE WHEN coalesce(v_avaluo, 0) = 0 THEN 0 ELSE avaluo / v_avaluo END,
-        por_frente = CASE WHEN coalesce(v_frente, 0) = 0 THEN 0 ELSE frente_util / v_frente END,
-        mejora_avaluo = CASE WHEN coalesce(v_avaluo, 0) = 0 THEN 0 ELSE round(coalesce(v_valor_avaluo, 0) * avaluo / v_avaluo, 2) END,
-        mejora_frente = CASE WHEN coalesce(v_frente, 0) = 0 THEN 0 ELSE round(coalesce(v_valor_frente, 0) * frente_util / v_frente, 2) END
-    WHERE recaudacion_id = par_id_recaudacion AND activo;
-    GET DIAGNOSTICS v_n = ROW_COUNT;
-    RETURN v_n;
+    SELECT o.costo / r.ano_recuperar, r.valor_avaluo, r.valor_frente INTO cuota, por_avaluo_plan, por_frente_plan
+    FROM mejora_recaduciones c JOIN mejora_recuperacion_inversion r ON r.inversion_id = c.inversion_id
+    JOIN mejora_obras o ON o.obrar_id = r.obra_id
+    WHERE c.recaudacion_id = par_id_recaudacion AND c.emitido = 0 AND r.ano_recuperar > 0;
+    IF NOT FOUND THEN
+        RETURN 0;
+    END IF;
+    SELECT coalesce(sum(d.avaluo), 0), coalesce(sum(d.frente_util), 0) INTO suma_avaluo, suma_frente
+    FROM mejora_recaudacion_detalle d WHERE d.recaudacion_id = par_id_recaudacion AND d.activo;
+    UPDATE mejora_recaudacion_detalle d SET
+        por_avaluo = CASE WHEN d.activo AND suma_avaluo > 0 THEN round(d.avaluo * 100 / suma_avaluo, 6) ELSE 0 END,
+        por_frente = CASE WHEN d.activo AND suma_frente > 0 THEN round(d.frente_util * 100 / suma_frente, 6) ELSE 0 END,
+        mejora_avaluo = CASE WHEN d.activo AND suma_avaluo > 0
+                             THEN round(cuota * por_avaluo_plan / 100 * d.avaluo / suma_avaluo, 2) ELSE 0 END,
+        mejora_frente = CASE WHEN d.activo AND suma_frente > 0
+                             THEN round(cuota * por_frente_plan / 100 * d.frente_util / suma_frente, 2) ELSE 0 END
+    WHERE d.recaudacion_id = par_id_recaudacion;
+    GET DIAGNOSTICS filas = ROW_COUNT;
+    RETURN filas;
 END $$;
 
 -- De lotes (copia; al integrar queda la del dueño) -------------------------------------------
 
--- CatalogoCatastro.ObtenerLotesPorCodigoCatastralSeparados: el lote de ese código catastral con los
--- nombres de sus catálogos.
-CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar, par_manzana varchar,
-    par_lote varchar, par_ph varchar)
-RETURNS TABLE(lote_id integer, catastro_id integer, zona_c varchar, sector varchar, manzana varchar, lote varchar, ph varchar,
-    notaria_id integer, notaria varchar, notario_id integer, apellidos varchar, nombres varchar, barrio_id integer, barrio varchar,
-    zona_id integer, zona varchar, parroquia_id integer, parroquia varchar, clasificacion_id integer, clasificiacion varchar,
-    modo_id integer, modo varchar, tenencia_id integer, tenencia varchar, area_m2 numeric, perimetro_m numeric, area_geografica numeric,
-    perimetro_geografico numeric, fecha_notarizacion timestamp, fecha_inscripcion_rp timestamp, fecha_registro timestamp,
-    tiene_electricidad boolean, tiene_agua boolean, tiene_alcantarillado boolean, esta_bloqueada boolean, observacion varchar,
-    frente_util numeric, direccion varchar, es_tercera_edad boolean, esta_expropiado boolean, observacion_bloqueado varchar,
-    interseccion_uno integer, interseccion_uno_desc varchar, interseccion_dos integer, interseccion_dos_desc varchar, frente_total numeric)
-LANGUAGE sql STABLE AS $$
-    SELECT l.lote_id, c.catastro_id, c.zona, c.sector, c.manzana, c.lote, c.ph, l.notaria_id, coalesce(na.notaria, ''), l.notario_id,
-        coalesce(no.apellidos, ''), coalesce(no.nombres, ''), l.barrio_id, coalesce(b.barrio, ''), l.zona_id, coalesce(z.zona, ''),
-        l.parroquia_id, coalesce(p.parroquia, ''), l.clasificacion_id, coalesce(cl.clasificiacion, ''), l.modo_id, coalesce(m.modo, ''),
-        l.tenencia_id, coalesce(t.tenencia, ''), l.area_m2, l.perimetro_m, l.area_geografica, l.perimetro_geografico, l.fecha_notarizacion,
-        l.fecha_inscripcion_rp, l.fecha_registro, l.tiene_electricidad, l.tiene_agua, l.tiene_alcantarillado, l.esta_bloqueada, l.observacion,
-        l.frente_util, l.direccion, l.es_tercera_edad, l.esta_expropiado, l.observacion_bloqueado, l.interseccion_uno, coalesce(v1.descripcion, ''),
-        l.interseccion_dos, coalesce(v2.descripcion, ''), l.frente_total
-    FROM catastro_lotes l
-    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
-    LEFT JOIN catastro_notarias na ON na.notaria_id = l.notaria_id
-    LEFT JOIN catastro_notarios no ON no.notario_id = l.notario_id
-    LEFT JOIN catastro_barrios b ON b.barrio_id = l.barrio_id
-    LEFT JOIN catastro_zonas z ON z.zona_id = l.zona_id
-    LEFT JOIN catastro_parroquias p ON p.parroquia_id = l.parroquia_id
-    LEFT JOIN catastro_clasificacion_lote cl ON cl.clasificacion_id = l.clasificacion_id
-    LEFT JOIN catastro_modo_propiedades m ON m.modo_id = l.modo_id
-    LEFT JOIN catastro_tenencias t ON t.tenencia_id = l.tenencia_id
-    LEFT JOIN catastro_vias v1 ON v1.via_id = l.interseccion_uno
-    LEFT JOIN catastro_vias v2 ON v2.via_id = l.interseccion_dos
-    WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
-    ORDER BY c.activo DESC, l.lote_id DESC
+-- Un lote con su código y las descripciones de sus catálogos (LoteCT).
+CREATE VIEW catastro_lote_ct AS
+SELECT l.lote_id, l.catastro_id, c.zona AS zona_c, c.sector, c.manzana, c.lote, c.ph,
+    l.notaria_id, coalesce(na.notaria, '') AS notaria, l.notario_id, coalesce(no.apellidos, '') AS apellidos,
+    coalesce(no.nombres, '') AS nombres, l.barrio_id, coalesce(b.barrio, '') AS barrio, l.zona_id,
+    coalesce(z.zona, '') AS zona, l.parroquia_id, coalesce(p.parroquia, '') AS parroquia, l.clasificacion_id,
+    coalesce(cl.clasificiacion, '') AS clasificiacion, l.modo_id, coalesce(m.modo, '') AS modo, l.tenencia_id,
+    coalesce(t.tenencia, '') AS tenencia, l.area_m2, l.perimetro_m, l.area_geografica, l.perimetro_geografico,
+    l.fecha_notarizacion, l.fecha_inscripcion_rp, l.fecha_registro, l.tiene_electricidad, l.tiene_agua,
+    l.tiene_alcantarillado, l.esta_bloqueada, l.observacion AS "Observacion", l.frente_util, l.direccion,
+    l.es_tercera_edad, l.esta_expropiado, l.observacion_bloqueado, l.interseccion_uno,
+    coalesce(v1.descripcion, '') AS interseccion_uno_desc, l.interseccion_dos,
+    coalesce(v2.descripcion, '') AS interseccion_dos_desc, l.frente_total
+FROM catastro_lotes l
+JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+LEFT JOIN catastro_notarias na ON na.notaria_id = l.notaria_id
+LEFT JOIN catastro_notarios no ON no.notario_id = l.notario_id
+LEFT JOIN catastro_barrios b ON b.barrio_id = l.barrio_id
+LEFT JOIN catastro_zonas z ON z.zona_id = l.zona_id
+LEFT JOIN catastro_parroquias p ON p.parroquia_id = l.parroquia_id
+LEFT JOIN catastro_clasificacion_lote cl ON cl.clasificacion_id = l.clasificacion_id
+LEFT JOIN catastro_modo_propiedades m ON m.modo_id = l.modo_id
+LEFT JOIN catastro_tenencias t ON t.tenencia_id = l.tenencia_id
+LEFT JOIN catastro_vias v1 ON v1.via_id = l.interseccion_uno
+LEFT JOIN catastro_vias v2 ON v2.via_id = l.interseccion_dos;
+
+CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar,
+    par_manzana varchar, par_lote varchar, par_ph varchar)
+RETURNS SETOF catastro_lote_ct LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_lote_ct
+    WHERE zona_c = par_zona AND sector = par_sector AND manzana = par_manzana AND lote = par_lote AND ph = par_ph
 $$;
 
--- CatalogoCatastro.ObtenerCodigoCatastral_PorLoteID: el código catastral del lote.
 CREATE FUNCTION syrafen_catastro_catastro_obtener_por_lote_id(par_lote_id integer)
-RETURNS TABLE(catastro_id integer, zona varchar, sector varchar, manzana varchar, lote varchar, ph varchar, activo boolean, observacion varchar,
-    usuario_id integer)
-LANGUAGE sql STABLE AS $$
-    SELECT c.catastro_id, c.zona, c.sector, c.manzana, c.lote, c.ph, c.activo, c.observacion, c.usuario_id
-    FROM catastro_lotes l JOIN catastro_catastros c ON c.catastro_id = l.catastro_id WHERE l.lote_id = par_lote_id
+RETURNS SETOF catastro_catastros LANGUAGE sql STABLE AS $$
+    SELECT c.* FROM catastro_catastros c JOIN catastro_lotes l ON l.catastro_id = c.catastro_id
+    WHERE l.lote_id = par_lote_id
 $$;
