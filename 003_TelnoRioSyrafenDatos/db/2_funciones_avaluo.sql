@@ -873,13 +873,6 @@ $$;
 
 -- De catastro (copia; al integrar queda la del dueño) ----------------------------------------
 
-CREATE FUNCTION syrafen_general_ano_obtener()
-RETURNS TABLE (ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
-    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id ORDER BY a.ano_id
-$$;
-
 -- CatalogoGeneral.ObtenerAnoPorPeriodoId: los años del periodo.
 CREATE FUNCTION syrafen_general_ano_obtener_por_periodo_id(periodo_id integer)
 RETURNS TABLE(ano_id integer) LANGUAGE sql STABLE AS $$
@@ -892,16 +885,6 @@ CREATE FUNCTION syrafen_usuario_permiso_obtener_modificar(par_usuario_id integer
 RETURNS boolean LANGUAGE sql STABLE AS $$
     SELECT EXISTS (SELECT 1 FROM usuario_permisos p JOIN usuario_formulario_ruta r ON r.formulario_ruta_id = p.formulario_ruta_id
                    WHERE p.usuario_id = par_usuario_id AND p.esta_activo AND lower(r.formulario_ruta) = '/avaluo/lote/uiavaluolote.aspx')
-$$;
-
-CREATE FUNCTION syrafen_catastro_vias_obtener_por_id_via(par_via_id integer)
-RETURNS TABLE (via_id integer, descripcion varchar, tipo_via_id integer, usuario_id integer) LANGUAGE sql STABLE AS $$
-    SELECT v.via_id, v.descripcion, v.tipo_via_id, v.usuario_id FROM catastro_vias v WHERE v.via_id = par_via_id
-$$;
-
-CREATE FUNCTION syrafen_catastro_vias_tipo_obtener_por_id(par_tipo_via_id integer)
-RETURNS TABLE (tipo_via_id integer, descripcion varchar) LANGUAGE sql STABLE AS $$
-    SELECT t.tipo_via_id, t.descripcion FROM catastro_via_tipo t WHERE t.tipo_via_id = par_tipo_via_id
 $$;
 
 -- De mejoras (copia; al integrar queda la del dueño) -----------------------------------------
@@ -935,32 +918,6 @@ BEGIN
 END $$;
 
 -- De lotes (copia; al integrar queda la del dueño) -------------------------------------------
-
--- Un lote con su código y las descripciones de sus catálogos (LoteCT).
-CREATE VIEW catastro_lote_ct AS
-SELECT l.lote_id, l.catastro_id, c.zona AS zona_c, c.sector, c.manzana, c.lote, c.ph,
-    l.notaria_id, coalesce(na.notaria, '') AS notaria, l.notario_id, coalesce(no.apellidos, '') AS apellidos,
-    coalesce(no.nombres, '') AS nombres, l.barrio_id, coalesce(b.barrio, '') AS barrio, l.zona_id,
-    coalesce(z.zona, '') AS zona, l.parroquia_id, coalesce(p.parroquia, '') AS parroquia, l.clasificacion_id,
-    coalesce(cl.clasificiacion, '') AS clasificiacion, l.modo_id, coalesce(m.modo, '') AS modo, l.tenencia_id,
-    coalesce(t.tenencia, '') AS tenencia, l.area_m2, l.perimetro_m, l.area_geografica, l.perimetro_geografico,
-    l.fecha_notarizacion, l.fecha_inscripcion_rp, l.fecha_registro, l.tiene_electricidad, l.tiene_agua,
-    l.tiene_alcantarillado, l.esta_bloqueada, l.observacion AS "Observacion", l.frente_util, l.direccion,
-    l.es_tercera_edad, l.esta_expropiado, l.observacion_bloqueado, l.interseccion_uno,
-    coalesce(v1.descripcion, '') AS interseccion_uno_desc, l.interseccion_dos,
-    coalesce(v2.descripcion, '') AS interseccion_dos_desc, l.frente_total
-FROM catastro_lotes l
-JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
-LEFT JOIN catastro_notarias na ON na.notaria_id = l.notaria_id
-LEFT JOIN catastro_notarios no ON no.notario_id = l.notario_id
-LEFT JOIN catastro_barrios b ON b.barrio_id = l.barrio_id
-LEFT JOIN catastro_zonas z ON z.zona_id = l.zona_id
-LEFT JOIN catastro_parroquias p ON p.parroquia_id = l.parroquia_id
-LEFT JOIN catastro_clasificacion_lote cl ON cl.clasificacion_id = l.clasificacion_id
-LEFT JOIN catastro_modo_propiedades m ON m.modo_id = l.modo_id
-LEFT JOIN catastro_tenencias t ON t.tenencia_id = l.tenencia_id
-LEFT JOIN catastro_vias v1 ON v1.via_id = l.interseccion_uno
-LEFT JOIN catastro_vias v2 ON v2.via_id = l.interseccion_dos;
 
 CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar,
     par_manzana varchar, par_lote varchar, par_ph varchar)

@@ -584,13 +584,3 @@ LANGUAGE sql STABLE AS $$
     SELECT r.remuneracion_id, r.ano_id, r.remuneracion_basica, r.es_actual, r.usuario
     FROM general_remuneracion_basica_unificada r WHERE r.remuneracion_id = par_remuneracion_id
 $$;
-
--- De avaluo (copia; al integrar queda la del dueño)
-CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)
-RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido
-    FROM avaluo_periodos p
-    WHERE p.periodo ILIKE '%' || coalesce(par_periodo, '') || '%'
-    ORDER BY p.periodo, p.periodo_id
-$$;

@@ -538,12 +538,3 @@ BEGIN
     JOIN construccion_estructuras e ON e.estructura_id = me.estructura_id
     WHERE pme.id = par_piso_materiales_estructura_id;
 END $$;
-
--- De avaluo (copia; al integrar queda la del dueño)
-
-CREATE FUNCTION syrafen_avaluo_periodo_obtener_por_id(par_periodo_id integer)
-RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido FROM avaluo_periodos p
-    WHERE p.periodo_id = par_periodo_id
-$$;

@@ -35,13 +35,6 @@ RETURNS SETOF avaluos_certificacion LANGUAGE sql STABLE AS $$
     SELECT * FROM avaluos_certificacion WHERE solicitud_numero = par_solicitud_numero ORDER BY certificacion_id
 $$;
 
--- Contribución de mejoras emitida al lote en ese año (0 si no la tiene).
-CREATE FUNCTION syrafen_avaluo_emision_anual_obtener_valor_mejora_por_lote_id_ano_id(par_lote_id integer, par_ano_id integer)
-RETURNS numeric LANGUAGE sql STABLE AS $$
-    SELECT coalesce(sum(coalesce(mejoras, 0) + coalesce(mejoras2, 0)), 0) FROM avaluo_emision_anual_cabecera
-    WHERE lote_id = par_lote_id AND ano_id = par_ano_id
-$$;
-
 -- Contribuyentes ---------------------------------------------------------------------------------
 
 CREATE FUNCTION syrafen_rentas_contribuyentes_ingresar(par_tipo_documento_id integer, par_documento varchar,

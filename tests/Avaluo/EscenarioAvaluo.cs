@@ -57,13 +57,18 @@ namespace TelnoRio.Syrafen.Tests.Avaluo
         public void Construccion(int loteId, decimal valor)
         {
             int id = loteId;
+            Sql("INSERT INTO construccion_piso_estado (estado_id, estado, usuario_id, porcentaje) VALUES (@i, 'Avaluo ' || @i, 1, 100); "
+                + "INSERT INTO construccion_estructuras (estructura_id, estructura, usuario_id) VALUES (@i, 'Avaluo ' || @i, 1); "
+                + "INSERT INTO construccion_materiales (material_id, material, usuario_id) VALUES (@i, 'Avaluo ' || @i, 1); "
+                + "INSERT INTO construccion_materiales_estructuras (material_estructura_id, material_id, estructura_id, vida_util, periodo_id, valor) "
+                + "VALUES (@i, @i, @i, 50, @p, 100)", "i", id, "p", PeriodoId);
             Sql("INSERT INTO construccion_bloques (bloque_id, ano_id, lote_id, numero, activo, fecha_activo, usuario_id, fecha, accion, usuario) "
                 + "VALUES (@i, @a, @l, 1, true, '2020-01-01', 1, '2020-01-01', 'I', '1')", "i", id, "a", AnoId, "l", loteId);
             Sql("INSERT INTO construccion_pisos (piso_id, bloque_id, estado_id, numero, area_m2, fecha_contruccion, activo, observacion, fecha_activo, "
-                + "piso_id_anterior, usuario_id, fecha, accion, usuario) VALUES (@i, @i, 1, 1, 80, '2020-01-01', true, '', '2020-01-01', 0, 1, "
+                + "piso_id_anterior, usuario_id, fecha, accion, usuario) VALUES (@i, @i, @i, 1, 80, '2020-01-01', true, '', '2020-01-01', 0, 1, "
                 + "'2020-01-01', 'I', 1)", "i", id);
             Sql("INSERT INTO construccion_piso_materiales_estructuras (id, piso_id, maretial_estructura_id, valor_area, vida_util_restante, usuario_id, "
-                + "fecha, accion, usuario) VALUES (@i, @i, 1, @v, 40, 1, '2020-01-01', 'I', 1)", "i", id, "v", valor);
+                + "fecha, accion, usuario) VALUES (@i, @i, @i, @v, 40, 1, '2020-01-01', 'I', 1)", "i", id, "v", valor);
         }
 
         // Appraises the block as the block page does: looks it up (a new one comes back with id 0) and saves its values.
