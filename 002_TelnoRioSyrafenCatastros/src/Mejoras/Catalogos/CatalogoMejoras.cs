@@ -994,7 +994,7 @@ namespace TelnoRio.Syrafen.Catastros.Mejoras.Catalogos
             List<FasesObras> _var_Lista = new List<FasesObras>();
             using (MejoraEntities _var_Modelo = new MejoraEntities())
             {
-                var _var_Lista_temporal = _var_Modelo.syrafen_mejoras_Obtener_Todo_por_id_Contrato_e_id_Fase(par_contrato_id, par_fase_id);
+                var _var_Lista_temporal = _var_Modelo.syrafen_mejoras_Obtener_Todo_por_id_Contrato_e_id_Fase(par_contrato_id, par_fase_id).ToList();
                 FasesObras _var_temporal;
                 List<mejora_obra_imagenes> _var_Obra_imagenes;
                 ObraImagenes _var_modelo_imagenes;
@@ -1703,7 +1703,7 @@ namespace TelnoRio.Syrafen.Catastros.Mejoras.Catalogos
                 List<RecuperacionInversion> _var_Lista = new List<RecuperacionInversion>();
                 using (MejoraEntities _var_Modelo = new MejoraEntities())
                 {
-                    var _var_Lista_Temporal = _var_Modelo.syrafen_mejora_recuperacion_inversion_obtener_por_recuperacon_inversion_id(par_recuperacion_id);
+                    var _var_Lista_Temporal = _var_Modelo.syrafen_mejora_recuperacion_inversion_obtener_por_recuperacon_inversion_id(par_recuperacion_id).ToList();
                     RecuperacionInversion _var_temp;
                     Obra _var_obra;
                     mejora_obras _var_ob;
@@ -1793,7 +1793,7 @@ namespace TelnoRio.Syrafen.Catastros.Mejoras.Catalogos
                     // The work is found through the levy. When no work matches, the id is 0 and
                     // the work query below runs with 0.
                     int _var_obra_id = Convert.ToInt32(_var_Modelo.syrafen_mejoras_obtener_obra_id_por_id_recaudacion(par_recaudacion).FirstOrDefault());
-                    var _var_Lista_temporal = _var_Modelo.syrafen_mejora_obra_obtener_por_obra_id(_var_obra_id);
+                    var _var_Lista_temporal = _var_Modelo.syrafen_mejora_obra_obtener_por_obra_id(_var_obra_id).ToList();
                     Obra _var_Obra;
                     mejora_tipos_obras _var_tipo_obras;
                     mejora_recuperacion_inversion _var_recuperacion_inversion;

@@ -96,7 +96,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
                     if (this.hdControl.Value != "I")
                     {
 
-                        TelnoRio.Syrafen.Catastros.Mejoras.Entidades.RecaudacionMejora ret = ctMejora.ObtenerRecaudacion(Convert.ToInt32(this.hdObraID.Value));
+                        TelnoRio.Syrafen.Catastros.Mejoras.Entidades.RecaudacionMejora ret = ctMejora.ObtenerRecaudacion(Convert.ToInt32(this.hdEmisionId.Value));
                         if (ret.RecaudacionId != 0)
                         {
                             this.hdEmisionId.Value = ret.RecaudacionId.ToString();

@@ -81,7 +81,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             {
                 if (hdTabla.Value != "")
                 {
-                    if (hdEmitido.Value == "False")
+                    if (hdEmitido.Value == "0")
                     {
                         List<RecaudacionCalculo> array = new List<RecaudacionCalculo>();
 

@@ -51,8 +51,8 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             sb.Append("<a href='/mejoras/liquidacion/uimanzanasmejoras.aspx?id=" + id + "&obra=" + obra + "' class='aboton'>Manzanas asignadas</a><br />");
             sb.Append("<a href='/mejoras/liquidacion/uilotemejoras.aspx?id=" + id + "' class='aboton'>Detalle de lotes asignados</a><br />");
 
-            sb.Append("<a href='/mejoras/liquidacion/uiemision.aspx?id=" + id +  "&accion=m&obra=" + obra + "' class='aboton'>Modificar</a><br />");
-            sb.Append("<a href='/mejoras/liquidacion/uiemision.aspx?id=" + id + "&accion=e&obra=" + obra + "' class='aboton'>Eliminar</a><br />");
+            sb.Append("<a href='/mejoras/liquidacion/uiemision.aspx?id=" + obra + "&accion=m&emision=" + id + "' class='aboton'>Modificar</a><br />");
+            sb.Append("<a href='/mejoras/liquidacion/uiemision.aspx?id=" + obra + "&accion=e&emision=" + id + "' class='aboton'>Eliminar</a><br />");
             
             ltAcciones.Text = sb.ToString();
             btnEmitir.Visible = false;
