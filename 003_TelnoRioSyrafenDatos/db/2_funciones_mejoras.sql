@@ -7,10 +7,27 @@
 -- De catastro (copia; al integrar queda la del dueño)
 -- CatalogoGeneral.ObtenerAnos (años de la emisión de mejoras): cada año con su periodo.
 CREATE FUNCTION syrafen_general_ano_obtener()
-RETURNS TABLE(ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean) LANGUAGE sql STABLE AS $$
+RETURNS TABLE (ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
+LANGUAGE sql STABLE AS $$
     SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
-    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id
-    ORDER BY a.ano_id
+    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id ORDER BY a.ano_id
+$$;
+
+-- De avaluo (copia; al integrar queda la del dueño)
+-- Base imponible de un lote en un año: el avalúo de su terreno más el de su construcción.
+CREATE FUNCTION avaluo_construccion_valor(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT coalesce(sum(pme.valor_area), 0)
+    FROM construccion_bloques b
+    JOIN construccion_pisos p ON p.bloque_id = b.bloque_id AND p.activo
+    JOIN construccion_piso_materiales_estructuras pme ON pme.piso_id = p.piso_id
+    WHERE b.lote_id = par_lote_id AND b.ano_id = par_ano_id AND b.activo
+$$;
+
+CREATE FUNCTION avaluo_base_imponible(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT coalesce((SELECT sum(al.total) FROM avaluo_lotes al WHERE al.lote_id = par_lote_id AND al.ano_id = par_ano_id), 0)
+         + avaluo_construccion_valor(par_lote_id, par_ano_id)
 $$;
 
 -- Contratistas (RUC único; no se elimina el que tiene contratos)
@@ -757,14 +774,13 @@ BEGIN
 END $$;
 
 -- Agrega a la emisión los lotes de la manzana establecida que aún no tiene, activos, con su frente útil y su
--- avalúo (el de avaluo_lotes del año de la emisión, o del último año anterior; 0 si no tiene).
+-- avalúo (la base imponible del lote en el año de la emisión: terreno más construcción).
 CREATE FUNCTION syrafen_mejora_recaudacion_detalle_ingreso(par_id_recaudacion integer, par_id_establecer integer)
 RETURNS void LANGUAGE sql AS $$
     INSERT INTO mejora_recaudacion_detalle (recaudacion_id, lote_id, avaluo, frente_util, por_avaluo, por_frente, mejora_avaluo,
         mejora_frente, activo)
     SELECT DISTINCT ON (l.lote_id) par_id_recaudacion, l.lote_id,
-        coalesce((SELECT a.total FROM avaluo_lotes a WHERE a.lote_id = l.lote_id AND a.ano_id <= c.ano_id
-                  ORDER BY a.ano_id DESC, a.avaluolote_id DESC LIMIT 1), 0),
+        avaluo_base_imponible(l.lote_id, c.ano_id),
         l.frente_util, 0, 0, 0, 0, true
     FROM mejora_establecer_manzana m JOIN mejora_recaduciones c ON c.recaudacion_id = m.recaudacion_id
     JOIN catastro_catastros k ON (m.zona = '' OR k.zona = m.zona) AND (m.sector = '' OR k.sector = m.sector)

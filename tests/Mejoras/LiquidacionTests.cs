@@ -25,8 +25,10 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
             inversion = Catalogo.InsertarRecuperacionInversion(new RecuperacionInversion { Obra = new Obra { ObraID = obra }, AnoRecuperar = 5, UsuarioID = 1 });
             lotes["015-001"] = Lote(zona, "02", "015", "001", 10, 30000, 2026);
             lotes["015-002"] = Lote(zona, "02", "015", "002", 20, 10000, 2026);
-            lotes["015-003"] = Lote(zona, "02", "015", "003", 15, 20000, 2025);
+            lotes["015-003"] = Lote(zona, "02", "015", "003", 15, 20000, 2026);
             lotes["016-001"] = Lote(zona, "02", "016", "001", 12, 40000, 2026);
+            Sql("INSERT INTO avaluo_lotes (manazana_id, lote_id, ano_id, angulo, tipo_lote_id, porcentaje_esquinero, porcentaje_tres_frentes, valor, " +
+                "total, modificado, via1, via2, via3, via4, usuario_id) VALUES (0, @p0, 2027, 0, 0, 0, 0, 0, 99999, false, 0, 0, 0, 0, 1) RETURNING 0", lotes["015-001"]);
         }
 
         private int Emision(int ano)
@@ -52,7 +54,7 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
             Manzana(emision, "016");
             var reparto = Reparto(emision);
             Assert.Equal(4, reparto.Count);
-            // avalúos 30000 + 10000 + 20000 (el de 2025, el último hasta el año de la emisión) + 40000; frentes 10 + 20 + 15 + 12 = 57
+            // avalúos del año de la emisión (no el de 2027) 30000 + 10000 + 20000 + 40000; frentes 10 + 20 + 15 + 12 = 57
             var l1 = Fila(reparto, "015-001");
             Assert.Equal(30m, l1.Porcentaje_Avaluo);
             Assert.Equal(300m, l1.Mejora_Avaluo);               // 2500 × 40 % × 30 %
