@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ui_reporte_catastro_lote_verlote.aspx.cs" Inherits="TelnoRio.Syrafen.Web.reporte.catastro.ui_reporte_catastro_lote_verlote" %>
+<%@ Register Assembly="Stubs" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<!DOCTYPE html>
+<html>
+<head runat="server">
+    <meta charset="utf-8" />
+    <title>Reporte del lote</title>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
+        <asp:HiddenField ID="hd_Usuario" runat="server" />
+        <asp:HiddenField ID="Hd_LOTE" runat="server" />
+        <h3>Reporte del lote</h3>
+        <table>
+            <tr><th>Zona</th><th>Sector</th><th>Manzana</th><th>Lote</th><th>PH</th></tr>
+            <tr>
+                <td><asp:TextBox ID="txtZona" runat="server" /><asp:RequiredFieldValidator ID="rfv_zona" runat="server" ControlToValidate="txtZona" ErrorMessage="Ingrese la zona" /></td>
+                <td><asp:TextBox ID="txtSector" runat="server" /><asp:RequiredFieldValidator ID="rfv_sector" runat="server" ControlToValidate="txtSector" ErrorMessage="Ingrese el sector" /></td>
+                <td><asp:TextBox ID="txtmanzana" runat="server" /><asp:RequiredFieldValidator ID="rfv_manzana" runat="server" ControlToValidate="txtmanzana" ErrorMessage="Ingrese la manzana" /></td>
+                <td><asp:TextBox ID="txtLote" runat="server" /><asp:RequiredFieldValidator ID="rfv_lote" runat="server" ControlToValidate="txtLote" ErrorMessage="Ingrese el lote" /></td>
+                <td><asp:TextBox ID="txtPH" runat="server" /><asp:RequiredFieldValidator ID="rfv_ph" runat="server" ControlToValidate="txtPH" ErrorMessage="Ingrese la propiedad horizontal" /></td>
+            </tr>
+        </table>
+        <asp:Button ID="btnBuscar_catastro" runat="server" Text="Ver reporte" OnClick="btnBuscar_catastro_Click" />
+        <rsweb:ReportViewer ID="ReportVieweralote" runat="server" ServerReport-ReportPath="/syrafen/reporte_catastro_lote" />
+    </form>
+</body>
+</html>
