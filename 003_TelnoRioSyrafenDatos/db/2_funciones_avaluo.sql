@@ -887,36 +887,6 @@ RETURNS boolean LANGUAGE sql STABLE AS $$
                    WHERE p.usuario_id = par_usuario_id AND p.esta_activo AND lower(r.formulario_ruta) = '/avaluo/lote/uiavaluolote.aspx')
 $$;
 
--- De mejoras (copia; al integrar queda la del dueño) -----------------------------------------
-
--- Recalcula el reparto de una emisión que aún no se emite: porcentajes y valores de cada lote activo (los
--- inactivos quedan en 0). Devuelve el número de lotes de la emisión (0 si no tiene o no existe).
-CREATE FUNCTION syrafen_mejora_recaudacion_detalle_actualizar(par_id_recaudacion integer)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    cuota numeric; por_avaluo_plan numeric; por_frente_plan numeric; suma_avaluo numeric; suma_frente numeric; filas integer;
-BEGIN
-    SELECT o.costo / r.ano_recuperar, r.valor_avaluo, r.valor_frente INTO cuota, por_avaluo_plan, por_frente_plan
-    FROM mejora_recaduciones c JOIN mejora_recuperacion_inversion r ON r.inversion_id = c.inversion_id
-    JOIN mejora_obras o ON o.obrar_id = r.obra_id
-    WHERE c.recaudacion_id = par_id_recaudacion AND c.emitido = 0 AND r.ano_recuperar > 0;
-    IF NOT FOUND THEN
-        RETURN 0;
-    END IF;
-    SELECT coalesce(sum(d.avaluo), 0), coalesce(sum(d.frente_util), 0) INTO suma_avaluo, suma_frente
-    FROM mejora_recaudacion_detalle d WHERE d.recaudacion_id = par_id_recaudacion AND d.activo;
-    UPDATE mejora_recaudacion_detalle d SET
-        por_avaluo = CASE WHEN d.activo AND suma_avaluo > 0 THEN round(d.avaluo * 100 / suma_avaluo, 6) ELSE 0 END,
-        por_frente = CASE WHEN d.activo AND suma_frente > 0 THEN round(d.frente_util * 100 / suma_frente, 6) ELSE 0 END,
-        mejora_avaluo = CASE WHEN d.activo AND suma_avaluo > 0
-                             THEN round(cuota * por_avaluo_plan / 100 * d.avaluo / suma_avaluo, 2) ELSE 0 END,
-        mejora_frente = CASE WHEN d.activo AND suma_frente > 0
-                             THEN round(cuota * por_frente_plan / 100 * d.frente_util / suma_frente, 2) ELSE 0 END
-    WHERE d.recaudacion_id = par_id_recaudacion;
-    GET DIAGNOSTICS filas = ROW_COUNT;
-    RETURN filas;
-END $$;
-
 -- De lotes (copia; al integrar queda la del dueño) -------------------------------------------
 
 CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar,

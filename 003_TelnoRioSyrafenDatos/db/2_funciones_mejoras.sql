@@ -4,32 +4,6 @@
 -- tocadas (0: ninguna fila) y -1 cuando el nombre o número ya existe (ingresar, modificar) o el registro está
 -- relacionado (eliminar); los códigos propios de la liquidación se dicen en cada función.
 
--- De catastro (copia; al integrar queda la del dueño)
--- CatalogoGeneral.ObtenerAnos (años de la emisión de mejoras): cada año con su periodo.
-CREATE FUNCTION syrafen_general_ano_obtener()
-RETURNS TABLE (ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
-    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id ORDER BY a.ano_id
-$$;
-
--- De avaluo (copia; al integrar queda la del dueño)
--- Base imponible de un lote en un año: el avalúo de su terreno más el de su construcción.
-CREATE FUNCTION avaluo_construccion_valor(par_lote_id integer, par_ano_id integer)
-RETURNS numeric LANGUAGE sql STABLE AS $$
-    SELECT coalesce(sum(pme.valor_area), 0)
-    FROM construccion_bloques b
-    JOIN construccion_pisos p ON p.bloque_id = b.bloque_id AND p.activo
-    JOIN construccion_piso_materiales_estructuras pme ON pme.piso_id = p.piso_id
-    WHERE b.lote_id = par_lote_id AND b.ano_id = par_ano_id AND b.activo
-$$;
-
-CREATE FUNCTION avaluo_base_imponible(par_lote_id integer, par_ano_id integer)
-RETURNS numeric LANGUAGE sql STABLE AS $$
-    SELECT coalesce((SELECT sum(al.total) FROM avaluo_lotes al WHERE al.lote_id = par_lote_id AND al.ano_id = par_ano_id), 0)
-         + avaluo_construccion_valor(par_lote_id, par_ano_id)
-$$;
-
 -- Contratistas (RUC único; no se elimina el que tiene contratos)
 
 CREATE FUNCTION syrafen_mejoras_contratista_obtener_por_id(par_ID integer)

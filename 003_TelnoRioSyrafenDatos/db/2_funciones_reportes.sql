@@ -16,16 +16,6 @@ $$;
 
 -- De avaluo (copia; al integrar queda la del dueño)
 
--- ObtenerPeriodos: los periodos cuyo nombre contiene el texto ('' = todos), por nombre.
-CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)
-RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
-LANGUAGE sql STABLE AS $$
-    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido
-    FROM avaluo_periodos p
-    WHERE p.periodo ILIKE '%' || coalesce(par_periodo, '') || '%'
-    ORDER BY p.periodo, p.periodo_id
-$$;
-
 -- De avaluo (escrita aquí: el dueño no la tiene)
 
 -- Obtener_Usuario_Avaluo_Manzana (reporte de manzanas con valor, elegir de quién se ven): los usuarios que
@@ -53,57 +43,6 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- De mejoras (copia; al integrar queda la del dueño)
-
-CREATE FUNCTION syrafen_mejora_contrato_obtener_por_nombre_contrato_o_numero_proceso(par_nombre_contrato_o_numero_proceso varchar)
-RETURNS TABLE(contrato_id integer, observacion varchar, fecha_inicio timestamp, fecha_fin timestamp, esta_terminado boolean,
-    link_comprar varchar, numero_proceso varchar, contratista_id integer, fiscalizador_id integer, nombre_contrato varchar,
-    ubicacion_contrator varchar, UsuarioID integer) LANGUAGE sql STABLE AS $$
-    SELECT k.contrato_id, k.observacion, k.fecha_inicio, k.fecha_fin, k.esta_terminado, k.link_comprar, k.numero_proceso,
-        k.contratista_id, k.fiscalizador_id, k.nombre_contrato, k.ubicacion_contrator, k.usuario_id
-    FROM mejora_contratos k
-    WHERE strpos(lower(k.nombre_contrato || ' ' || k.numero_proceso), lower(coalesce(par_nombre_contrato_o_numero_proceso, ''))) > 0
-    ORDER BY k.nombre_contrato, k.contrato_id
-$$;
-
-CREATE FUNCTION syrafen_mejora_fase_obra_obtener_por_id_obra(par_obra_id integer)
-RETURNS SETOF mejora_fases_obras LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_fases_obras f WHERE f.obra_id = par_obra_id ORDER BY f.fecha_inicio, f.fase_obra_id
-$$;
-
-CREATE FUNCTION syrafen_mejora_obra_obtener_por_contrato_id(par_contrato_id integer)
-RETURNS SETOF mejora_obras LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_obras o WHERE o.contrato_id = par_contrato_id ORDER BY o.obrar_id
-$$;
-
-CREATE FUNCTION syrafen_mejoras_contratista_obtener_por_id(par_ID integer)
-RETURNS SETOF mejora_contratistas LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_contratistas c WHERE c.contratista_id = par_ID
-$$;
-
-CREATE FUNCTION syrafen_mejoras_fases_obtener_por_id(par_fases_id integer)
-RETURNS SETOF mejora_fases LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_fases f WHERE f.fase_id = par_fases_id
-$$;
-
-CREATE FUNCTION syrafen_mejoras_fiscalizador_obtener_por_id(par_ID integer)
-RETURNS SETOF mejora_fiscalizadores LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_fiscalizadores f WHERE f.fiscalizador_id = par_ID
-$$;
-
-CREATE FUNCTION syrafen_mejoras_tipo_obras_obtener_por_id(par_obras_id integer)
-RETURNS SETOF mejora_tipos_obras LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_tipos_obras t WHERE t.tipo_obra_id = par_obras_id
-$$;
-
-CREATE FUNCTION syrafen_mejora_imagenes_obtener_por_id_fase_obra(Par_fase_obra_ID integer)
-RETURNS SETOF mejora_obra_imagenes LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_obra_imagenes i WHERE i.fase_obra_id = Par_fase_obra_ID ORDER BY i.imagen_id
-$$;
-
-CREATE FUNCTION syrafen_mejoras_estado_obra_obtener_por_id(par_estado_id integer)
-RETURNS SETOF mejora_estado_obra LANGUAGE sql STABLE AS $$
-    SELECT * FROM mejora_estado_obra e WHERE e.estado_id = par_estado_id
-$$;
 
 -- De mejoras (escrita aquí: el dueño no la tiene)
 
