@@ -440,7 +440,8 @@ CREATE VIEW recaudacion_pago_lote_ct AS
     LEFT JOIN recaudacion_tipo_pago t ON t.tipo_pago_id = p.tipo_pago_id
     WHERE NOT p.reintegrado;
 
--- ObtenerRecaudacionesPago_PorCodigoCatastral: los pagos vigentes del lote de ese código, por año.
+-- ObtenerRecaudacionesPago_PorCodigoCatastral: los pagos vigentes del lote de ese código, uno tras otro (las
+-- filas de un pago, una por año, van juntas).
 CREATE FUNCTION syrafen_recaudacion_registro_pago_obtener_por_codigo_catastral(par_zona varchar, par_sector varchar,
     par_manzana varchar, par_lote varchar, par_ph varchar)
 RETURNS SETOF recaudacion_pago_lote_ct LANGUAGE sql STABLE AS $$
@@ -448,7 +449,7 @@ RETURNS SETOF recaudacion_pago_lote_ct LANGUAGE sql STABLE AS $$
     JOIN catastro_lotes l ON l.lote_id = v.lote_id
     JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
     WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
-    ORDER BY v.ano_id, v.hora_pago, v.recaudacion_id
+    ORDER BY v.hora_pago, v.recaudacion_id, v.ano_id
 $$;
 
 -- ObtenerRecaudacionesPago_PorRecaudacionPagoId: el pago vigente de ese id (una fila por año pagado).
