@@ -95,9 +95,8 @@
                 <asp:RegularExpressionValidator ID="RegularExpressionValidator8" runat="server" ControlToValidate="txtPH" ValidationExpression="\d+" Text="*" ErrorMessage="Solo números" ValidationGroup="catastro" />
                 <input type="submit" id="btnBuscar_catastro" runat="server" value="Buscar" onclick="return Validar('catastro');" onserverclick="btnBuscar_catastro_Click" causesvalidation="false" />
             </p>
-            <div id="mensajes">
-                <asp:Label ID="lblConvenio" runat="server" /> <asp:Label ID="lblBloqueo" runat="server" />
-            </div>
+            <p><asp:Label ID="lblConvenio" runat="server" /></p>
+            <p id="mensajes"><asp:Label ID="lblBloqueo" runat="server" /></p>
             <p>
                 <asp:Label ID="lblPropietarioTitulo" runat="server" />
                 <asp:Label ID="lblNombrePropietario" runat="server" />
@@ -173,7 +172,7 @@
                     <input type="submit" id="btnConfirmarTransferencia" runat="server" value="Confirmar pago" onclick="return Validar('pagoLote') &amp;&amp; Confirmar('Lote');" onserverclick="btnConfirmarTransferencia_Click" causesvalidation="false" />
                 </div>
             </div>
-            <p id="cambioLote">
+            <p id="cambioLote" style="display:none">
                 <asp:Label ID="Label1" runat="server" Text="Cambio:" />
                 <asp:Label ID="lblValor" runat="server" />
             </p>
@@ -261,7 +260,7 @@
                 <asp:TextBox ID="txtTransferenciaObservacionRenta" runat="server" />
                 <input type="submit" id="btnConfirmarTransferenciaRenta" runat="server" value="Confirmar pago" onclick="return Validar('pagoRenta') &amp;&amp; Confirmar('Renta');" onserverclick="btnConfirmarTransferenciaRenta_Click" causesvalidation="false" />
             </div>
-            <p id="cambioRenta">Cambio: <asp:Label ID="lblCambio2" runat="server" /></p>
+            <p id="cambioRenta" style="display:none">Cambio: <asp:Label ID="lblCambio2" runat="server" /></p>
         </fieldset>
         <script type="text/javascript">MostrarTipoPago('Lote'); MostrarTipoPago('Renta');</script>
     </form>
