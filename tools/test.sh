@@ -10,4 +10,5 @@ trap '"$ROOT/tools/db.sh" stop' EXIT
 export MONO_ENV_OPTIONS=--debug MONO_IOMAP=all
 mkdir -p "$ROOT/.run/test"
 cd tests/bin/Debug/net48
-mono xunit.console.exe TelnoRio.Syrafen.Tests.dll -appdomains denied -xml "$ROOT/.run/test/results.xml"
+# One test at a time: the tests share one database, and some change its current year or period.
+mono xunit.console.exe TelnoRio.Syrafen.Tests.dll -appdomains denied -parallel none -xml "$ROOT/.run/test/results.xml"

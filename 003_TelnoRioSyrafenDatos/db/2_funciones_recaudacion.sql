@@ -26,13 +26,6 @@ ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS tipo_renta intege
 
 -- De lotes (copia; al integrar queda la del dueño)
 
-CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar,
-    par_manzana varchar, par_lote varchar, par_ph varchar)
-RETURNS SETOF catastro_lote_ct LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_lote_ct
-    WHERE zona_c = par_zona AND sector = par_sector AND manzana = par_manzana AND lote = par_lote AND ph = par_ph
-$$;
-
 -- Propietarios activos del lote, con sus nombres y su porcentaje.
 CREATE FUNCTION syrafen_catastro_lote_propietario_obtenerporidlote(par_lote_id integer)
 RETURNS TABLE (lote_propietario_id integer, lote_id integer, propietario_id integer, apellidos varchar, nombres varchar,
@@ -54,16 +47,6 @@ RETURNS SETOF catastro_convenios LANGUAGE sql STABLE AS $$
 $$;
 
 -- De rentas (copia; al integrar queda la del dueño)
-
-CREATE FUNCTION syrafen_rentas_contribuyentes_obtener_por_id(par_id integer)
-RETURNS SETOF rentas_contribuyentes LANGUAGE sql STABLE AS $$
-    SELECT * FROM rentas_contribuyentes WHERE contributente_id = par_id
-$$;
-
-CREATE FUNCTION syrafen_rentas_tipo_rubro_obtener_por_id(par_tipo_id integer)
-RETURNS SETOF rentas_tipo_rubros LANGUAGE sql STABLE AS $$
-    SELECT * FROM rentas_tipo_rubros WHERE tipo_id = par_tipo_id
-$$;
 
 -- De rentas (escritas aquí: su dueño aún no las tiene; al integrar queda la del dueño)
 
