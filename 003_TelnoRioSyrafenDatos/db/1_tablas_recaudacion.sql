@@ -7,7 +7,8 @@ CREATE TABLE recaudacion_abogado (
     nombre varchar,
     direccion varchar,
     telefono varchar,
-    celular varchar
+    celular varchar,
+    usuario_id integer
 );
 
 -- Datos.Recaudacion.recaudacion_banco
