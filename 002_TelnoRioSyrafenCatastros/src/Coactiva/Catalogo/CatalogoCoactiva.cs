@@ -736,7 +736,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
                 Notificacion objRep= new Notificacion();
                     objRep.NotificacionesLotes = new List<NotificacionLote>();
                 foreach (DatosCoactiva.NotificacionLoteCT obj in
-                db.syrafen_coactiva_notificacion_rango_catastral(pagina, ZonaInicio, SectorInicio, ManzanaInicio, LoteInicio, PhInicio, ZonaFin, SectorFin, ManzanaFin, LoteFin, PhFin))
+                db.syrafen_coactiva_notificacion_rango_catastral(pagina, ZonaInicio, SectorInicio, ManzanaInicio, LoteInicio, PhInicio, ZonaFin, SectorFin, ManzanaFin, LoteFin, PhFin).ToList())
                 {
                     NotificacionLote objNL = new NotificacionLote();
                     objNL.Abogado = new Abogado();
@@ -917,7 +917,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
             List<Reportes> lstRetorno = new List<Reportes>();
             using (DatosCoactiva.syrafenEntitiesCoactiva db = new DatosCoactiva.syrafenEntitiesCoactiva())
             {
-                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_clasificacion(par_clasificacion))
+                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_clasificacion(par_clasificacion).ToList())
                 {
                     Reportes objNuevo = new Reportes();
                     objNuevo.TextoEncabezado = obj.texto_encabezado;
@@ -943,7 +943,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
             List<Reportes> lstRetorno = new List<Reportes>();
             using (DatosCoactiva.syrafenEntitiesCoactiva db = new DatosCoactiva.syrafenEntitiesCoactiva())
             {
-                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_reporte_id(par_reporte_id))
+                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_reporte_id(par_reporte_id).ToList())
                 {
                     Reportes objNuevo = new Reportes();
                     objNuevo.TextoEncabezado = obj.texto_encabezado;
@@ -1018,7 +1018,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
 
             using (DatosCoactiva.syrafenEntitiesCoactiva db = new DatosCoactiva.syrafenEntitiesCoactiva())
             {
-                foreach (DatosCoactiva.recaudacion_coactiva_liquidacion obj in db.syrafen_coactiva_liquidacion_obtener_por_abogado(AbogadoId))
+                foreach (DatosCoactiva.recaudacion_coactiva_liquidacion obj in db.syrafen_coactiva_liquidacion_obtener_por_abogado(AbogadoId).ToList())
                 {
 
 
