@@ -141,3 +141,325 @@ RETURNS TABLE (clasificacion_id integer, clasificiacion varchar, usuario_id inte
     SELECT c.clasificacion_id, c.clasificiacion, c.usuario_id FROM catastro_clasificacion_lote c
     WHERE c.clasificacion_id = par_clasificacion_id
 $$;
+
+-- ===================== Costas judiciales =====================
+-- Datos de referencia (3_datos_coactiva.sql). La costa 1 es la de la notificación y la 2 la del auto de
+-- pago: un lote con la costa 2 ya no vuelve atrás (las páginas la muestran sin lista para cambiarla).
+
+CREATE FUNCTION syrafen_coactiva_costa_judicial_obtener_por_costa_id(par_costa_id integer)
+RETURNS TABLE(costa_id integer, descripcion varchar, porcentaje numeric, ano_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT c.costa_id, c.descripcion, c.porcentaje, c.ano_id FROM recaudacion_costa_judicial c WHERE c.costa_id = par_costa_id
+$$;
+
+CREATE FUNCTION syrafen_coactiva_costa_judicial_obtener_por_descripcion(par_descripcion varchar)
+RETURNS TABLE(costa_id integer, descripcion varchar, porcentaje numeric, ano_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT c.costa_id, c.descripcion, c.porcentaje, c.ano_id FROM recaudacion_costa_judicial c
+    WHERE strpos(lower(c.descripcion), lower(trim(coalesce(par_descripcion, '')))) > 0
+    ORDER BY c.costa_id
+$$;
+
+-- ===================== Notificaciones =====================
+-- Una notificación cubre un rango de códigos catastrales (zona, sector, manzana, lote, ph desde y hasta).
+-- Un código está en el rango cuando, comparado parte por parte y en ese orden, no es menor que el inicio ni
+-- mayor que el fin; una parte vacía del inicio no pone límite inferior y una parte vacía del fin deja pasar
+-- cualquier valor. Cada lote notificado tiene sus entradas (recaudacion_notificacion_lote): la última
+-- (id mayor) por notificación y lote es la vigente; un cambio de abogado o de costa registra una entrada
+-- nueva (auto de pago) y deja la anterior como historia.
+
+CREATE FUNCTION coactiva_en_rango(z varchar, s varchar, m varchar, l varchar, p varchar,
+    zi varchar, si varchar, mi varchar, li varchar, pi varchar, zf varchar, sf varchar, mf varchar, lf varchar, pf varchar)
+RETURNS boolean LANGUAGE sql IMMUTABLE AS $$
+    SELECT (z COLLATE "C", s COLLATE "C", m COLLATE "C", l COLLATE "C", p COLLATE "C")
+           >= (trim(coalesce(zi, '')), trim(coalesce(si, '')), trim(coalesce(mi, '')), trim(coalesce(li, '')), trim(coalesce(pi, '')))
+       AND (z COLLATE "C", s COLLATE "C", m COLLATE "C", l COLLATE "C", p COLLATE "C")
+           <= (coalesce(nullif(trim(zf), ''), '~~~~~~~~~~'), coalesce(nullif(trim(sf), ''), '~~~~~~~~~~'),
+               coalesce(nullif(trim(mf), ''), '~~~~~~~~~~'), coalesce(nullif(trim(lf), ''), '~~~~~~~~~~'),
+               coalesce(nullif(trim(pf), ''), '~~~~~~~~~~'))
+$$;
+
+CREATE VIEW coactiva_lote_vigente AS
+    SELECT nl.* FROM recaudacion_notificacion_lote nl
+    WHERE NOT EXISTS (SELECT 1 FROM recaudacion_notificacion_lote o
+                      WHERE o.notificacion_id = nl.notificacion_id AND o.lote_id = nl.lote_id AND o.id > nl.id);
+
+-- Filas de NotificacionLoteCT: las entradas vigentes de una notificación (par_notificacion) o, si es nula, las
+-- de las notificaciones activas; dentro del rango y con las partes del código dadas (vacías: todas). Una fila
+-- por propietario activo del lote (o una sin propietario); num numera los lotes por código, contador es
+-- cuántos hay y paginas contador / 10; se devuelve la página par_pagina, de 10 lotes.
+CREATE FUNCTION coactiva_lotes_notificados(par_notificacion integer, par_pagina integer,
+    zi varchar, si varchar, mi varchar, li varchar, pi varchar, zf varchar, sf varchar, mf varchar, lf varchar, pf varchar,
+    par_zona varchar, par_sector varchar, par_manzana varchar, par_lote varchar, par_ph varchar)
+RETURNS TABLE(catastro varchar, lote_id integer, notificacion_id integer, costa_id integer, activo boolean,
+    usuario_activio integer, id integer, num bigint, contador integer, paginas integer, abogado_id integer,
+    nombre varchar, direccion varchar, fecha timestamp)
+LANGUAGE sql STABLE AS $$
+    WITH entradas AS (
+        SELECT v.*, c.zona || '-' || c.sector || '-' || c.manzana || '-' || c.lote || '-' || c.ph AS codigo, lo.direccion AS dir,
+               row_number() OVER (ORDER BY c.zona, c.sector, c.manzana, c.lote, c.ph, v.notificacion_id) AS n,
+               count(*) OVER () AS total
+        FROM coactiva_lote_vigente v
+        JOIN recaudacion_notificacion n ON n.notificacion_id = v.notificacion_id
+        JOIN catastro_lotes lo ON lo.lote_id = v.lote_id
+        JOIN catastro_catastros c ON c.catastro_id = lo.catastro_id
+        WHERE (CASE WHEN par_notificacion IS NULL THEN n.activo ELSE v.notificacion_id = par_notificacion END)
+          AND coactiva_en_rango(c.zona, c.sector, c.manzana, c.lote, c.ph, zi, si, mi, li, pi, zf, sf, mf, lf, pf)
+          AND (trim(coalesce(par_zona, '')) = '' OR c.zona = trim(par_zona))
+          AND (trim(coalesce(par_sector, '')) = '' OR c.sector = trim(par_sector))
+          AND (trim(coalesce(par_manzana, '')) = '' OR c.manzana = trim(par_manzana))
+          AND (trim(coalesce(par_lote, '')) = '' OR c.lote = trim(par_lote))
+          AND (trim(coalesce(par_ph, '')) = '' OR c.ph = trim(par_ph)))
+    SELECT e.codigo::varchar, e.lote_id, e.notificacion_id, e.costa_id, e.activo, e.usuario_activio, e.id, e.n,
+           e.total::integer, (e.total / 10)::integer, e.abogado_id,
+           coalesce(trim(p.apellidos || ' ' || p.nombres), '')::varchar, coalesce(e.dir, '')::varchar, e.fecha
+    FROM entradas e
+    LEFT JOIN catastro_lote_propietario lp ON lp.lote_id = e.lote_id AND lp.estaactivo
+    LEFT JOIN catastro_propietario p ON p.propietario_id = lp.propietario_id
+    WHERE e.n > (greatest(coalesce(par_pagina, 1), 1) - 1) * 10 AND e.n <= greatest(coalesce(par_pagina, 1), 1) * 10
+    ORDER BY e.n, 12
+$$;
+
+-- Una notificación queda activa mientras tenga algún lote activo.
+CREATE FUNCTION coactiva_notificacion_actualizar_estado(par_notificacion_id integer)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE recaudacion_notificacion n SET activo = EXISTS (SELECT 1 FROM coactiva_lote_vigente v
+                                                           WHERE v.notificacion_id = n.notificacion_id AND v.activo)
+    WHERE n.notificacion_id = par_notificacion_id
+$$;
+
+-- InsertarNotificacion, cabecera: id nuevo (año de la fecha, activa); -1 sin fecha o sin usuario.
+CREATE FUNCTION syrafen_coactiva_notificacion_ingreso(par_fecha timestamp, par_usuario integer, par_zona_inicio varchar,
+    par_sector_inicio varchar, par_manzana_inicio varchar, par_lote_inicio varchar, par_ph_inicio varchar,
+    par_zona_fin varchar, par_sector_fin varchar, par_manzana_fin varchar, par_lote_fin varchar, par_ph_fin varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF par_fecha IS NULL OR par_usuario IS NULL THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO recaudacion_notificacion (ano_id, fecha, usuario, activo, zona, sector, manzana, lote, ph,
+        zona_des, sector_des, manzana_des, lote_des, ph_des)
+    VALUES (extract(year FROM par_fecha)::integer, par_fecha, par_usuario, true, trim(coalesce(par_zona_inicio, '')),
+        trim(coalesce(par_sector_inicio, '')), trim(coalesce(par_manzana_inicio, '')), trim(coalesce(par_lote_inicio, '')),
+        trim(coalesce(par_ph_inicio, '')), trim(coalesce(par_zona_fin, '')), trim(coalesce(par_sector_fin, '')),
+        trim(coalesce(par_manzana_fin, '')), trim(coalesce(par_lote_fin, '')), trim(coalesce(par_ph_fin, '')))
+    RETURNING notificacion_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- InsertarNotificacion, lotes: notifica, con la costa de notificación (1) y el abogado dado, cada lote del
+-- rango que debe algún título emitido (avaluo_emision_anual_cabecera sin pagar) y que no está ya activo en
+-- otra notificación activa. Devuelve cuántos lotes notificó; -2 sin zona de inicio o de fin; -1 cuando la
+-- notificación o el abogado no existen.
+CREATE FUNCTION syrafen_coactiva_notificacion_lote_ingreso(par_notificacion_id integer, par_usuario_activio integer,
+    par_abogado_id integer, par_zona_inicio varchar, par_sector_inicio varchar, par_manzana_inicio varchar,
+    par_lote_inicio varchar, par_ph_inicio varchar, par_zona_fin varchar, par_sector_fin varchar, par_manzana_fin varchar,
+    par_lote_fin varchar, par_ph_fin varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE cuantos integer;
+BEGIN
+    IF trim(coalesce(par_zona_inicio, '')) = '' OR trim(coalesce(par_zona_fin, '')) = '' THEN
+        RETURN -2;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM recaudacion_notificacion WHERE notificacion_id = par_notificacion_id)
+       OR NOT EXISTS (SELECT 1 FROM recaudacion_abogado WHERE abogado_id = par_abogado_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO recaudacion_notificacion_lote (notificacion_id, lote_id, costa_id, activo, usuario_activio, abogado_id, fecha)
+    SELECT par_notificacion_id, lo.lote_id, 1, true, par_usuario_activio, par_abogado_id, localtimestamp
+    FROM catastro_lotes lo JOIN catastro_catastros c ON c.catastro_id = lo.catastro_id
+    WHERE coactiva_en_rango(c.zona, c.sector, c.manzana, c.lote, c.ph, par_zona_inicio, par_sector_inicio, par_manzana_inicio,
+                            par_lote_inicio, par_ph_inicio, par_zona_fin, par_sector_fin, par_manzana_fin, par_lote_fin, par_ph_fin)
+      AND EXISTS (SELECT 1 FROM avaluo_emision_anual_cabecera e WHERE e.lote_id = lo.lote_id AND NOT e.esta_pagado)
+      AND NOT EXISTS (SELECT 1 FROM coactiva_lote_vigente v JOIN recaudacion_notificacion n ON n.notificacion_id = v.notificacion_id
+                      WHERE v.lote_id = lo.lote_id AND v.activo AND n.activo AND n.notificacion_id <> par_notificacion_id)
+    ORDER BY c.zona, c.sector, c.manzana, c.lote, c.ph;
+    GET DIAGNOSTICS cuantos = ROW_COUNT;
+    RETURN cuantos;
+END $$;
+
+-- EliminarNotificacion, cabecera: 1; -1 cuando ya hay liquidaciones de costas de la notificación; 0 si no existe.
+CREATE FUNCTION syrafen_coactiva_notificacion_eliminar(par_notificacion_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM recaudacion_coactiva_liquidacion WHERE notificacion_id = par_notificacion_id) THEN
+        RETURN -1;
+    END IF;
+    DELETE FROM recaudacion_notificacion WHERE notificacion_id = par_notificacion_id;
+    RETURN CASE WHEN FOUND THEN 1 ELSE 0 END;
+END $$;
+
+-- EliminarNotificacion, lotes: cuántas entradas borró.
+CREATE FUNCTION syrafen_coactiva_notificacion_lote_eliminar(par_id_notificacion integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE cuantos integer;
+BEGIN
+    DELETE FROM recaudacion_notificacion_lote WHERE notificacion_id = par_id_notificacion;
+    GET DIAGNOSTICS cuantos = ROW_COUNT;
+    RETURN cuantos;
+END $$;
+
+CREATE FUNCTION syrafen_coactiva_notificacion_obtener_por_id_notificacion(par_notificacion_id integer)
+RETURNS SETOF recaudacion_notificacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM recaudacion_notificacion WHERE notificacion_id = par_notificacion_id
+$$;
+
+-- Las notificaciones cuyo rango contiene el código dado, la más reciente primero.
+CREATE FUNCTION syrafen_coactiva_notificacion_obtener_por_codigo_catastral(par_zona varchar, par_sector varchar,
+    par_manzana varchar, par_lote varchar, par_ph varchar)
+RETURNS SETOF recaudacion_notificacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM recaudacion_notificacion n
+    WHERE coactiva_en_rango(trim(coalesce(par_zona, '')), trim(coalesce(par_sector, '')), trim(coalesce(par_manzana, '')),
+                            trim(coalesce(par_lote, '')), trim(coalesce(par_ph, '')), n.zona, n.sector, n.manzana, n.lote, n.ph,
+                            n.zona_des, n.sector_des, n.manzana_des, n.lote_des, n.ph_des)
+    ORDER BY n.fecha DESC, n.notificacion_id DESC
+$$;
+
+-- Las costas de las entradas vigentes de la notificación.
+CREATE FUNCTION syrafen_coactiva_notificacion_obtener_costa(par_notificacion_id integer)
+RETURNS TABLE(costa_id integer, descripcion varchar, porcentaje numeric, ano_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT c.costa_id, c.descripcion, c.porcentaje, c.ano_id FROM recaudacion_costa_judicial c
+    WHERE EXISTS (SELECT 1 FROM coactiva_lote_vigente v WHERE v.notificacion_id = par_notificacion_id AND v.costa_id = c.costa_id)
+    ORDER BY c.costa_id
+$$;
+
+CREATE FUNCTION syrafen_coactiva_notificacion_lote_obtener_por_id_notificacion(par_notificacion_id integer, par_pagina integer)
+RETURNS TABLE(catastro varchar, lote_id integer, notificacion_id integer, costa_id integer, activo boolean,
+    usuario_activio integer, id integer, num bigint, contador integer, paginas integer, abogado_id integer,
+    nombre varchar, direccion varchar, fecha timestamp)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM coactiva_lotes_notificados(par_notificacion_id, par_pagina, '', '', '', '', '', '', '', '', '', '',
+                                             '', '', '', '', '')
+$$;
+
+CREATE FUNCTION syrafen_coactiva_notificacion_lote_obtener_por_id_notificacion_y_codigo_catastral(par_notificacion_id integer,
+    par_pagina integer, zona varchar, sector varchar, manzana varchar, lote varchar, ph varchar)
+RETURNS TABLE(catastro varchar, lote_id integer, notificacion_id integer, costa_id integer, activo boolean,
+    usuario_activio integer, id integer, num bigint, contador integer, paginas integer, abogado_id integer,
+    nombre varchar, direccion varchar, fecha timestamp)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM coactiva_lotes_notificados(par_notificacion_id, par_pagina, '', '', '', '', '', '', '', '', '', '',
+                                             zona, sector, manzana, lote, ph)
+$$;
+
+-- Lotes notificados del rango, en las notificaciones activas.
+CREATE FUNCTION syrafen_coactiva_notificacion_rango_catastral(par_pagina integer, par_zona_inicio varchar,
+    par_sector_inicio varchar, par_manzana_inicio varchar, par_lote_inicio varchar, par_ph_inicio varchar,
+    par_zona_fin varchar, par_sector_fin varchar, par_manzana_fin varchar, par_lote_fin varchar, par_ph_fin varchar)
+RETURNS TABLE(catastro varchar, lote_id integer, notificacion_id integer, costa_id integer, activo boolean,
+    usuario_activio integer, id integer, num bigint, contador integer, paginas integer, abogado_id integer,
+    nombre varchar, direccion varchar, fecha timestamp)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM coactiva_lotes_notificados(NULL, par_pagina, par_zona_inicio, par_sector_inicio, par_manzana_inicio,
+                                             par_lote_inicio, par_ph_inicio, par_zona_fin, par_sector_fin, par_manzana_fin,
+                                             par_lote_fin, par_ph_fin, '', '', '', '', '')
+$$;
+
+-- ModificarNotificacionLote, sin cambio de abogado ni de costa: activa o desactiva la entrada en su lugar; el
+-- id, o -1 cuando la entrada no existe.
+CREATE FUNCTION syrafen_coactiva_notificacion_lote_activar_desactivar(par_id_notificacion_lote integer, par_estado boolean,
+    par_abogado_id integer, par_costa_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE notificacion integer;
+BEGIN
+    UPDATE recaudacion_notificacion_lote SET activo = par_estado WHERE id = par_id_notificacion_lote
+    RETURNING notificacion_id INTO notificacion;
+    IF NOT FOUND THEN
+        RETURN -1;
+    END IF;
+    PERFORM coactiva_notificacion_actualizar_estado(notificacion);
+    RETURN par_id_notificacion_lote;
+END $$;
+
+-- InsertarAutoPago y ModificarNotificacionLote con otro abogado u otra costa: una entrada nueva (vigente) del
+-- lote en la notificación, con el estado de la anterior; su id, o -1 cuando la notificación no está activa, el
+-- lote no está en ella o el abogado o la costa no existen.
+CREATE FUNCTION syrafen_coactiva_notificacion_lote_ingresar_auto_pago(par_lote_id integer, par_notificacion integer,
+    par_usuario integer, par_abogado integer, par_costa_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE anterior recaudacion_notificacion_lote; nuevo integer;
+BEGIN
+    SELECT v.* INTO anterior FROM coactiva_lote_vigente v JOIN recaudacion_notificacion n ON n.notificacion_id = v.notificacion_id
+    WHERE v.notificacion_id = par_notificacion AND v.lote_id = par_lote_id AND n.activo;
+    IF NOT FOUND OR NOT EXISTS (SELECT 1 FROM recaudacion_abogado WHERE abogado_id = par_abogado)
+       OR NOT EXISTS (SELECT 1 FROM recaudacion_costa_judicial WHERE costa_id = par_costa_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO recaudacion_notificacion_lote (notificacion_id, lote_id, costa_id, activo, usuario_activio, abogado_id, fecha)
+    VALUES (par_notificacion, par_lote_id, par_costa_id, anterior.activo, par_usuario, par_abogado, localtimestamp)
+    RETURNING id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- Las entradas vigentes y activas, de notificaciones activas, de los lotes del rango; sin zona de inicio o de
+-- fin no hay rango.
+CREATE FUNCTION coactiva_lotes_del_rango(zi varchar, si varchar, mi varchar, li varchar, pi varchar,
+    zf varchar, sf varchar, mf varchar, lf varchar, pf varchar)
+RETURNS SETOF recaudacion_notificacion_lote LANGUAGE sql STABLE AS $$
+    SELECT v.id, v.notificacion_id, v.lote_id, v.costa_id, v.activo, v.usuario_activio, v.abogado_id, v.fecha
+    FROM coactiva_lote_vigente v
+    JOIN recaudacion_notificacion n ON n.notificacion_id = v.notificacion_id
+    JOIN catastro_lotes lo ON lo.lote_id = v.lote_id
+    JOIN catastro_catastros c ON c.catastro_id = lo.catastro_id
+    WHERE v.activo AND n.activo AND trim(coalesce(zi, '')) <> '' AND trim(coalesce(zf, '')) <> ''
+      AND coactiva_en_rango(c.zona, c.sector, c.manzana, c.lote, c.ph, zi, si, mi, li, pi, zf, sf, mf, lf, pf)
+$$;
+
+-- Cambio de abogado por rango: una entrada nueva con el abogado para cada lote activo del rango que tiene
+-- otro; cuántos cambió, o -1 cuando el abogado no existe.
+CREATE FUNCTION syrafen_coactiva_notificacion_rango_catastral_modificar(usuario_id integer, abogado_id integer,
+    par_zona_inicio varchar, par_sector_inicio varchar, par_manzana_inicio varchar, par_lote_inicio varchar,
+    par_ph_inicio varchar, par_zona_fin varchar, par_sector_fin varchar, par_manzana_fin varchar, par_lote_fin varchar,
+    par_ph_fin varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE e recaudacion_notificacion_lote; cuantos integer := 0;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM recaudacion_abogado a WHERE a.abogado_id = $2) THEN
+        RETURN -1;
+    END IF;
+    FOR e IN SELECT * FROM coactiva_lotes_del_rango(par_zona_inicio, par_sector_inicio, par_manzana_inicio, par_lote_inicio,
+                 par_ph_inicio, par_zona_fin, par_sector_fin, par_manzana_fin, par_lote_fin, par_ph_fin) r
+             WHERE r.abogado_id <> $2 LOOP
+        PERFORM syrafen_coactiva_notificacion_lote_ingresar_auto_pago(e.lote_id, e.notificacion_id, $1, $2, e.costa_id);
+        cuantos := cuantos + 1;
+    END LOOP;
+    RETURN cuantos;
+END $$;
+
+-- Auto de pago por rango: los lotes activos del rango pasan a la costa del auto de pago (2), con una entrada
+-- nueva cada uno; cuántos pasaron.
+CREATE FUNCTION syrafen_coactiva_notificacion_rango_tipo_modificar(usuario_id integer, par_zona_inicio varchar,
+    par_sector_inicio varchar, par_manzana_inicio varchar, par_lote_inicio varchar, par_ph_inicio varchar,
+    par_zona_fin varchar, par_sector_fin varchar, par_manzana_fin varchar, par_lote_fin varchar, par_ph_fin varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE e recaudacion_notificacion_lote; cuantos integer := 0;
+BEGIN
+    FOR e IN SELECT * FROM coactiva_lotes_del_rango(par_zona_inicio, par_sector_inicio, par_manzana_inicio, par_lote_inicio,
+                 par_ph_inicio, par_zona_fin, par_sector_fin, par_manzana_fin, par_lote_fin, par_ph_fin) r
+             WHERE r.costa_id <> 2 LOOP
+        PERFORM syrafen_coactiva_notificacion_lote_ingresar_auto_pago(e.lote_id, e.notificacion_id, $1, e.abogado_id, 2);
+        cuantos := cuantos + 1;
+    END LOOP;
+    RETURN cuantos;
+END $$;
+
+-- Desactivación por rango: las entradas vigentes y activas del rango quedan inactivas (en su lugar, con el
+-- usuario que desactiva); la notificación que se queda sin lotes activos queda inactiva. Cuántos desactivó.
+CREATE FUNCTION syrafen_coactiva_notificacion_rango_desactivar_modificar(usuario_id integer, par_zona_inicio varchar,
+    par_sector_inicio varchar, par_manzana_inicio varchar, par_lote_inicio varchar, par_ph_inicio varchar,
+    par_zona_fin varchar, par_sector_fin varchar, par_manzana_fin varchar, par_lote_fin varchar, par_ph_fin varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE ids integer[]; notificaciones integer[]; cuantos integer; n integer;
+BEGIN
+    SELECT array_agg(r.id), array_agg(DISTINCT r.notificacion_id) INTO ids, notificaciones
+    FROM coactiva_lotes_del_rango(par_zona_inicio, par_sector_inicio, par_manzana_inicio, par_lote_inicio, par_ph_inicio,
+                                  par_zona_fin, par_sector_fin, par_manzana_fin, par_lote_fin, par_ph_fin) r;
+    UPDATE recaudacion_notificacion_lote SET activo = false, usuario_activio = $1 WHERE id = ANY (ids);
+    GET DIAGNOSTICS cuantos = ROW_COUNT;
+    FOREACH n IN ARRAY coalesce(notificaciones, '{}') LOOP
+        PERFORM coactiva_notificacion_actualizar_estado(n);
+    END LOOP;
+    RETURN cuantos;
+END $$;
