@@ -2,6 +2,9 @@
 -- parámetros en el orden del SSDL. Las escrituras devuelven el id nuevo o el id tocado (0: ninguna fila),
 -- -1 cuando el nombre ya existe y -2 cuando el registro está relacionado o faltan datos obligatorios.
 
+-- Pagos (tablas de recaudación): un reintegro marca el pago en lugar de borrarlo.
+ALTER TABLE recaudacion_registro_pago ADD COLUMN IF NOT EXISTS reintegrado boolean NOT NULL DEFAULT false;
+
 -- ===================== Abogados =====================
 
 -- InsertarAbogado: id nuevo, o -1 cuando ya hay un abogado con los mismos apellidos y nombres.
@@ -463,3 +466,83 @@ BEGIN
     END LOOP;
     RETURN cuantos;
 END $$;
+
+-- ===================== Liquidaciones de costas =====================
+-- Liquidar las coactivas entre dos fechas: por cada título pagado (recaudacion_registro_pago_lote) en esos días,
+-- no reintegrado y aún sin liquidar, de un lote cuya entrada de notificación vigente al día del pago está activa,
+-- una liquidación para el abogado de esa entrada: valor_pagado es lo cobrado de impuesto e interés
+-- (rubro_valor + interes_valor) y valor_costa su porcentaje de costa, redondeado al centavo; el saldo, lo que se
+-- le debe al abogado, empieza en valor_costa. Un lote desactivado antes de liquidar no genera costas.
+CREATE FUNCTION syrafen_coactiva_liquidacion(fecha_liquidacion_inicil timestamp, fecha_liquidacion_final timestamp, usuario integer)
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+    IF fecha_liquidacion_inicil IS NULL OR fecha_liquidacion_final IS NULL OR fecha_liquidacion_final < fecha_liquidacion_inicil THEN
+        RAISE EXCEPTION 'La fecha final de la liquidación es anterior a la inicial';
+    END IF;
+    INSERT INTO recaudacion_coactiva_liquidacion (pago_lote_id, notificacion_id, abogado_id, fecha_pago, usuario_id, valor_costa,
+        valor_pagado, saldo, activo, fecha, usuario_pago)
+    SELECT t.recaudacion_lote_id, t.notificacion_id, t.abogado_id, NULL, usuario, t.costa, t.cobrado, t.costa, 1, localtimestamp, NULL
+    FROM (SELECT pl.recaudacion_lote_id, e.notificacion_id, e.abogado_id, pl.rubro_valor + pl.interes_valor AS cobrado,
+                 round((pl.rubro_valor + pl.interes_valor) * c.porcentaje / 100, 2) AS costa
+          FROM recaudacion_registro_pago p
+          JOIN recaudacion_registro_pago_lote pl ON pl.recaudacion_id = p.recaudacion_id
+          CROSS JOIN LATERAL (SELECT nl.* FROM recaudacion_notificacion_lote nl
+                              WHERE nl.lote_id = p.lote_id AND nl.fecha::date <= p.fecha_pago::date
+                              ORDER BY nl.fecha DESC, nl.id DESC LIMIT 1) e
+          JOIN recaudacion_costa_judicial c ON c.costa_id = e.costa_id
+          WHERE e.activo AND NOT p.reintegrado
+            AND p.fecha_pago::date BETWEEN fecha_liquidacion_inicil::date AND fecha_liquidacion_final::date
+            AND NOT EXISTS (SELECT 1 FROM recaudacion_coactiva_liquidacion q WHERE q.pago_lote_id = pl.recaudacion_lote_id)) t
+    WHERE t.costa > 0;
+END $$;
+
+-- Las liquidaciones sin pagar al abogado del lote con ese código, por pagos entre las dos fechas.
+CREATE FUNCTION syrafen_coactiva_liquidacion_obtener(zona varchar, sector varchar, manzana varchar, lote varchar, ph varchar,
+    inicio timestamp, fin timestamp)
+RETURNS TABLE(id integer, fecha_pago timestamp, ano_id integer, saldo numeric, abogado varchar, lote_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT q.id, p.fecha_pago, pl.ano_id, q.saldo, (a.apellido || ' ' || a.nombre)::varchar, p.lote_id
+    FROM recaudacion_coactiva_liquidacion q
+    JOIN recaudacion_registro_pago_lote pl ON pl.recaudacion_lote_id = q.pago_lote_id
+    JOIN recaudacion_registro_pago p ON p.recaudacion_id = pl.recaudacion_id
+    JOIN catastro_lotes lo ON lo.lote_id = p.lote_id
+    JOIN catastro_catastros c ON c.catastro_id = lo.catastro_id
+    JOIN recaudacion_abogado a ON a.abogado_id = q.abogado_id
+    WHERE q.activo = 1 AND c.zona = trim(coalesce($1, '')) AND c.sector = trim(coalesce($2, ''))
+      AND c.manzana = trim(coalesce($3, '')) AND c.lote = trim(coalesce($4, '')) AND c.ph = trim(coalesce($5, ''))
+      AND p.fecha_pago::date BETWEEN $6::date AND $7::date
+    ORDER BY p.fecha_pago, q.id
+$$;
+
+-- LiquidacionCambiarAbogado: las liquidaciones sin pagar del lote, por pagos entre las dos fechas, pasan al
+-- abogado dado; un abogado que no existe es un error.
+CREATE FUNCTION syrafen_coactiva_liquidacion_cambiar_abogado(lote_id integer, abogado_id integer, inicio timestamp,
+    fin timestamp, usuario_id integer)
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM recaudacion_abogado a WHERE a.abogado_id = $2) THEN
+        RAISE EXCEPTION 'El abogado % no existe', $2;
+    END IF;
+    UPDATE recaudacion_coactiva_liquidacion q SET abogado_id = $2, usuario_id = $5
+    FROM recaudacion_registro_pago_lote pl JOIN recaudacion_registro_pago p ON p.recaudacion_id = pl.recaudacion_id
+    WHERE pl.recaudacion_lote_id = q.pago_lote_id AND q.activo = 1 AND p.lote_id = $1
+      AND p.fecha_pago::date BETWEEN $3::date AND $4::date;
+END $$;
+
+-- LiquidarAbogado: paga al abogado sus liquidaciones pendientes (saldo 0, inactivas, con la fecha y el usuario del
+-- pago); cuántas pagó.
+CREATE FUNCTION syrafen_coactiva_liquidacion_liquidar_abogado(abogado_id integer, usuario_pago integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE cuantas integer;
+BEGIN
+    UPDATE recaudacion_coactiva_liquidacion q SET saldo = 0, activo = 0, fecha_pago = localtimestamp, usuario_pago = $2
+    WHERE q.abogado_id = $1 AND q.activo = 1;
+    GET DIAGNOSTICS cuantas = ROW_COUNT;
+    RETURN cuantas;
+END $$;
+
+-- Las liquidaciones pendientes de pago del abogado.
+CREATE FUNCTION syrafen_coactiva_liquidacion_obtener_por_abogado(abogado_id integer)
+RETURNS SETOF recaudacion_coactiva_liquidacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM recaudacion_coactiva_liquidacion q WHERE q.abogado_id = $1 AND q.activo = 1 ORDER BY q.id
+$$;

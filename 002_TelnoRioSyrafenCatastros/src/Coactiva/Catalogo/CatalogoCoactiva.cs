@@ -1009,8 +1009,8 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
         }
 
         /// <summary>
-        /// Only the lawyer id is filled on AbogadoId. The lawyer query built on line 872 is never
-        /// enumerated, so its result is not read.
+        /// Only the lawyer id is filled on AbogadoId. The lawyer query below is read to a list, so that
+        /// its command ends before the next one, but its result is not used.
         /// </summary>
         public List<LiquidacionCoactiva> ObtenerLiquidacion_PorAbogadoId(int AbogadoId)
         {
@@ -1024,7 +1024,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
 
                     LiquidacionCoactiva objNuevo = new LiquidacionCoactiva();
                     objNuevo.AbogadoId = new Abogado();
-                    var abo = db.syrafen_coactiva_abogado_obtener_por_id(obj.abogado_id);
+                    var abo = db.syrafen_coactiva_abogado_obtener_por_id(obj.abogado_id).ToList();
                     objNuevo.AbogadoId.abogadoID =  obj.abogado_id;
 
 
