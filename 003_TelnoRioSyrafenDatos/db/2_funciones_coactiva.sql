@@ -5,6 +5,16 @@
 -- Pagos (tablas de recaudación): un reintegro marca el pago en lugar de borrarlo.
 ALTER TABLE recaudacion_registro_pago ADD COLUMN IF NOT EXISTS reintegrado boolean NOT NULL DEFAULT false;
 
+-- De recaudación (copia; al integrar queda la del dueño)
+-- De rentas: columnas de rentas_alcabalas_utilidad que leen la deuda y el pago de rentas (su dueño las crea).
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS contribuyente_id integer;
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS fecha timestamp;
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS detalle varchar;
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS valor numeric;
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS valor_pagado numeric;
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS saldo numeric;
+ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS tipo_renta integer;
+
 -- ===================== Abogados =====================
 
 -- InsertarAbogado: id nuevo, o -1 cuando ya hay un abogado con los mismos apellidos y nombres.
@@ -546,3 +556,177 @@ CREATE FUNCTION syrafen_coactiva_liquidacion_obtener_por_abogado(abogado_id inte
 RETURNS SETOF recaudacion_coactiva_liquidacion LANGUAGE sql STABLE AS $$
     SELECT * FROM recaudacion_coactiva_liquidacion q WHERE q.abogado_id = $1 AND q.activo = 1 ORDER BY q.id
 $$;
+
+-- ===================== Coactiva de rentas =====================
+
+-- De rentas (copia; al integrar queda la del dueño)
+CREATE FUNCTION syrafen_rentas_contribuyentes_obtener_por_id(par_id integer)
+RETURNS SETOF rentas_contribuyentes LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_contribuyentes WHERE contributente_id = par_id
+$$;
+
+CREATE FUNCTION syrafen_rentas_contribuyentes_obtener_por_documento_identificacion(par_id varchar)
+RETURNS SETOF rentas_contribuyentes LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_contribuyentes WHERE documento LIKE trim(coalesce(par_id, '')) || '%'
+    ORDER BY documento
+$$;
+
+CREATE FUNCTION syrafen_rentas_tipo_rubro_obtener_por_id(par_tipo_id integer)
+RETURNS SETOF rentas_tipo_rubros LANGUAGE sql STABLE AS $$
+    SELECT * FROM rentas_tipo_rubros WHERE tipo_id = par_tipo_id
+$$;
+
+-- De rentas, escritas por recaudación (copia; al integrar queda la del dueño)
+
+-- Los registros de renta de cada tipo (1 y 3 alcabalas y utilidades, 2 registro de la propiedad, 4, 5 y 8
+-- patentes, activos totales y permisos, 6 y 7 multas y títulos varios), con el interés y la costa que deben.
+CREATE VIEW rentas_deuda_registro AS
+    SELECT a.tipo_renta AS tipo_id, a.registro_id, a.contribuyente_id, a.fecha, a.detalle, 0 AS giua_numero,
+        NULL::integer AS ano, NULL::integer AS es_factura, 0::numeric AS interes_saldo, 0::numeric AS costa_saldo
+    FROM rentas_alcabalas_utilidad a
+    UNION ALL
+    SELECT 2, r.registro_id, r.contribuyente_id, r.fecha, r.detalle, r.giua_numero, NULL, r.es_factura::integer, 0, 0
+    FROM rentas_registro_propiedad r
+    UNION ALL
+    SELECT p.tipo_renta, p.registro_id, p.contribuyente_id, p.fecha, p.detalle, 0, p.ano_id, NULL,
+        coalesce(p.interes_saldo, 0), coalesce(p.costa_saldo, 0)
+    FROM rentas_patentes_activos p
+    UNION ALL
+    SELECT m.tipo_renta, m.registro_id, m.contribuyente_id, m.fecha, m.detalle, 0, NULL, m.es_factura::integer, 0,
+        coalesce(m.costa_saldo, 0)
+    FROM rentas_multas_varios m;
+
+-- Las filas de detalle (rubros) de cada registro de renta, con lo que deben.
+CREATE VIEW rentas_deuda_detalle AS
+    SELECT a.tipo_renta AS tipo_id, d.registro_id, d.registro_detalle_id, d.rubro_id,
+        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0)) AS saldo
+    FROM rentas_alcabalas_utilidad_detalle d JOIN rentas_alcabalas_utilidad a ON a.registro_id = d.registro_id
+    UNION ALL
+    SELECT 2, d.registro_id, d.registro_detalle_id, d.rubro_id, coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
+    FROM rentas_registro_propiedad_detalle d
+    UNION ALL
+    SELECT p.tipo_renta, d.registro_id, d.registro_detalle_id, d.rubro_id,
+        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
+    FROM rentas_patentes_activos_detalles d JOIN rentas_patentes_activos p ON p.registro_id = d.registro_id
+    UNION ALL
+    SELECT m.tipo_renta, d.registro_id, d.registro_detalle_id, d.rubro_id,
+        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
+    FROM rentas_multas_varios_detalles d JOIN rentas_multas_varios m ON m.registro_id = d.registro_id;
+
+-- ObtenerRentasDeuda_PorDocumentoContribuyente: lo que debe el contribuyente de ese documento, una fila por
+-- rubro con saldo de cada registro de renta que no está dado de baja, más su interés y su costa pendientes;
+-- las filas de un registro van juntas (por tipo, año y registro).
+CREATE FUNCTION syrafen_rentas_otros_consulta_deuda(contribuyentes_documento varchar)
+RETURNS TABLE (tipo_id integer, tipo_rubro varchar, documento varchar, nombre varchar, giua_numero integer,
+    fecha timestamp, detalle varchar, rubro varchar, valor numeric, contributente_id integer, registro_id integer,
+    ano integer, es_factura integer) LANGUAGE sql STABLE AS $$
+    SELECT r.tipo_id, coalesce(t.tipo_rubro, ''), c.documento, c.nombre, r.giua_numero, coalesce(r.fecha, localtimestamp),
+        coalesce(r.detalle, ''), i.rubro, i.valor, c.contributente_id, r.registro_id, r.ano, r.es_factura
+    FROM rentas_contribuyentes c
+    JOIN rentas_deuda_registro r ON r.contribuyente_id = c.contributente_id
+    LEFT JOIN rentas_tipo_rubros t ON t.tipo_id = r.tipo_id
+    CROSS JOIN LATERAL (
+        SELECT d.registro_detalle_id AS orden, coalesce(td.rubro, '') AS rubro, d.saldo AS valor
+        FROM rentas_deuda_detalle d LEFT JOIN rentas_tipo_rubros_detalle td ON td.rubro_id = d.rubro_id
+        WHERE d.tipo_id = r.tipo_id AND d.registro_id = r.registro_id AND d.saldo > 0
+        UNION ALL SELECT 2147483646, 'INTERES', r.interes_saldo WHERE r.interes_saldo > 0
+        UNION ALL SELECT 2147483647, 'COSTA', r.costa_saldo WHERE r.costa_saldo > 0) i
+    WHERE c.documento = trim(contribuyentes_documento)
+      AND NOT EXISTS (SELECT 1 FROM rentas_registro_baja_liquidacion b
+                      WHERE b.tipo_renta_id = r.tipo_id AND b.registro_id = r.registro_id)
+    ORDER BY r.tipo_id, r.ano, r.registro_id, i.orden
+$$;
+
+-- De rentas (escritas aquí: su dueño aún no las tiene; al integrar queda la del dueño)
+-- Coactivas de rentas: una por registro de renta (tipo y registro) del contribuyente; la vigente es la última
+-- del registro. Al entrar en coactiva y al pasar al auto de pago, el registro debe la costa de esa etapa: su
+-- porcentaje de lo que el registro aún debe de rubros e interés, redondeado al centavo (en los registros que
+-- llevan costa: patentes, activos y permisos, multas y títulos varios); el total se corrige en lo que cambia
+-- la costa.
+
+CREATE FUNCTION coactiva_rentas_aplicar_costa(par_tipo integer, par_registro integer, par_costa_id integer)
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE pct numeric; rubros numeric;
+BEGIN
+    SELECT c.porcentaje INTO pct FROM recaudacion_costa_judicial c WHERE c.costa_id = par_costa_id;
+    SELECT coalesce(sum(d.saldo), 0) INTO rubros FROM rentas_deuda_detalle d
+    WHERE d.tipo_id = par_tipo AND d.registro_id = par_registro AND d.saldo > 0;
+    UPDATE rentas_patentes_activos p SET costa = coalesce(p.costa_pagada, 0) + n.saldo,
+        total = coalesce(p.total, 0) + coalesce(p.costa_pagada, 0) + n.saldo - coalesce(p.costa, 0),
+        total_saldo = coalesce(p.total_saldo, 0) + n.saldo - coalesce(p.costa_saldo, 0), costa_saldo = n.saldo
+    FROM (SELECT round((rubros + coalesce(x.interes_saldo, 0)) * coalesce(pct, 0) / 100, 2) AS saldo
+          FROM rentas_patentes_activos x WHERE x.registro_id = par_registro) n
+    WHERE p.registro_id = par_registro AND p.tipo_renta = par_tipo;
+    UPDATE rentas_multas_varios m SET costa = coalesce(m.costa_pagada, 0) + n.saldo,
+        total = coalesce(m.total, 0) + coalesce(m.costa_pagada, 0) + n.saldo - coalesce(m.costa, 0),
+        total_saldo = coalesce(m.total_saldo, 0) + n.saldo - coalesce(m.costa_saldo, 0), costa_saldo = n.saldo
+    FROM (SELECT round(rubros * coalesce(pct, 0) / 100, 2) AS saldo) n
+    WHERE m.registro_id = par_registro AND m.tipo_renta = par_tipo;
+END $$;
+
+-- IngresoCoactivaRenta: id de la coactiva nueva (costa de notificación, 1; activa); -1 cuando el contribuyente no
+-- tiene ese registro con deuda, el registro ya está en una coactiva activa o el abogado no existe.
+CREATE FUNCTION syrafen_rentas_coactivas_ingreso(par_usuario integer, par_contribuyente_id integer, par_abogado_id integer,
+    par_registro_id integer, par_tipo_rubro_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM rentas_deuda_registro r WHERE r.tipo_id = par_tipo_rubro_id AND r.registro_id = par_registro_id
+                   AND r.contribuyente_id = par_contribuyente_id)
+       OR NOT EXISTS (SELECT 1 FROM rentas_deuda_detalle d WHERE d.tipo_id = par_tipo_rubro_id
+                      AND d.registro_id = par_registro_id AND d.saldo > 0)
+       OR NOT EXISTS (SELECT 1 FROM recaudacion_abogado a WHERE a.abogado_id = par_abogado_id)
+       OR EXISTS (SELECT 1 FROM rentas_coactivas c WHERE c.registro_id = par_registro_id AND c.tipo_rubro_id = par_tipo_rubro_id
+                  AND c.activo AND NOT EXISTS (SELECT 1 FROM rentas_coactivas o WHERE o.registro_id = c.registro_id
+                                               AND o.tipo_rubro_id = c.tipo_rubro_id AND o.coactiva_id > c.coactiva_id)) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO rentas_coactivas (ano_id, fecha, usuario, activo, contribuyente_id, abogado_id, costa_id, registro_id, tipo_rubro_id)
+    VALUES (extract(year FROM current_date)::integer, localtimestamp, par_usuario, true, par_contribuyente_id, par_abogado_id, 1,
+            par_registro_id, par_tipo_rubro_id)
+    RETURNING coactiva_id INTO nuevo;
+    PERFORM coactiva_rentas_aplicar_costa(par_tipo_rubro_id, par_registro_id, 1);
+    RETURN nuevo;
+END $$;
+
+-- Las coactivas vigentes del contribuyente, por fecha.
+CREATE FUNCTION syrafen_rentas_coactiva_obtener_por_contribuyente(id_contribuyente integer)
+RETURNS SETOF rentas_coactivas LANGUAGE sql STABLE AS $$
+    SELECT c.* FROM rentas_coactivas c
+    WHERE c.contribuyente_id = $1
+      AND NOT EXISTS (SELECT 1 FROM rentas_coactivas o WHERE o.registro_id = c.registro_id AND o.tipo_rubro_id = c.tipo_rubro_id
+                      AND o.coactiva_id > c.coactiva_id)
+    ORDER BY c.fecha, c.coactiva_id
+$$;
+
+-- ModificacionCoactiva_y_IngresoAutoPago, misma costa: abogado y estado de la coactiva, en su lugar; su id, o -1
+-- cuando la coactiva o el abogado no existen.
+CREATE FUNCTION syrafen_rentas_coactivas_cambiar_abogado(coactiva_id integer, abogado_id integer, activo boolean)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM recaudacion_abogado a WHERE a.abogado_id = $2) THEN
+        RETURN -1;
+    END IF;
+    UPDATE rentas_coactivas c SET abogado_id = $2, activo = $3 WHERE c.coactiva_id = $1;
+    RETURN CASE WHEN FOUND THEN $1 ELSE -1 END;
+END $$;
+
+-- ModificacionCoactiva_y_IngresoAutoPago, otra costa: el auto de pago del registro, una coactiva nueva (vigente)
+-- con la costa del auto de pago (2), el abogado dado y el estado de la anterior, y el registro pasa a deber esa
+-- costa; su id, o -1 cuando la coactiva no es la vigente de ese registro y contribuyente o el abogado no existe.
+CREATE FUNCTION syrafen_rentas_coactivas_ingresar_auto_pago(coactiva_id integer, usuario integer, contribuyente_id integer,
+    abogado_id integer, registro_id integer, tipo_rubro_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE anterior rentas_coactivas; nuevo integer;
+BEGIN
+    SELECT c.* INTO anterior FROM syrafen_rentas_coactiva_obtener_por_contribuyente($3) c
+    WHERE c.coactiva_id = $1 AND c.registro_id = $5 AND c.tipo_rubro_id = $6;
+    IF NOT FOUND OR NOT EXISTS (SELECT 1 FROM recaudacion_abogado a WHERE a.abogado_id = $4) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO rentas_coactivas (ano_id, fecha, usuario, activo, contribuyente_id, abogado_id, costa_id, registro_id, tipo_rubro_id)
+    VALUES (extract(year FROM current_date)::integer, localtimestamp, $2, anterior.activo, $3, $4, 2, $5, $6)
+    RETURNING rentas_coactivas.coactiva_id INTO nuevo;
+    PERFORM coactiva_rentas_aplicar_costa($6, $5, 2);
+    RETURN nuevo;
+END $$;

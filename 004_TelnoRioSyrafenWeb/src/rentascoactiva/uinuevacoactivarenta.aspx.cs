@@ -154,7 +154,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
                 ClientScript.RegisterStartupScript(cadena.GetType(), "loadScript", cadena, true);
             }
             else
-                Response.Redirect("/rentascoactiva/uinuevo.aspx");
+                Response.Redirect("/rentascoactiva/uidetallecoactiva.aspx");
 
         }
 
