@@ -503,7 +503,8 @@ BEGIN
           WHERE e.activo AND NOT p.reintegrado
             AND p.fecha_pago::date BETWEEN fecha_liquidacion_inicil::date AND fecha_liquidacion_final::date
             AND NOT EXISTS (SELECT 1 FROM recaudacion_coactiva_liquidacion q WHERE q.pago_lote_id = pl.recaudacion_lote_id)) t
-    WHERE t.costa > 0;
+    WHERE t.costa > 0
+    ORDER BY t.recaudacion_lote_id;
 END $$;
 
 -- Las liquidaciones sin pagar al abogado del lote con ese código, por pagos entre las dos fechas.
