@@ -262,3 +262,40 @@ ALTER TABLE rentas_registro_propiedad_detalle ADD FOREIGN KEY (rubro_id) REFEREN
 ALTER TABLE rentas_tipo_rubro_valor_rangos ADD FOREIGN KEY (tipo_id) REFERENCES rentas_tipo_rubros;
 ALTER TABLE rentas_tipo_rubros_detalle ADD FOREIGN KEY (tipo_id) REFERENCES rentas_tipo_rubros;
 ALTER TABLE rentas_coactivas ADD FOREIGN KEY (contribuyente_id) REFERENCES rentas_contribuyentes;
+
+-- La deuda de rentas que leen la recaudación y la coactiva de rentas (syrafen_rentas_otros_consulta_deuda).
+
+-- Los registros de renta de cada tipo (1 y 3 alcabalas y utilidades, 2 registro de la propiedad, 4, 5 y 8
+-- patentes, activos totales y permisos, 6 y 7 multas y títulos varios), con el interés y la costa que deben.
+CREATE VIEW rentas_deuda_registro AS
+    SELECT a.tipo_renta AS tipo_id, a.registro_id, a.contribuyente_id, a.fecha, a.detalle, 0 AS giua_numero,
+        NULL::integer AS ano, NULL::integer AS es_factura, 0::numeric AS interes_saldo, 0::numeric AS costa_saldo
+    FROM rentas_alcabalas_utilidad a
+    UNION ALL
+    SELECT 2, r.registro_id, r.contribuyente_id, r.fecha, r.detalle, r.giua_numero, NULL, r.es_factura::integer, 0, 0
+    FROM rentas_registro_propiedad r
+    UNION ALL
+    SELECT p.tipo_renta, p.registro_id, p.contribuyente_id, p.fecha, p.detalle, 0, p.ano_id, NULL,
+        coalesce(p.interes_saldo, 0), coalesce(p.costa_saldo, 0)
+    FROM rentas_patentes_activos p
+    UNION ALL
+    SELECT m.tipo_renta, m.registro_id, m.contribuyente_id, m.fecha, m.detalle, 0, NULL, m.es_factura::integer, 0,
+        coalesce(m.costa_saldo, 0)
+    FROM rentas_multas_varios m;
+
+-- Las filas de detalle (rubros) de cada registro de renta, con lo que deben.
+CREATE VIEW rentas_deuda_detalle AS
+    SELECT a.tipo_renta AS tipo_id, d.registro_id, d.registro_detalle_id, d.rubro_id,
+        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0)) AS saldo
+    FROM rentas_alcabalas_utilidad_detalle d JOIN rentas_alcabalas_utilidad a ON a.registro_id = d.registro_id
+    UNION ALL
+    SELECT 2, d.registro_id, d.registro_detalle_id, d.rubro_id, coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
+    FROM rentas_registro_propiedad_detalle d
+    UNION ALL
+    SELECT p.tipo_renta, d.registro_id, d.registro_detalle_id, d.rubro_id,
+        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
+    FROM rentas_patentes_activos_detalles d JOIN rentas_patentes_activos p ON p.registro_id = d.registro_id
+    UNION ALL
+    SELECT m.tipo_renta, d.registro_id, d.registro_detalle_id, d.rubro_id,
+        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
+    FROM rentas_multas_varios_detalles d JOIN rentas_multas_varios m ON m.registro_id = d.registro_id;

@@ -2,19 +2,6 @@
 -- parámetros en el orden del SSDL. Las escrituras devuelven el id nuevo o el id tocado (0: ninguna fila),
 -- -1 cuando el nombre ya existe y -2 cuando el registro está relacionado o faltan datos obligatorios.
 
--- Pagos (tablas de recaudación): un reintegro marca el pago en lugar de borrarlo.
-ALTER TABLE recaudacion_registro_pago ADD COLUMN IF NOT EXISTS reintegrado boolean NOT NULL DEFAULT false;
-
--- De recaudación (copia; al integrar queda la del dueño)
--- De rentas: columnas de rentas_alcabalas_utilidad que leen la deuda y el pago de rentas (su dueño las crea).
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS contribuyente_id integer;
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS fecha timestamp;
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS detalle varchar;
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS valor numeric;
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS valor_pagado numeric;
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS saldo numeric;
-ALTER TABLE rentas_alcabalas_utilidad ADD COLUMN IF NOT EXISTS tipo_renta integer;
-
 -- ===================== Abogados =====================
 
 -- InsertarAbogado: id nuevo, o -1 cuando ya hay un abogado con los mismos apellidos y nombres.
@@ -140,19 +127,6 @@ RETURNS TABLE(id integer, texto_encabezado varchar, jefe_coactiva varchar, clasi
 LANGUAGE sql STABLE AS $$
     SELECT r.id, r.texto_encabezado, r.jefe_coactiva, r.clasificacion_id, r.nota, r.juez_coactiva
     FROM recaudacion_reporte_coactiva r WHERE r.id = par_reporte_id
-$$;
-
--- De catastro (copia; al integrar queda la del dueño)
-CREATE FUNCTION syrafen_catastro_clasificacionlote_obtener(par_clasificacion varchar)
-RETURNS TABLE (clasificacion_id integer, clasificiacion varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
-    SELECT c.clasificacion_id, c.clasificiacion, c.usuario_id FROM catastro_clasificacion_lote c
-    WHERE c.clasificiacion ILIKE '%' || trim(coalesce(par_clasificacion, '')) || '%' ORDER BY c.clasificiacion
-$$;
-
-CREATE FUNCTION syrafen_catastro_clasificacionlote_obtener_por_id(par_clasificacion_id integer)
-RETURNS TABLE (clasificacion_id integer, clasificiacion varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
-    SELECT c.clasificacion_id, c.clasificiacion, c.usuario_id FROM catastro_clasificacion_lote c
-    WHERE c.clasificacion_id = par_clasificacion_id
 $$;
 
 -- ===================== Costas judiciales =====================
@@ -560,59 +534,7 @@ $$;
 
 -- ===================== Coactiva de rentas =====================
 
--- De rentas (copia; al integrar queda la del dueño)
-CREATE FUNCTION syrafen_rentas_contribuyentes_obtener_por_id(par_id integer)
-RETURNS SETOF rentas_contribuyentes LANGUAGE sql STABLE AS $$
-    SELECT * FROM rentas_contribuyentes WHERE contributente_id = par_id
-$$;
-
-CREATE FUNCTION syrafen_rentas_contribuyentes_obtener_por_documento_identificacion(par_id varchar)
-RETURNS SETOF rentas_contribuyentes LANGUAGE sql STABLE AS $$
-    SELECT * FROM rentas_contribuyentes WHERE documento LIKE trim(coalesce(par_id, '')) || '%'
-    ORDER BY documento
-$$;
-
-CREATE FUNCTION syrafen_rentas_tipo_rubro_obtener_por_id(par_tipo_id integer)
-RETURNS SETOF rentas_tipo_rubros LANGUAGE sql STABLE AS $$
-    SELECT * FROM rentas_tipo_rubros WHERE tipo_id = par_tipo_id
-$$;
-
 -- De rentas, escritas por recaudación (copia; al integrar queda la del dueño)
-
--- Los registros de renta de cada tipo (1 y 3 alcabalas y utilidades, 2 registro de la propiedad, 4, 5 y 8
--- patentes, activos totales y permisos, 6 y 7 multas y títulos varios), con el interés y la costa que deben.
-CREATE VIEW rentas_deuda_registro AS
-    SELECT a.tipo_renta AS tipo_id, a.registro_id, a.contribuyente_id, a.fecha, a.detalle, 0 AS giua_numero,
-        NULL::integer AS ano, NULL::integer AS es_factura, 0::numeric AS interes_saldo, 0::numeric AS costa_saldo
-    FROM rentas_alcabalas_utilidad a
-    UNION ALL
-    SELECT 2, r.registro_id, r.contribuyente_id, r.fecha, r.detalle, r.giua_numero, NULL, r.es_factura::integer, 0, 0
-    FROM rentas_registro_propiedad r
-    UNION ALL
-    SELECT p.tipo_renta, p.registro_id, p.contribuyente_id, p.fecha, p.detalle, 0, p.ano_id, NULL,
-        coalesce(p.interes_saldo, 0), coalesce(p.costa_saldo, 0)
-    FROM rentas_patentes_activos p
-    UNION ALL
-    SELECT m.tipo_renta, m.registro_id, m.contribuyente_id, m.fecha, m.detalle, 0, NULL, m.es_factura::integer, 0,
-        coalesce(m.costa_saldo, 0)
-    FROM rentas_multas_varios m;
-
--- Las filas de detalle (rubros) de cada registro de renta, con lo que deben.
-CREATE VIEW rentas_deuda_detalle AS
-    SELECT a.tipo_renta AS tipo_id, d.registro_id, d.registro_detalle_id, d.rubro_id,
-        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0)) AS saldo
-    FROM rentas_alcabalas_utilidad_detalle d JOIN rentas_alcabalas_utilidad a ON a.registro_id = d.registro_id
-    UNION ALL
-    SELECT 2, d.registro_id, d.registro_detalle_id, d.rubro_id, coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
-    FROM rentas_registro_propiedad_detalle d
-    UNION ALL
-    SELECT p.tipo_renta, d.registro_id, d.registro_detalle_id, d.rubro_id,
-        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
-    FROM rentas_patentes_activos_detalles d JOIN rentas_patentes_activos p ON p.registro_id = d.registro_id
-    UNION ALL
-    SELECT m.tipo_renta, d.registro_id, d.registro_detalle_id, d.rubro_id,
-        coalesce(d.saldo, d.valor - coalesce(d.valor_pagado, 0))
-    FROM rentas_multas_varios_detalles d JOIN rentas_multas_varios m ON m.registro_id = d.registro_id;
 
 -- ObtenerRentasDeuda_PorDocumentoContribuyente: lo que debe el contribuyente de ese documento, una fila por
 -- rubro con saldo de cada registro de renta que no está dado de baja, más su interés y su costa pendientes;

@@ -29,19 +29,6 @@ RETURNS TABLE(usuario_id integer, usuario varchar) LANGUAGE sql STABLE AS $$
     ORDER BY 2, 1
 $$;
 
--- De coactiva (copia; al integrar queda la del dueño)
-
--- Búsqueda: el texto dentro de "apellidos nombres" o "nombres apellidos", sin distinguir mayúsculas; vacío
--- trae todos. Las páginas de notificación buscan así al abogado del municipio ("muni").
-CREATE FUNCTION syrafen_coactiva_abogado_obtener_por_nombre_apellido(par_nombre_apellido_abogado varchar)
-RETURNS TABLE(abogado_id integer, apellido varchar, nombre varchar, direccion varchar, telefono varchar, celular varchar)
-LANGUAGE sql STABLE AS $$
-    SELECT a.abogado_id, a.apellido, a.nombre, a.direccion, a.telefono, a.celular FROM recaudacion_abogado a
-    WHERE strpos(lower(coalesce(a.apellido, '') || ' ' || coalesce(a.nombre, '')), lower(trim(coalesce(par_nombre_apellido_abogado, '')))) > 0
-       OR strpos(lower(coalesce(a.nombre, '') || ' ' || coalesce(a.apellido, '')), lower(trim(coalesce(par_nombre_apellido_abogado, '')))) > 0
-    ORDER BY a.apellido, a.nombre, a.abogado_id
-$$;
-
 -- De mejoras (copia; al integrar queda la del dueño)
 
 -- De mejoras (escrita aquí: el dueño no la tiene)

@@ -6,6 +6,8 @@ using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Coactiva
 {
+    using Reportes = TelnoRio.Syrafen.Catastros.Coactiva.Entidades.Reportes;
+
     // Enforcement report records, one per lot class, through the CatalogoCoactiva methods of the report pages; the lot
     // classes are the register's (written with SQL).
     public class ReporteTests
