@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 
 namespace OboutInc.Editor
 {
+    [ValidationProperty("Content")]
     public class Editor : WebControl, IPostBackDataHandler
     {
         public Editor() : base(HtmlTextWriterTag.Textarea) { }
