@@ -736,7 +736,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
                 Notificacion objRep= new Notificacion();
                     objRep.NotificacionesLotes = new List<NotificacionLote>();
                 foreach (DatosCoactiva.NotificacionLoteCT obj in
-                db.syrafen_coactiva_notificacion_rango_catastral(pagina, ZonaInicio, SectorInicio, ManzanaInicio, LoteInicio, PhInicio, ZonaFin, SectorFin, ManzanaFin, LoteFin, PhFin).ToList())
+                db.syrafen_coactiva_notificacion_rango_catastral(pagina, ZonaInicio, SectorInicio, ManzanaInicio, LoteInicio, PhInicio, ZonaFin, SectorFin, ManzanaFin, LoteFin, PhFin))
                 {
                     NotificacionLote objNL = new NotificacionLote();
                     objNL.Abogado = new Abogado();
@@ -917,7 +917,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
             List<Reportes> lstRetorno = new List<Reportes>();
             using (DatosCoactiva.syrafenEntitiesCoactiva db = new DatosCoactiva.syrafenEntitiesCoactiva())
             {
-                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_clasificacion(par_clasificacion).ToList())
+                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_clasificacion(par_clasificacion))
                 {
                     Reportes objNuevo = new Reportes();
                     objNuevo.TextoEncabezado = obj.texto_encabezado;
@@ -943,7 +943,7 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
             List<Reportes> lstRetorno = new List<Reportes>();
             using (DatosCoactiva.syrafenEntitiesCoactiva db = new DatosCoactiva.syrafenEntitiesCoactiva())
             {
-                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_reporte_id(par_reporte_id).ToList())
+                foreach (DatosCoactiva.recaudacion_reporte_coactiva obj in db.syrafen_coactiva_reporte_obtener_por_reporte_id(par_reporte_id))
                 {
                     Reportes objNuevo = new Reportes();
                     objNuevo.TextoEncabezado = obj.texto_encabezado;
@@ -1009,8 +1009,8 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
         }
 
         /// <summary>
-        /// Only the lawyer id is filled on AbogadoId. The lawyer query below is read to a list, so that
-        /// its command ends before the next one, but its result is not used.
+        /// Only the lawyer id is filled on AbogadoId. The lawyer query built on line 872 is never
+        /// enumerated, so its result is not read.
         /// </summary>
         public List<LiquidacionCoactiva> ObtenerLiquidacion_PorAbogadoId(int AbogadoId)
         {
@@ -1018,13 +1018,13 @@ namespace TelnoRio.Syrafen.Catastros.Coactiva.Catalogo
 
             using (DatosCoactiva.syrafenEntitiesCoactiva db = new DatosCoactiva.syrafenEntitiesCoactiva())
             {
-                foreach (DatosCoactiva.recaudacion_coactiva_liquidacion obj in db.syrafen_coactiva_liquidacion_obtener_por_abogado(AbogadoId).ToList())
+                foreach (DatosCoactiva.recaudacion_coactiva_liquidacion obj in db.syrafen_coactiva_liquidacion_obtener_por_abogado(AbogadoId))
                 {
 
 
                     LiquidacionCoactiva objNuevo = new LiquidacionCoactiva();
                     objNuevo.AbogadoId = new Abogado();
-                    var abo = db.syrafen_coactiva_abogado_obtener_por_id(obj.abogado_id).ToList();
+                    var abo = db.syrafen_coactiva_abogado_obtener_por_id(obj.abogado_id);
                     objNuevo.AbogadoId.abogadoID =  obj.abogado_id;
 
 

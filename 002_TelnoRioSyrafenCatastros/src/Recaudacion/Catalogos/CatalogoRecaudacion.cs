@@ -542,7 +542,7 @@ namespace TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos
 
             using (RecaudacionEntities recaudacion_entities = new RecaudacionEntities())
             {
-                var l_pagos = recaudacion_entities.syrafen_recaudacion_registro_pago_renta_obtener_por_documento_contribuyente(doc_contribuyente).ToList();
+                var l_pagos = recaudacion_entities.syrafen_recaudacion_registro_pago_renta_obtener_por_documento_contribuyente(doc_contribuyente);
 
                 foreach (recaudacion_registro_pago_rentas l_pago in l_pagos)
                 {
@@ -610,7 +610,7 @@ namespace TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos
             {
                 // Rows for one recaudacion id are mapped the same way as the lookup by contributor
                 // document.
-                var l_pagos = recaudacion_entities.syrafen_recaudacion_registro_pago_renta_obtener_por_recaudacion_id(par_id_recaudacion).ToList();
+                var l_pagos = recaudacion_entities.syrafen_recaudacion_registro_pago_renta_obtener_por_recaudacion_id(par_id_recaudacion);
 
                 foreach (recaudacion_registro_pago_rentas l_pago in l_pagos)
                 {

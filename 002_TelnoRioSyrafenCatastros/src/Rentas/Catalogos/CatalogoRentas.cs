@@ -1348,7 +1348,7 @@ namespace TelnoRio.Syrafen.Catastros.Rentas.Catalogos
 
             using (syrafenEntitiesRentas objCon = new syrafenEntitiesRentas())
             {
-                var resultado = objCon.syrafen_rentas_coactiva_obtener_por_contribuyente(par_contrubuyente_id).ToList();
+                var resultado = objCon.syrafen_rentas_coactiva_obtener_por_contribuyente(par_contrubuyente_id);
                 // Each coactiva row triggers four more lookups on the same context: abogado,
                 // contribuyente, costa and tipo de rubro. A lookup with no rows leaves that
                 // sub-object with default values. If a lookup returns several rows, the last one
