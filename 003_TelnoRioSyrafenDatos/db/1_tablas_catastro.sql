@@ -208,13 +208,15 @@ CREATE TABLE catastro_lotes (
     observacion varchar NOT NULL,
     frente_util numeric NOT NULL,
     direccion varchar NOT NULL,
-    esta_expropiado boolean NOT NULL,
-    observacion_bloqueado varchar NOT NULL,
+    esta_expropiado boolean NOT NULL DEFAULT false,
+    observacion_bloqueado varchar NOT NULL DEFAULT '',
     interseccion_uno integer NOT NULL,
     interseccion_dos integer NOT NULL,
     frente_total numeric NOT NULL,
     usuario_id integer NOT NULL,
-    usuario_bloqueo integer NOT NULL
+    usuario_bloqueo integer NOT NULL DEFAULT 0,
+    pendiente_id integer NOT NULL DEFAULT 0,
+    caracteristica_id integer NOT NULL DEFAULT 0
 );
 
 -- Administracion.Datos.catastro_lotes_aud
