@@ -257,12 +257,549 @@ RETURNS integer LANGUAGE sql STABLE AS $$
     SELECT lote_id FROM catastro_lotes WHERE catastro_id = par_catastro
 $$;
 
+-- ===================== Propietarios =====================
+
+-- Un propietario con la descripción de su tipo de documento (PropietarioPorIdCT y sus iguales).
+CREATE VIEW catastro_propietario_ct AS
+SELECT p.propietario_id, p.tipo_documento_id, coalesce(t.documento, '') AS documento, p.documento_identidad,
+    p.apellidos, p.nombres, p.email_personal, p.otro_email, p.telefono_casa, p.otro_telefono, p.celular, p.calle,
+    p.interseccion
+FROM catastro_propietario p LEFT JOIN catastro_tipos_documento t ON t.tipo_doc_id = p.tipo_documento_id;
+
+-- IngresarPropietario: id nuevo, o -1 cuando ya hay un propietario con ese documento de identidad.
+CREATE FUNCTION syrafen_catastro_propietario_ingresar(par_tipo_documento_identidad_id integer,
+    par_documento_identidad varchar, par_apellidos varchar, par_nombres varchar, par_email_personal varchar,
+    par_otro_email varchar, par_telefono_casa varchar, par_otro_telefono varchar, par_celular varchar, par_calle varchar,
+    par_interseccion varchar, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_propietario WHERE documento_identidad = par_documento_identidad) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO catastro_propietario (tipo_documento_id, documento_identidad, apellidos, nombres, email_personal,
+        otro_email, telefono_casa, otro_telefono, celular, calle, interseccion, usuario_id)
+    VALUES (par_tipo_documento_identidad_id, par_documento_identidad, par_apellidos, par_nombres,
+        coalesce(par_email_personal, ''), coalesce(par_otro_email, ''), coalesce(par_telefono_casa, ''),
+        coalesce(par_otro_telefono, ''), coalesce(par_celular, ''), coalesce(par_calle, ''),
+        coalesce(par_interseccion, ''), par_usuario_id)
+    RETURNING propietario_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- ModificarPropietario: el id; -1 cuando otro propietario tiene ese documento; 0 si no existe.
+CREATE FUNCTION syrafen_catastro_propietario_modificar(par_propietario_id integer, par_documento_identidad varchar,
+    par_tipo_documento integer, par_apellidos varchar, par_nombres varchar, par_email_personal varchar,
+    par_otro_email varchar, par_telefono_casa varchar, par_otro_telefono varchar, par_celular varchar, par_calle varchar,
+    par_interseccion varchar, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_propietario WHERE documento_identidad = par_documento_identidad
+               AND propietario_id <> par_propietario_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE catastro_propietario SET documento_identidad = par_documento_identidad, tipo_documento_id = par_tipo_documento,
+        apellidos = par_apellidos, nombres = par_nombres, email_personal = coalesce(par_email_personal, ''),
+        otro_email = coalesce(par_otro_email, ''), telefono_casa = coalesce(par_telefono_casa, ''),
+        otro_telefono = coalesce(par_otro_telefono, ''), celular = coalesce(par_celular, ''),
+        calle = coalesce(par_calle, ''), interseccion = coalesce(par_interseccion, ''), usuario_id = par_usuario_id
+    WHERE propietario_id = par_propietario_id;
+    RETURN CASE WHEN FOUND THEN par_propietario_id ELSE 0 END;
+END $$;
+
+-- EliminarPropietario: 1, o -1 cuando el propietario está relacionado con algún lote (aun en el historial).
+CREATE FUNCTION syrafen_catastro_propietario_eliminar(par_propietario_id integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_lote_propietario WHERE propietario_id = par_propietario_id) THEN
+        RETURN -1;
+    END IF;
+    DELETE FROM catastro_propietario WHERE propietario_id = par_propietario_id;
+    RETURN CASE WHEN FOUND THEN 1 ELSE 0 END;
+END $$;
+
+CREATE FUNCTION syrafen_catastro_propietario_obtener_por_id(par_propietario_id integer)
+RETURNS SETOF catastro_propietario_ct LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_propietario_ct WHERE propietario_id = par_propietario_id
+$$;
+
+-- ObtenerPropietarioPorApellidosNombres: apellidos y nombres que contienen el texto (sin distinguir mayúsculas).
+CREATE FUNCTION syrafen_catastro_propietario_obtenerporapellidos(par_apellidos_nombres varchar)
+RETURNS SETOF catastro_propietario_ct LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_propietario_ct
+    WHERE strpos(lower(apellidos || ' ' || nombres), lower(coalesce(par_apellidos_nombres, ''))) > 0
+    ORDER BY apellidos, nombres
+$$;
+
+CREATE FUNCTION syrafen_catastro_propietario_obtenerpornumerodocumentoidentidad(par_numero_documento_identidad varchar)
+RETURNS SETOF catastro_propietario_ct LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_propietario_ct WHERE documento_identidad = par_numero_documento_identidad
+$$;
+
+-- ===================== Propietarios del lote y cambio de dominio =====================
+-- Una fila de catastro_lote_propietario no se borra: darla de baja la desactiva (estaactivo false,
+-- fecha de desactivación), así el historial de cambios de dominio conserva a cada propietario.
+
+-- IngresarLotePropietario: id de la fila nueva, ligada al cambio de dominio; -1 cuando el propietario ya
+-- está activo en el lote.
+CREATE FUNCTION syrafen_catastro_lote_propietario_ingresar(par_lote_id integer, par_propietario_id integer,
+    par_porcentaje numeric, par_esta_activo boolean, par_fecha_desactivacion timestamp, par_cambio_id integer,
+    par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_lote_propietario WHERE lote_id = par_lote_id
+               AND propietario_id = par_propietario_id AND estaactivo) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO catastro_lote_propietario (lote_id, propietario_id, porcentaje, estaactivo, fechadesactivacion, ano_id,
+        usuario, cambio_id)
+    VALUES (par_lote_id, par_propietario_id, par_porcentaje, par_esta_activo, par_fecha_desactivacion,
+        coalesce((SELECT max(ano_id) FROM general_ano WHERE es_actual), extract(year FROM localtimestamp)::integer),
+        par_usuario, par_cambio_id)
+    RETURNING lote_propietario_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- Porcentaje de una fila activa; el id, o -1 cuando no hay tal fila activa.
+CREATE FUNCTION syrafen_catastro_lote_propietario_modificar(par_lote_propietario_id integer, par_porcentaje numeric,
+    par_fecha_desactivacion timestamp, par_cambio_id integer, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE catastro_lote_propietario SET porcentaje = par_porcentaje, fechadesactivacion = par_fecha_desactivacion,
+        cambio_id = par_cambio_id, usuario = par_usuario
+    WHERE lote_propietario_id = par_lote_propietario_id AND estaactivo;
+    RETURN CASE WHEN FOUND THEN par_lote_propietario_id ELSE -1 END;
+END $$;
+
+-- Baja de un propietario del lote: desactiva la fila; 1, o -1 cuando no hay tal fila activa.
+CREATE FUNCTION syrafen_catastro_lote_propietario_eliminar(par_lote_propietario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE catastro_lote_propietario SET estaactivo = false, fechadesactivacion = localtimestamp
+    WHERE lote_propietario_id = par_lote_propietario_id AND estaactivo;
+    RETURN CASE WHEN FOUND THEN 1 ELSE -1 END;
+END $$;
+
+-- Propietarios activos del lote, con sus nombres y su porcentaje.
+CREATE FUNCTION syrafen_catastro_lote_propietario_obtenerporidlote(par_lote_id integer)
+RETURNS TABLE (lote_propietario_id integer, lote_id integer, propietario_id integer, apellidos varchar, nombres varchar,
+    porcentaje numeric) LANGUAGE sql STABLE AS $$
+    SELECT lp.lote_propietario_id, lp.lote_id, lp.propietario_id, p.apellidos, p.nombres, lp.porcentaje
+    FROM catastro_lote_propietario lp JOIN catastro_propietario p ON p.propietario_id = lp.propietario_id
+    WHERE lp.lote_id = par_lote_id AND lp.estaactivo
+    ORDER BY p.apellidos, p.nombres
+$$;
+
+CREATE FUNCTION syrafen_catastro_lote_propietario_obtener_por_lote_propietario_id(par_lote_propietario_id integer)
+RETURNS TABLE (lote_propietario_id integer, lote_id integer, propietario_id integer, apellidos varchar, nombres varchar,
+    porcentaje numeric) LANGUAGE sql STABLE AS $$
+    SELECT lp.lote_propietario_id, lp.lote_id, lp.propietario_id, p.apellidos, p.nombres, lp.porcentaje
+    FROM catastro_lote_propietario lp JOIN catastro_propietario p ON p.propietario_id = lp.propietario_id
+    WHERE lp.lote_propietario_id = par_lote_propietario_id
+$$;
+
+-- Cabecera de un cambio de dominio: id nuevo, o -1 cuando ya hay un cambio con esa observación.
+CREATE FUNCTION syrafen_catastro_cambio_dominio_ingresar(par_observacion varchar, par_fecha_cambio timestamp,
+    par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_cambio_dominio WHERE observacion = par_observacion) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO catastro_cambio_dominio (observacion, fecha_registro, fecha_cambio, usuario_id)
+    VALUES (par_observacion, localtimestamp, par_fecha_cambio, par_usuario_id)
+    RETURNING cambio_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- El id; -1 cuando otro cambio tiene esa observación; 0 si no existe.
+CREATE FUNCTION syrafen_catastro_cambio_dominio_modificar(par_cambio_id integer, par_observacion varchar,
+    par_fecha_cambio timestamp, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_cambio_dominio WHERE observacion = par_observacion AND cambio_id <> par_cambio_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE catastro_cambio_dominio SET observacion = par_observacion, fecha_cambio = par_fecha_cambio,
+        usuario_id = par_usuario_id
+    WHERE cambio_id = par_cambio_id;
+    RETURN CASE WHEN FOUND THEN par_cambio_id ELSE 0 END;
+END $$;
+
+-- Historial de dominio: una fila por propietario de cada cambio del lote (activos o dados de baja), el
+-- cambio más reciente primero.
+CREATE VIEW catastro_cambio_dominio_ct AS
+SELECT cd.cambio_id, cd.observacion, cd.fecha_registro, cd.fecha_cambio, lp.lote_propietario_id, lp.lote_id,
+    lp.propietario_id, lp.porcentaje, p.documento_identidad, p.apellidos, p.nombres
+FROM catastro_cambio_dominio cd
+JOIN catastro_lote_propietario lp ON lp.cambio_id = cd.cambio_id
+JOIN catastro_propietario p ON p.propietario_id = lp.propietario_id;
+
+CREATE FUNCTION syrafen_catastro_cambio_dominio_obtener_por_lote_id(par_lote_id integer)
+RETURNS SETOF catastro_cambio_dominio_ct LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_cambio_dominio_ct WHERE lote_id = par_lote_id
+    ORDER BY fecha_registro DESC, cambio_id DESC, apellidos, nombres
+$$;
+
+CREATE FUNCTION syrafen_catastro_cambio_dominio_obtener_por_codigo_catastral(par_zona varchar, par_sector varchar,
+    par_manzana varchar, par_lote varchar, par_ph varchar)
+RETURNS SETOF catastro_cambio_dominio_ct LANGUAGE sql STABLE AS $$
+    SELECT v.* FROM catastro_cambio_dominio_ct v
+    JOIN catastro_lotes l ON l.lote_id = v.lote_id
+    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    WHERE c.zona = par_zona AND c.sector = par_sector AND c.manzana = par_manzana AND c.lote = par_lote AND c.ph = par_ph
+    ORDER BY v.fecha_registro DESC, v.cambio_id DESC, v.apellidos, v.nombres
+$$;
+
+-- ===================== Linderos del lote =====================
+
+-- IngresarLoteLindero: id nuevo, o -1 cuando el lote ya tiene ese lindero.
+CREATE FUNCTION syrafen_catastro_lote_lindero_ingresar(par_lindero_id integer, par_lote_id integer,
+    par_observacion varchar, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_lote_lindero WHERE lote_id = par_lote_id AND lindero_id = par_lindero_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO catastro_lote_lindero (lindero_id, lote_id, observacion, usuario_id)
+    VALUES (par_lindero_id, par_lote_id, coalesce(par_observacion, ''), par_usuario_id)
+    RETURNING id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- El id; -1 cuando otra fila del lote ya tiene ese lindero o la fila no existe.
+CREATE FUNCTION syrafen_catastro_lote_lindero_modificar(par_id integer, par_lindero_id integer, par_lote_id integer,
+    par_observacion varchar, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_lote_lindero WHERE lote_id = par_lote_id AND lindero_id = par_lindero_id
+               AND id <> par_id) THEN
+        RETURN -1;
+    END IF;
+    UPDATE catastro_lote_lindero SET lindero_id = par_lindero_id, lote_id = par_lote_id,
+        observacion = coalesce(par_observacion, ''), usuario_id = par_usuario_id
+    WHERE id = par_id;
+    RETURN CASE WHEN FOUND THEN par_id ELSE -1 END;
+END $$;
+
+-- EliminarLoteLindero: 1, o -1 cuando la fila no existe.
+CREATE FUNCTION syrafen_catastro_lote_lindero_eliminar(par_lote_lindero_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM catastro_lote_lindero WHERE id = par_lote_lindero_id;
+    RETURN CASE WHEN FOUND THEN 1 ELSE -1 END;
+END $$;
+
+CREATE FUNCTION syrafen_catastro_lote_lindero_obtenerporidlote(par_lote_id integer)
+RETURNS TABLE (lote_id integer, lindero_id integer, lindero varchar, observacion varchar, id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT ll.lote_id, ll.lindero_id, coalesce(l.lindero, ''), ll.observacion, ll.id
+    FROM catastro_lote_lindero ll LEFT JOIN catastro_linderos l ON l.lindero_id = ll.lindero_id
+    WHERE ll.lote_id = par_lote_id ORDER BY ll.id
+$$;
+
+CREATE FUNCTION syrafen_catastro_lote_lindero_obtener_por_lote_lindero_id(par_lote_lindero_id integer)
+RETURNS TABLE (lote_id integer, lindero_id integer, lindero varchar, observacion varchar, id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT ll.lote_id, ll.lindero_id, coalesce(l.lindero, ''), ll.observacion, ll.id
+    FROM catastro_lote_lindero ll LEFT JOIN catastro_linderos l ON l.lindero_id = ll.lindero_id
+    WHERE ll.id = par_lote_lindero_id
+$$;
+
+-- ===================== Divisiones, integraciones, expropiaciones, paso a horizontal =====================
+-- Cabecera: el código de partida (el que se divide, expropia o pasa a horizontal; en una integración, el
+-- código que resulta). Detalle: los códigos que resultan (en una integración, los que se unen).
+
+-- Cabecera: id nuevo, o -2 cuando ese código ya fue cabecera de una división o integración anterior.
+CREATE FUNCTION syrafen_catastro_divisiones_uniones_ingresar(catastro_id integer, observacion varchar,
+    fecha_division timestamp, tipo_division_id integer, usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM catastro_divisiones_uniones d WHERE d.catastro_id = $1) THEN
+        RETURN -2;
+    END IF;
+    INSERT INTO catastro_divisiones_uniones (catastro_id, observacion, fecha_division, fecha_registro, tipo_division_id,
+        usuario_id)
+    VALUES ($1, coalesce($2, ''), $3, localtimestamp, $4, $5)
+    RETURNING division_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- Detalle: id nuevo; -2 cuando el código ya tomó parte en una división o integración anterior (en el
+-- detalle de otra, o como cabecera de otra); -1 cuando el código no existe.
+CREATE FUNCTION syrafen_catastro_divisiones_detalle_ingresar(division_id integer, catastro_id integer,
+    par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM catastro_catastros c WHERE c.catastro_id = $2) THEN
+        RETURN -1;
+    END IF;
+    IF EXISTS (SELECT 1 FROM catastro_divisiones_detalle d WHERE d.catastro_id = $2)
+       OR EXISTS (SELECT 1 FROM catastro_divisiones_uniones u WHERE u.catastro_id = $2 AND u.division_id <> $1) THEN
+        RETURN -2;
+    END IF;
+    INSERT INTO catastro_divisiones_detalle (division_id, catastro_id, usuario_id) VALUES ($1, $2, $3)
+    RETURNING id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+CREATE FUNCTION syrafen_catastro_division_detalle_por_id_union(par_id integer)
+RETURNS SETOF catastro_divisiones_detalle LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_divisiones_detalle WHERE division_id = par_id ORDER BY id
+$$;
+
+CREATE FUNCTION syrafen_catastro_division_tipo_obtener()
+RETURNS SETOF catastro_division_tipo LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_division_tipo ORDER BY tipo_id
+$$;
+
+CREATE FUNCTION syrafen_catastro_division_tipo_obtener_por_tipo_division_id(tipo_id integer)
+RETURNS SETOF catastro_division_tipo LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_division_tipo t WHERE t.tipo_id = $1
+$$;
+
+-- ObtenerDivisionTipo(inicio, fin, tipo): las operaciones de ese tipo con fecha entre esos dos días
+-- (inclusive). La columna tipo_division_id lleva el id de la operación, que el catálogo guarda en
+-- DivisionUnionID para pedir su detalle.
+CREATE FUNCTION syrafen_catastro_division_union_obtener_por_fecha_tipo(par_fecha_inico timestamp,
+    par_fecha_fin timestamp, par_tipo integer)
+RETURNS TABLE (tipo_division_id integer, division varchar, catastro_id integer, observacion varchar,
+    fecha_division timestamp, fecha_registro timestamp, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT d.division_id, coalesce(t.division, ''), d.catastro_id, d.observacion, d.fecha_division, d.fecha_registro,
+        d.usuario_id
+    FROM catastro_divisiones_uniones d LEFT JOIN catastro_division_tipo t ON t.tipo_id = d.tipo_division_id
+    WHERE d.tipo_division_id = par_tipo AND d.fecha_division >= date_trunc('day', par_fecha_inico)
+      AND d.fecha_division < date_trunc('day', par_fecha_fin) + interval '1 day'
+    ORDER BY d.fecha_division, d.division_id
+$$;
+
+-- ===================== Convenios de pago =====================
+
+-- IngresarConvenios: id nuevo; -2 cuando el lote ya tiene un convenio activo; -1 cuando el lote no existe.
+CREATE FUNCTION syrafen_catastro_convenios_ingresar(par_lote_id integer, par_descripcion varchar,
+    par_quien_hace varchar, par_cedula varchar, par_meses integer, par_cuota_aproximada numeric,
+    par_esta_activo boolean, par_usuario_id integer, par_observacion varchar, par_fecha_inicial timestamp)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM catastro_lotes WHERE lote_id = par_lote_id) THEN
+        RETURN -1;
+    END IF;
+    IF EXISTS (SELECT 1 FROM catastro_convenios WHERE lote_id = par_lote_id AND esta_activo) THEN
+        RETURN -2;
+    END IF;
+    INSERT INTO catastro_convenios (lote_id, descripcion, quien_hace, cedula, meses, cuota_aproximada, esta_activo,
+        usuario_id, usuario_activo_id, observacion, fecha_inicial)
+    VALUES (par_lote_id, coalesce(par_descripcion, ''), par_quien_hace, par_cedula, par_meses, par_cuota_aproximada,
+        par_esta_activo, par_usuario_id, par_usuario_id, coalesce(par_observacion, ''), par_fecha_inicial)
+    RETURNING convenio_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- Calendario del convenio: una cuota por mes, la primera en la fecha inicial; devuelve cuántas cuotas
+-- puso, o -1 cuando el convenio no existe o no tiene meses.
+CREATE FUNCTION syrafen_catastro_convenios_detalle_ingresar(par_convenio_id integer, par_fecha_pago timestamp,
+    par_meses integer, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    IF coalesce(par_meses, 0) < 1 OR NOT EXISTS (SELECT 1 FROM catastro_convenios WHERE convenio_id = par_convenio_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO catastro_convenios_detalle (convenio_id, fecha_pago, usuario_id)
+    SELECT par_convenio_id, par_fecha_pago + make_interval(months => i), par_usuario_id
+    FROM generate_series(0, par_meses - 1) AS i;
+    RETURN par_meses;
+END $$;
+
+-- Las emisiones anuales sin pagar del lote entran (o salen) del convenio; cuántas cambió.
+CREATE FUNCTION syrafen_avaluo_emision_anual_actualizar_estado(par_lote_id integer, par_estado boolean)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE cuantas integer;
+BEGIN
+    UPDATE avaluo_emision_anual_cabecera SET esta_convenio = par_estado
+    WHERE lote_id = par_lote_id AND NOT esta_pagado;
+    GET DIAGNOSTICS cuantas = ROW_COUNT;
+    RETURN cuantas;
+END $$;
+
+-- Desactiva el convenio (y sus emisiones sin pagar salen de él); el id, o -1 cuando no hay tal convenio activo.
+CREATE FUNCTION syrafen_catastro_convenios_desactivar(par_convenio_id integer, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE lote integer;
+BEGIN
+    UPDATE catastro_convenios SET esta_activo = false, usuario_activo_id = par_usuario
+    WHERE convenio_id = par_convenio_id AND esta_activo
+    RETURNING lote_id INTO lote;
+    IF NOT FOUND THEN
+        RETURN -1;
+    END IF;
+    PERFORM syrafen_avaluo_emision_anual_actualizar_estado(lote, false);
+    RETURN par_convenio_id;
+END $$;
+
+-- Observación del convenio; el id, o -1 cuando no existe.
+CREATE FUNCTION syrafen_catastro_convenios_cambiar_observacion(par_convenio_id integer, par_observacion varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE catastro_convenios SET observacion = coalesce(par_observacion, '') WHERE convenio_id = par_convenio_id;
+    RETURN CASE WHEN FOUND THEN par_convenio_id ELSE -1 END;
+END $$;
+
+-- Convenios (activos o no) del lote cuyo código catastral, con sus partes unidas, es el texto dado.
+CREATE FUNCTION syrafen_catastro_convenios_obtener_por_codigo_catastral(par_codigo_catastral varchar)
+RETURNS SETOF catastro_convenios LANGUAGE sql STABLE AS $$
+    SELECT cv.* FROM catastro_convenios cv
+    JOIN catastro_lotes l ON l.lote_id = cv.lote_id
+    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    WHERE c.zona || c.sector || c.manzana || c.lote || c.ph = par_codigo_catastral
+    ORDER BY cv.fecha_inicial DESC, cv.convenio_id DESC
+$$;
+
+CREATE FUNCTION syrafen_catastro_convenios_obtener_por_id_convenio(par_id_convenio integer)
+RETURNS SETOF catastro_convenios LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_convenios WHERE convenio_id = par_id_convenio
+$$;
+
+-- ===================== Propiedad horizontal =====================
+
+CREATE FUNCTION syrafen_catastro_horizontal_clasificacion_obtener_por_periodo_id(par_periodo_id integer)
+RETURNS SETOF catastro_horizontal_clasificacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_horizontal_clasificacion WHERE periodo_id = par_periodo_id ORDER BY clasificacion_id
+$$;
+
+CREATE FUNCTION syrafen_catastro_horizontal_clasificacion_obtener_por_clasificacion_id(par_clasificacion_id integer)
+RETURNS SETOF catastro_horizontal_clasificacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_horizontal_clasificacion WHERE clasificacion_id = par_clasificacion_id
+$$;
+
+CREATE FUNCTION syrafen_catastro_horizontal_tipo_construccion_obtener()
+RETURNS SETOF catastro_horizontal_tipo_construccion LANGUAGE sql STABLE AS $$
+    SELECT * FROM catastro_horizontal_tipo_construccion ORDER BY tipo_construccion_id
+$$;
+
+-- De construccion (copia; al integrar queda la del dueño). Su dueño aún no las escribe: se escriben aquí
+-- desde sus llamadores (CatalogoConstruccion, que usan la vista del lote y sus imágenes).
+
+-- Propiedad horizontal del lote en un año.
+CREATE FUNCTION syrafen_construccion_propiedad_horizontal_obtener_por_lote_id(par_lote_id integer, par_ano integer)
+RETURNS SETOF construccion_propiedad_horizontal LANGUAGE sql STABLE AS $$
+    SELECT * FROM construccion_propiedad_horizontal WHERE lote_id = par_lote_id AND ano_id = par_ano
+    ORDER BY propiedadhorizontal_id
+$$;
+
+-- IngresarModificarPH (nueva): id nuevo; -1 cuando el año no es el actual; -2 cuando el lote ya tiene su
+-- propiedad horizontal en ese año.
+CREATE FUNCTION syrafen_construccion_propiedad_horizontal_ingresar(par_clasificacion_id integer,
+    par_tipo_construccion_id integer, par_area_neta numeric, par_alicuotas numeric, par_terreno numeric,
+    par_area_comunal numeric, par_area_total numeric, par_ano_construccion integer, par_porcentaje_construccion numeric,
+    par_valor_construccion_m2 numeric, par_valor_terreno_m2 numeric, par_lote_id integer, par_ano_id integer,
+    par_es_unidad_habitacional boolean, par_avaluo_terreno numeric, par_avaluo_construccion numeric,
+    par_avaluo_total numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM general_ano WHERE ano_id = par_ano_id AND es_actual) THEN
+        RETURN -1;
+    END IF;
+    IF EXISTS (SELECT 1 FROM construccion_propiedad_horizontal WHERE lote_id = par_lote_id AND ano_id = par_ano_id) THEN
+        RETURN -2;
+    END IF;
+    INSERT INTO construccion_propiedad_horizontal (clasificacion_id, tipo_construccion_id, area_neta, alicuotas, terreno,
+        area_comunal, area_total, ano_construccion, porcentaje_construccion, valor_construccion_m2, valor_terreno_m2,
+        ano_id, lote_id, es_unidad_habitacional, avaluo_terreno, avaluo_construccion, avaluo_total)
+    VALUES (par_clasificacion_id, par_tipo_construccion_id, par_area_neta, par_alicuotas, par_terreno, par_area_comunal,
+        par_area_total, par_ano_construccion, par_porcentaje_construccion, par_valor_construccion_m2, par_valor_terreno_m2,
+        par_ano_id, par_lote_id, par_es_unidad_habitacional, par_avaluo_terreno, par_avaluo_construccion, par_avaluo_total)
+    RETURNING propiedadhorizontal_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- IngresarModificarPH (existente): el id; -1 cuando su año no es el actual; -2 cuando no existe.
+CREATE FUNCTION syrafen_construccion_propiedad_horizontal_modificar(par_propiedad_horizontal_id integer,
+    par_clasificacion_id integer, par_tipo_construccion_id integer, par_area_neta numeric, par_alicuotas numeric,
+    par_terreno numeric, par_area_comunal numeric, par_area_total numeric, par_ano_construccion integer,
+    par_porcentaje_construccion numeric, par_valor_construccion_m2 numeric, par_valor_terreno_m2 numeric,
+    par_es_unidad_habitacional boolean, par_avaluo_terreno numeric, par_avaluo_construccion numeric,
+    par_avaluo_total numeric)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE ano integer;
+BEGIN
+    SELECT ano_id INTO ano FROM construccion_propiedad_horizontal WHERE propiedadhorizontal_id = par_propiedad_horizontal_id;
+    IF NOT FOUND THEN
+        RETURN -2;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM general_ano WHERE ano_id = ano AND es_actual) THEN
+        RETURN -1;
+    END IF;
+    UPDATE construccion_propiedad_horizontal SET clasificacion_id = par_clasificacion_id,
+        tipo_construccion_id = par_tipo_construccion_id, area_neta = par_area_neta, alicuotas = par_alicuotas,
+        terreno = par_terreno, area_comunal = par_area_comunal, area_total = par_area_total,
+        ano_construccion = par_ano_construccion, porcentaje_construccion = par_porcentaje_construccion,
+        valor_construccion_m2 = par_valor_construccion_m2, valor_terreno_m2 = par_valor_terreno_m2,
+        es_unidad_habitacional = par_es_unidad_habitacional, avaluo_terreno = par_avaluo_terreno,
+        avaluo_construccion = par_avaluo_construccion, avaluo_total = par_avaluo_total
+    WHERE propiedadhorizontal_id = par_propiedad_horizontal_id;
+    RETURN par_propiedad_horizontal_id;
+END $$;
+
+-- Pisos de los bloques del lote en el año (para elegir a qué piso van las imágenes).
+CREATE FUNCTION syrafen_construccion_pisos_obtener_por_ano_id(par_ano_id integer, par_lote_id integer)
+RETURNS TABLE (piso_id integer, bloque_id integer, estado_id integer, numero integer, area_m2 numeric,
+    fecha_contruccion timestamp, activo boolean, observacion varchar, fecha_activo timestamp, piso_id_anterior integer,
+    usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT p.piso_id, p.bloque_id, p.estado_id, p.numero, p.area_m2, p.fecha_contruccion, p.activo, p.observacion,
+        p.fecha_activo, p.piso_id_anterior, p.usuario_id
+    FROM construccion_pisos p JOIN construccion_bloques b ON b.bloque_id = p.bloque_id
+    WHERE b.lote_id = par_lote_id AND b.ano_id = par_ano_id ORDER BY b.numero, p.numero
+$$;
+
+-- IngresarImagen: id nuevo; -1 cuando ya hay una imagen con ese nombre; -2 cuando el piso (o la propiedad
+-- horizontal, si es_ph) no es del año actual.
+CREATE FUNCTION syrafen_construccion_imagenes_ingresar(imagen varchar, piso_id integer, es_ph boolean)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer; ano integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM construccion_imagenes i WHERE i.imagen = $1) THEN
+        RETURN -1;
+    END IF;
+    IF $3 THEN
+        SELECT ph.ano_id INTO ano FROM construccion_propiedad_horizontal ph WHERE ph.propiedadhorizontal_id = $2;
+    ELSE
+        SELECT b.ano_id INTO ano FROM construccion_pisos p JOIN construccion_bloques b ON b.bloque_id = p.bloque_id
+        WHERE p.piso_id = $2;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM general_ano a WHERE a.ano_id = ano AND a.es_actual) THEN
+        RETURN -2;
+    END IF;
+    INSERT INTO construccion_imagenes (imagen, activo, piso_id, es_horizontal) VALUES ($1, true, $2, $3)
+    RETURNING imagen_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- EliminarImagen: 1, o -1 cuando la imagen no existe.
+CREATE FUNCTION syrafen_construccion_imagenes_eliminar(imagen_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM construccion_imagenes i WHERE i.imagen_id = $1;
+    RETURN CASE WHEN FOUND THEN 1 ELSE -1 END;
+END $$;
+
+-- Imágenes de un piso (es_ph false) o de una propiedad horizontal (es_ph true).
+CREATE FUNCTION syrafen_construccion_imagenes_obtener_por_id_piso(par_piso_id integer, es_ph boolean)
+RETURNS SETOF construccion_imagenes LANGUAGE sql STABLE AS $$
+    SELECT * FROM construccion_imagenes i WHERE i.piso_id = par_piso_id AND i.es_horizontal = $2 AND i.activo
+    ORDER BY i.imagen_id
+$$;
+
 -- De catastro (copia; al integrar queda la del dueño)
--- Catálogos que las páginas de lotes listan para elegir: un texto vacío los lista todos; si no, los que
--- contienen el texto (sin distinguir mayúsculas).
 CREATE FUNCTION syrafen_catastro_zona_obtener()
-RETURNS SETOF catastro_zonas LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_zonas ORDER BY zona
+RETURNS TABLE (zona_id integer, zona varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT z.zona_id, z.zona, z.usuario_id FROM catastro_zonas z ORDER BY z.zona
 $$;
 
 CREATE FUNCTION syrafen_catastro_parroquia_obtener()
@@ -273,45 +810,149 @@ $$;
 CREATE FUNCTION syrafen_catastro_barrio_obtener_por_nombre(par_barrio varchar)
 RETURNS TABLE (barrio_id integer, barrio varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
     SELECT b.barrio_id, b.barrio, b.usuario_id FROM catastro_barrios b
-    WHERE strpos(lower(b.barrio), lower(coalesce($1, ''))) > 0 ORDER BY b.barrio
+    WHERE b.barrio ILIKE '%' || trim(coalesce(par_barrio, '')) || '%' ORDER BY b.barrio
 $$;
 
-CREATE FUNCTION syrafen_catastro_notaria_obtener(notaria varchar)
-RETURNS SETOF catastro_notarias LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_notarias n WHERE strpos(lower(n.notaria), lower(coalesce($1, ''))) > 0 ORDER BY n.notaria
+CREATE FUNCTION syrafen_catastro_notaria_obtener(par_notaria varchar)
+RETURNS TABLE (notaria_id integer, notaria varchar, usuario integer) LANGUAGE sql STABLE AS $$
+    SELECT n.notaria_id, n.notaria, n.usuario FROM catastro_notarias n
+    WHERE n.notaria ILIKE '%' || trim(coalesce(par_notaria, '')) || '%' ORDER BY n.notaria
 $$;
 
-CREATE FUNCTION syrafen_catastro_notario_obtener(apellido varchar)
-RETURNS SETOF catastro_notarios LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_notarios n WHERE strpos(lower(n.apellidos), lower(coalesce($1, ''))) > 0
-    ORDER BY n.apellidos, n.nombres
+CREATE FUNCTION syrafen_catastro_notario_obtener(par_apellido varchar)
+RETURNS TABLE (notario_id integer, nombres varchar, apellidos varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT n.notario_id, n.nombres, n.apellidos, n.usuario_id FROM catastro_notarios n
+    WHERE n.apellidos ILIKE '%' || trim(coalesce(par_apellido, '')) || '%' ORDER BY n.apellidos, n.nombres
 $$;
 
 CREATE FUNCTION syrafen_catastro_clasificacionlote_obtener(par_clasificacion varchar)
-RETURNS SETOF catastro_clasificacion_lote LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_clasificacion_lote c
-    WHERE strpos(lower(c.clasificiacion), lower(coalesce(par_clasificacion, ''))) > 0 ORDER BY c.clasificiacion
+RETURNS TABLE (clasificacion_id integer, clasificiacion varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT c.clasificacion_id, c.clasificiacion, c.usuario_id FROM catastro_clasificacion_lote c
+    WHERE c.clasificiacion ILIKE '%' || trim(coalesce(par_clasificacion, '')) || '%' ORDER BY c.clasificiacion
 $$;
 
 CREATE FUNCTION syrafen_catastro_modo_propiedades_obtener(par_modo varchar)
-RETURNS SETOF catastro_modo_propiedades LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_modo_propiedades m WHERE strpos(lower(m.modo), lower(coalesce(par_modo, ''))) > 0
-    ORDER BY m.modo
+RETURNS TABLE (modo_id integer, modo varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT m.modo_id, m.modo, m.usuario_id FROM catastro_modo_propiedades m
+    WHERE m.modo ILIKE '%' || trim(coalesce(par_modo, '')) || '%' ORDER BY m.modo
 $$;
 
 CREATE FUNCTION syrafen_catastro_tenencia_obtener(par_tenencia varchar)
-RETURNS SETOF catastro_tenencias LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_tenencias t WHERE strpos(lower(t.tenencia), lower(coalesce(par_tenencia, ''))) > 0
-    ORDER BY t.tenencia
+RETURNS TABLE (tenencia_id integer, tenencia varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT t.tenencia_id, t.tenencia, t.usuario_id FROM catastro_tenencias t
+    WHERE t.tenencia ILIKE '%' || trim(coalesce(par_tenencia, '')) || '%' ORDER BY t.tenencia
 $$;
 
 CREATE FUNCTION syrafen_catastro_vias_obtener_por_descripcion(par_descripcion varchar)
-RETURNS SETOF catastro_vias LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_vias v WHERE strpos(lower(v.descripcion), lower(coalesce(par_descripcion, ''))) > 0
-    ORDER BY v.descripcion
+RETURNS TABLE (via_id integer, descripcion varchar, tipo_via_id integer, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT v.via_id, v.descripcion, v.tipo_via_id, v.usuario_id FROM catastro_vias v
+    WHERE v.descripcion ILIKE '%' || trim(coalesce(par_descripcion, '')) || '%' ORDER BY v.descripcion
 $$;
 
 CREATE FUNCTION syrafen_catastro_vias_tipo_obtener_por_id(par_tipo_via_id integer)
-RETURNS SETOF catastro_via_tipo LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_via_tipo WHERE tipo_via_id = par_tipo_via_id
+RETURNS TABLE (tipo_via_id integer, descripcion varchar) LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_via_id, t.descripcion FROM catastro_via_tipo t WHERE t.tipo_via_id = par_tipo_via_id
+$$;
+
+CREATE FUNCTION syrafen_catastro_lindero_obtener(par_lindero varchar)
+RETURNS TABLE (lindero_id integer, lindero varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT l.lindero_id, l.lindero, l.usuario_id FROM catastro_linderos l
+    WHERE l.lindero ILIKE '%' || trim(coalesce(par_lindero, '')) || '%' ORDER BY l.lindero
+$$;
+
+CREATE FUNCTION syrafen_catastro_lindero_obtener_por_id(par_lindero_id integer)
+RETURNS TABLE (lindero_id integer, lindero varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT l.lindero_id, l.lindero, l.usuario_id FROM catastro_linderos l WHERE l.lindero_id = par_lindero_id
+$$;
+
+CREATE FUNCTION syrafen_general_ano_obtener_por_id(par_ano_id integer)
+RETURNS TABLE (ano_id integer, es_actual boolean, periodo_id integer, periodo varchar, por_emitir boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT a.ano_id, a.es_actual, a.periodo_id, coalesce(p.periodo, ''), a.por_emitir
+    FROM general_ano a LEFT JOIN avaluo_periodos p ON p.periodo_id = a.periodo_id WHERE a.ano_id = par_ano_id
+$$;
+
+-- De avaluo (copia; al integrar queda la del dueño)
+-- ObtenerPeriodos: los periodos cuyo nombre contiene el texto ('' = todos), por nombre.
+CREATE FUNCTION syrafen_avaluo_periodo_obtener(par_periodo varchar)
+RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido
+    FROM avaluo_periodos p
+    WHERE p.periodo ILIKE '%' || coalesce(par_periodo, '') || '%'
+    ORDER BY p.periodo, p.periodo_id
+$$;
+
+CREATE FUNCTION syrafen_avaluo_periodo_obtener_por_id(par_periodo_id integer)
+RETURNS TABLE(periodo_id integer, periodo varchar, observacion varchar, esta_actual boolean, usuario_id integer, esta_emitido boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT p.periodo_id, p.periodo, p.observacion, p.esta_actual, p.usuario_id, p.esta_emitido
+    FROM avaluo_periodos p WHERE p.periodo_id = par_periodo_id
+$$;
+
+-- ObtenerTotalAvaluoLote: avalúo del terreno del lote en el año (NULL, 0 para el llamador, si no hay).
+CREATE FUNCTION syrafen_avaluo_lote_obtener_total_por_lote_id(lote_id integer, ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT al.total FROM avaluo_lotes al
+    WHERE al.lote_id = syrafen_avaluo_lote_obtener_total_por_lote_id.lote_id AND al.ano_id = syrafen_avaluo_lote_obtener_total_por_lote_id.ano_id
+    ORDER BY al.avaluolote_id LIMIT 1
+$$;
+
+-- CatalogoGeneral.ObtenerAnoPorPeriodoId: los años del periodo.
+CREATE FUNCTION syrafen_general_ano_obtener_por_periodo_id(periodo_id integer)
+RETURNS TABLE(ano_id integer) LANGUAGE sql STABLE AS $$
+    SELECT a.ano_id FROM general_ano a WHERE a.periodo_id = syrafen_general_ano_obtener_por_periodo_id.periodo_id ORDER BY a.ano_id
+$$;
+
+-- De construccion (copia; al integrar queda la del dueño)
+CREATE FUNCTION syrafen_construccion_bloque_obtener_por_id_lote(par_lote_id integer, par_ano_id integer)
+RETURNS TABLE(bloque_id integer, lote_id integer, numero integer, activo boolean, fecha_activo timestamp, ano_id integer, usuario_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT b.bloque_id, b.lote_id, b.numero, b.activo, b.fecha_activo, b.ano_id, b.usuario_id FROM construccion_bloques b
+    WHERE b.lote_id = par_lote_id AND b.ano_id = par_ano_id ORDER BY b.numero, b.bloque_id
+$$;
+
+CREATE FUNCTION syrafen_construccion_piso_obtener_por_id_bloque(par_bloque_id integer)
+RETURNS TABLE(piso_id integer, bloque_id integer, estado_id integer, numero integer, area_m2 numeric, fecha_contruccion timestamp,
+    activo boolean, observacion varchar, fecha_activo timestamp, piso_id_anterior integer, usuario_id integer)
+LANGUAGE sql STABLE AS $$
+    SELECT p.piso_id, p.bloque_id, p.estado_id, p.numero, p.area_m2, p.fecha_contruccion, p.activo, p.observacion, p.fecha_activo,
+        p.piso_id_anterior, p.usuario_id
+    FROM construccion_pisos p WHERE p.bloque_id = par_bloque_id ORDER BY p.numero, p.piso_id
+$$;
+
+CREATE FUNCTION syrafen_construccion_piso_materiales_estructuras_obtener_por_id_piso(par_piso_id integer)
+RETURNS TABLE(id integer, piso_id integer, maretial_estructura_id integer, valor_area numeric, vida_util_restante integer,
+    usuario_id integer, valor_area_real numeric) LANGUAGE sql STABLE AS $$
+    SELECT pme.id, pme.piso_id, pme.maretial_estructura_id, pme.valor_area, pme.vida_util_restante, pme.usuario_id, pme.valor_area_real
+    FROM construccion_piso_materiales_estructuras pme WHERE pme.piso_id = par_piso_id ORDER BY pme.id
+$$;
+
+CREATE FUNCTION syrafen_construccion_estructuras_materiales_obtener_por_id_estructuramaterial(par_material_estructura_id integer)
+RETURNS TABLE(material_estructura_id integer, material_id integer, estructura_id integer, vida_util integer, periodo_id integer,
+    valor numeric, control integer, asignacion integer) LANGUAGE sql STABLE AS $$
+    SELECT me.material_estructura_id, me.material_id, me.estructura_id, me.vida_util, me.periodo_id, me.valor, me.control, me.asignacion
+    FROM construccion_materiales_estructuras me WHERE me.material_estructura_id = par_material_estructura_id
+$$;
+
+CREATE FUNCTION syrafen_construccion_material_obtener_por_id(par_material_id integer)
+RETURNS TABLE(material_id integer, material varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT m.material_id, m.material, m.usuario_id FROM construccion_materiales m WHERE m.material_id = par_material_id
+$$;
+
+CREATE FUNCTION syrafen_construccion_estructura_obtener_por_id(par_estructura_id integer)
+RETURNS TABLE(estructura_id integer, estructura varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
+    SELECT e.estructura_id, e.estructura, e.usuario_id FROM construccion_estructuras e WHERE e.estructura_id = par_estructura_id
+$$;
+
+CREATE FUNCTION syrafen_construccion_piso_estado_obtener_por_id(par_estado_id integer)
+RETURNS TABLE(estado_id integer, estado varchar, usuario_id integer, porcentaje numeric) LANGUAGE sql STABLE AS $$
+    SELECT e.estado_id, e.estado, e.usuario_id, e.porcentaje FROM construccion_piso_estado e WHERE e.estado_id = par_estado_id
+$$;
+
+CREATE FUNCTION syrafen_catastro_tipo_documento_obtener(par_documento varchar)
+RETURNS TABLE(tipo_doc_id integer, documento varchar) LANGUAGE sql STABLE AS $$
+    SELECT t.tipo_doc_id, t.documento FROM catastro_tipos_documento t
+    WHERE strpos(lower(t.documento), lower(coalesce(par_documento, ''))) > 0
+    ORDER BY t.documento, t.tipo_doc_id
 $$;

@@ -16,7 +16,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
             sb.Append("<tbody>");
             sb.Append("<tr><td>Código Catastral:</td><td>" + HttpUtility.HtmlEncode(_lote.CodigoCatastral.Zona + 
                       "-" + _lote.CodigoCatastral.Sector +  "-" + _lote.CodigoCatastral.Manzana +
-                      "-" + _lote.CodigoCatastral.Manzana + "-" + _lote.CodigoCatastral.Lote +
+                      "-" + _lote.CodigoCatastral.Lote +
                       "-" + _lote.CodigoCatastral.Ph) + "</td></tr>");
             sb.Append("<tr><td>Notaría:</td><td>" + HttpUtility.HtmlEncode(_lote.Notaria.NotariaDescripcion) + "</td></tr>");
             sb.Append("<tr><td>Notario:</td><td>" + HttpUtility.HtmlEncode(_lote.Notario.Apellidos + " " + _lote.Notario.Nombres) + "</a></td></tr>");

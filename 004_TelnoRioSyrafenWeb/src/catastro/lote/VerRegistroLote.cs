@@ -14,7 +14,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             Lote lote = par_lote.FirstOrDefault();
             sbTablaHTML.Append("<table id='tbNotaria' class='tbmostrar'>");
             sbTablaHTML.Append("<tbody>");
-            sbTablaHTML.Append("<tr><td>Código Catastral:</td><td><a href='/catastro/codigocatastral/uivercatastro.aspx?id=" + lote.CodigoCatastral.Id + "'>" + HttpUtility.HtmlEncode(lote.CodigoCatastral.Zona + "-" + lote.CodigoCatastral.Sector + "-" + lote.CodigoCatastral.Manzana + "-" + lote.CodigoCatastral.Manzana + "-" + lote.CodigoCatastral.Lote + "-" + lote.CodigoCatastral.Ph) + "</a></td></tr>");
+            sbTablaHTML.Append("<tr><td>Código Catastral:</td><td><a href='/catastro/codigocatastral/uivercatastro.aspx?id=" + lote.CodigoCatastral.Id + "'>" + HttpUtility.HtmlEncode(lote.CodigoCatastral.Zona + "-" + lote.CodigoCatastral.Sector + "-" + lote.CodigoCatastral.Manzana + "-" + lote.CodigoCatastral.Lote + "-" + lote.CodigoCatastral.Ph) + "</a></td></tr>");
             sbTablaHTML.Append("<tr><td>Notaría:</td><td><a href='/catastro/notaria/uivernotaria.aspx?id=" + lote.Notaria.NotariaId + "'>" + HttpUtility.HtmlEncode(lote.Notaria.NotariaDescripcion) + "</a></td></tr>");
             sbTablaHTML.Append("<tr><td>Notario:</td><td><a href='/catastro/notario/uivernotario.aspx?id=" + lote.Notario.NotarioId + "'>" + HttpUtility.HtmlEncode(lote.Notario.Apellidos + " " + lote.Notario.Nombres) + "</a></td></tr>");
             sbTablaHTML.Append("<tr><td>Zona:</td><td><a href='/catastro/zona/uiverzona.aspx?id=" + lote.Zona.ZonaId + "'>" + HttpUtility.HtmlEncode(lote.Zona.ZonaDescripcion) + "</a></td></tr>");

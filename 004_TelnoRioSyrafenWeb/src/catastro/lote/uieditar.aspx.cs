@@ -212,6 +212,8 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             LoteGrabar.UsuarioId = usuario;
 
             LoteGrabar.LoteId = int.Parse(hdLoteId.Value);
+            LoteGrabar.Pendiente = new Pendiente();
+            LoteGrabar.Caracteristica = new Caracteristica();
 
             CatalogoCatastro.ModificarLote(LoteGrabar);
 

@@ -94,6 +94,8 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
 
             Int32 usuarioId = Convert.ToInt32((String)Session["usuario"]);
             lote.UsuarioId = usuarioId;
+            lote.Pendiente = new Pendiente();
+            lote.Caracteristica = new Caracteristica();
 
             CatalogoCatastro.IngresarLote (lote);
         }
