@@ -1202,6 +1202,7 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
                 {
                     try
                     {
+                        retorno = Convert.ToInt32(context.syrafen_catastro_lote_propietario_eliminar(par_lote_propietario.LotePropietarioId).FirstOrDefault());
                         if (retorno != -1)
                         {
 
@@ -1226,8 +1227,9 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
                     }
                 }
             }
-            // The returned LoteId is always 0 and LotePropietarioId is copied from the input.
-            // Callers read the computed share from Porcentaje.
+            // The returned LoteId carries the removal's result (-1 when the owner could not be removed)
+            // and LotePropietarioId is copied from the input. Callers read the computed share of each
+            // remaining owner from Porcentaje.
             lote.LoteId = retorno;
             return lote;
         }
@@ -1333,7 +1335,9 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                // Leaving the using block above already closed the connection, and with it the
+                // transaction, so only a transaction still open is rolled back here.
+                if (transaccion.Connection != null) transaccion.Rollback();
             }
             finally
             {

@@ -114,7 +114,7 @@
                     <tr><td>Avalúo de la construcción:</td><td><asp:Label ID="lblAvaluoConstruccion" runat="server" /></td></tr>
                     <tr><td>Avalúo total:</td><td><asp:Label ID="lblTotalAvaluo" runat="server" /></td></tr>
                 </table>
-                <input type="submit" id="btnGuardarPH" runat="server" value="Guardar propiedad horizontal" validationgroup="ph" onserverclick="btnGuardarPH_Click" />
+                <input type="submit" id="btnGuardarPH" runat="server" value="Guardar propiedad horizontal" causesvalidation="false" onclick="return typeof Page_ClientValidate != 'function' || Page_ClientValidate('ph');" onserverclick="btnGuardarPH_Click" />
             </ContentTemplate></asp:UpdatePanel>
         </div>
     </div>
