@@ -956,3 +956,29 @@ RETURNS TABLE(tipo_doc_id integer, documento varchar) LANGUAGE sql STABLE AS $$
     WHERE strpos(lower(t.documento), lower(coalesce(par_documento, ''))) > 0
     ORDER BY t.documento, t.tipo_doc_id
 $$;
+
+-- De administracion (copia; al integrar queda la del dueño)
+-- ListaUsuarios / ObtenerUsuario (ListaUsuariosCT): cada usuario con datos, su cargo, departamento,
+-- nombre ("Usuario": nombres y apellidos), nombre de ingreso (UserName) y estados de Membership;
+-- por departamento y apellidos.
+CREATE FUNCTION syrafen_usuario_obtener_usuario()
+RETURNS TABLE (usuario_id integer, departamento varchar, cargo varchar, documento_identidad varchar, "Usuario" varchar,
+    "UserName" varchar, "IsApproved" boolean, "IsLockedOut" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT d.usuario_id, dp.departamento, c.cargo, d.documento_identidad, (d.nombres || ' ' || d.apellidos)::varchar,
+        u.username, m.isapproved, m.islockedout
+    FROM usuario_datos d
+    JOIN usuario_departamentos dp ON dp.departamento_id = d.departamento_id
+    JOIN usuario_cargos c ON c.cargo_id = d.cargo_id
+    JOIN aspnet_membership m ON m.usuario_id = d.usuario_id
+    JOIN aspnet_users u ON u.userid = m.userid
+    ORDER BY dp.departamento, d.apellidos, d.nombres
+$$;
+
+-- Obtener_Usuaruio_Datos_ID: la misma fila para un usuario.
+CREATE FUNCTION syrafen_usuario_obtener_usuario_Datos(par_usuario_id integer)
+RETURNS TABLE (usuario_id integer, departamento varchar, cargo varchar, documento_identidad varchar, "Usuario" varchar,
+    "UserName" varchar, "IsApproved" boolean, "IsLockedOut" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM syrafen_usuario_obtener_usuario() u WHERE u.usuario_id = par_usuario_id
+$$;

@@ -41,7 +41,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
             sb.Append("<tr><td>Frente Útil:</td><td>" + _lote.Frente_Util + "</td></tr>");
             sb.Append("<tr><td>Calle:</td><td>" + HttpUtility.HtmlEncode(_lote.Direccion) + "</td></tr>");
             sb.Append("<tr><td>Intersección:</td><td>" + HttpUtility.HtmlEncode(_lote.Direccion) + "</td></tr>");
-            sb.Append("<tr><td>Expropiado:</td><td>" + _lote.Expropiado + "</td></tr>");
+            sb.Append("<tr><td>Expropiado:</td><td>" + _lote.EstaExpropiado + "</td></tr>");
             sb.Append("</tbody>");
             sb.Append("</table>");
             return sb.ToString();

@@ -73,7 +73,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
                 tabla.Append("<td>" + item.FrenteTotal + "</td>");
                 tabla.Append("<td>" + item.Frente_Util + "</td>");
                 tabla.Append("<td>" + item.Direccion + "</td>");
-                tabla.Append("<td>" + item.Expropiado + "</td>");
+                tabla.Append("<td>" + item.EstaExpropiado + "</td>");
 
                 tabla.Append("</tr>");
 

@@ -40,7 +40,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             sbTablaHTML.Append("<tr><td>Frente Útil:</td><td>" + lote.Frente_Util + "</td></tr>");
             sbTablaHTML.Append("<tr><td>Frente Total:</td><td>" + lote.FrenteTotal + "</td></tr>");
             sbTablaHTML.Append("<tr><td>Dirección:</td><td>" + HttpUtility.HtmlEncode(lote.Direccion) + "</td></tr>");
-            sbTablaHTML.Append("<tr><td>Expropiado :</td><td>" + HttpUtility.HtmlEncode(lote.Expropiado) + "</td></tr>");
+            sbTablaHTML.Append("<tr><td>Expropiado :</td><td>" + HttpUtility.HtmlEncode(lote.EstaExpropiado) + "</td></tr>");
             sbTablaHTML.Append("</tbody>");
             sbTablaHTML.Append("</table>");
             return sbTablaHTML.ToString();
