@@ -796,6 +796,139 @@ RETURNS SETOF construccion_imagenes LANGUAGE sql STABLE AS $$
     ORDER BY i.imagen_id
 $$;
 
+-- De avaluo (copia; al integrar queda la del dueño). Su dueño aún no las escribe: se escriben aquí
+-- desde sus llamadores (CatalogoAvaluo, que usa la certificación catastral).
+
+-- Un valor en letras, como lo muestra la certificación: "MIL DOSCIENTOS CINCUENTA CON 50/100 DÓLARES".
+CREATE FUNCTION avaluo_letras_hasta_mil(par_n integer)
+RETURNS varchar LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE
+    unidades varchar[] := ARRAY['UNO', 'DOS', 'TRES', 'CUATRO', 'CINCO', 'SEIS', 'SIETE', 'OCHO', 'NUEVE', 'DIEZ', 'ONCE',
+        'DOCE', 'TRECE', 'CATORCE', 'QUINCE', 'DIECISÉIS', 'DIECISIETE', 'DIECIOCHO', 'DIECINUEVE', 'VEINTE', 'VEINTIUNO',
+        'VEINTIDÓS', 'VEINTITRÉS', 'VEINTICUATRO', 'VEINTICINCO', 'VEINTISÉIS', 'VEINTISIETE', 'VEINTIOCHO', 'VEINTINUEVE'];
+    decenas varchar[] := ARRAY['DIEZ', 'VEINTE', 'TREINTA', 'CUARENTA', 'CINCUENTA', 'SESENTA', 'SETENTA', 'OCHENTA', 'NOVENTA'];
+    centenas varchar[] := ARRAY['CIENTO', 'DOSCIENTOS', 'TRESCIENTOS', 'CUATROCIENTOS', 'QUINIENTOS', 'SEISCIENTOS',
+        'SETECIENTOS', 'OCHOCIENTOS', 'NOVECIENTOS'];
+    c integer := par_n / 100;
+    r integer := par_n % 100;
+    texto varchar := '';
+BEGIN
+    IF par_n = 100 THEN RETURN 'CIEN'; END IF;
+    IF c > 0 THEN texto := centenas[c]; END IF;
+    IF r > 0 THEN
+        texto := texto || CASE WHEN c > 0 THEN ' ' ELSE '' END ||
+            CASE WHEN r < 30 THEN unidades[r]
+                 ELSE decenas[r / 10] || CASE WHEN r % 10 > 0 THEN ' Y ' || unidades[r % 10] ELSE '' END END;
+    END IF;
+    RETURN texto;
+END $$;
+
+CREATE FUNCTION avaluo_letras_entero(par_n bigint)
+RETURNS varchar LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE
+    texto varchar;
+BEGIN
+    IF par_n >= 1000000 THEN
+        texto := CASE WHEN par_n / 1000000 = 1 THEN 'UN MILLÓN'
+                      ELSE regexp_replace(avaluo_letras_entero(par_n / 1000000), 'UNO$', 'ÚN') || ' MILLONES' END;
+        RETURN texto || CASE WHEN par_n % 1000000 > 0 THEN ' ' || avaluo_letras_entero(par_n % 1000000) ELSE '' END;
+    ELSIF par_n >= 1000 THEN
+        texto := CASE WHEN par_n / 1000 = 1 THEN 'MIL'
+                      ELSE regexp_replace(avaluo_letras_entero(par_n / 1000), 'UNO$', 'ÚN') || ' MIL' END;
+        RETURN texto || CASE WHEN par_n % 1000 > 0 THEN ' ' || avaluo_letras_hasta_mil((par_n % 1000)::integer) ELSE '' END;
+    ELSIF par_n = 0 THEN
+        RETURN 'CERO';
+    END IF;
+    RETURN avaluo_letras_hasta_mil(par_n::integer);
+END $$;
+
+CREATE FUNCTION avaluo_numero_letras(par_valor numeric)
+RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
+    -- Un "ÚN" tras espacio (CIENTO ÚN MIL, TREINTA Y ÚN MIL) se escribe UN; VEINTIÚN queda con tilde.
+    SELECT replace(avaluo_letras_entero(trunc(round(abs(coalesce(par_valor, 0)), 2))::bigint), ' ÚN', ' UN')
+        || ' CON ' || lpad((round(abs(coalesce(par_valor, 0)), 2) * 100 % 100)::integer::text, 2, '0') || '/100 DÓLARES'
+$$;
+
+-- Avalúo de un lote en un año: el del terreno (su avalúo de ese año) y el de la construcción (la suma
+-- de los valores depreciados de cada material de cada piso de cada bloque del lote en ese año).
+CREATE FUNCTION avaluo_construccion_lote(par_lote_id integer, par_ano_id integer)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+    SELECT coalesce(sum(pme.valor_area), 0)
+    FROM construccion_bloques b
+    JOIN construccion_pisos p ON p.bloque_id = b.bloque_id
+    JOIN construccion_piso_materiales_estructuras pme ON pme.piso_id = p.piso_id
+    WHERE b.lote_id = par_lote_id AND b.ano_id = par_ano_id
+$$;
+
+-- ObtenerCertificado_PorLoteID_Certificado: los datos de la certificación de un lote, una fila por cada
+-- propietario activo: el avalúo del año actual y el de 2005 (terreno, construcción, total y total en letras).
+CREATE FUNCTION syrafen_avaluo_certificacion(par_lote_id integer, par_certificado integer)
+RETURNS TABLE (certificado integer, lote_id integer, catastro varchar, direccion varchar, area_m2 numeric,
+    perimetro_m numeric, documento varchar, propietario varchar, avaluo_terreno_actual numeric,
+    avaluo_construccion_actual numeric, avaluo_actual numeric, avaluo_actual_letras varchar, avaluo_terreno_2005 numeric,
+    avaluo_construccion_2005 numeric, avaluo_2005 numeric, avaluo_2005_letras varchar) LANGUAGE plpgsql STABLE AS $$
+DECLARE
+    actual integer := coalesce((SELECT max(a.ano_id) FROM general_ano a WHERE a.es_actual), extract(year FROM localtimestamp)::integer);
+    v_lote integer := $1;
+    terreno numeric := coalesce(syrafen_avaluo_lote_obtener_total_por_lote_id(v_lote, actual), 0);
+    construccion numeric := avaluo_construccion_lote(v_lote, actual);
+    terreno2005 numeric := coalesce(syrafen_avaluo_lote_obtener_total_por_lote_id(v_lote, 2005), 0);
+    construccion2005 numeric := avaluo_construccion_lote(v_lote, 2005);
+BEGIN
+    RETURN QUERY
+    SELECT $2, l.lote_id, (c.zona || '-' || c.sector || '-' || c.manzana || '-' || c.lote || '-' || c.ph)::varchar,
+        l.direccion, l.area_m2, l.perimetro_m, p.documento_identidad, (p.apellidos || ' ' || p.nombres)::varchar,
+        terreno, construccion, terreno + construccion, avaluo_numero_letras(terreno + construccion),
+        terreno2005, construccion2005, terreno2005 + construccion2005, avaluo_numero_letras(terreno2005 + construccion2005)
+    FROM catastro_lotes l
+    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+    JOIN catastro_lote_propietario lp ON lp.lote_id = l.lote_id AND lp.estaactivo
+    JOIN catastro_propietario p ON p.propietario_id = lp.propietario_id
+    WHERE l.lote_id = v_lote
+    ORDER BY p.apellidos, p.nombres;
+END $$;
+
+CREATE FUNCTION syrafen_avaluos_certificacion_obtener_por_solicitud_numero(par_solicitud_numero integer)
+RETURNS SETOF avaluos_certificacion LANGUAGE sql STABLE AS $$
+    SELECT * FROM avaluos_certificacion WHERE solicitud_numero = par_solicitud_numero ORDER BY certificacion_id
+$$;
+
+-- IngresarCertificado: una fila de la certificación (una por propietario); id nuevo, o -1 cuando ese número
+-- de solicitud ya es la certificación de otro lote.
+CREATE FUNCTION syrafen_avaluos_certificacion_ingresar(par_fecha timestamp, par_solicitud_numero integer,
+    par_lote_id integer, par_catastro varchar, par_direccion varchar, par_area_m2 numeric, par_perimetro_m numeric,
+    par_documento varchar, par_propietario varchar, par_avaluo_terreno numeric, par_avaluo_actual numeric,
+    par_avaluo_actual_letras varchar, par_avaluo_construccion numeric, par_avaluo_terreno_2005 numeric,
+    par_avaluo_construccion_2005 numeric, par_avaluo_2005 numeric, par_avaluo_2005_letras varchar,
+    par_observacion varchar, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM avaluos_certificacion WHERE solicitud_numero = par_solicitud_numero AND lote_id <> par_lote_id) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO avaluos_certificacion (fecha, solicitud_numero, lote_id, catastro, direccion, area_m2, perimetro_m, documento,
+        propietario, avaluo_terreno, avaluo_actual, avaluo_actual_letras, avaluo_construccion, avaluo_terreno_2005,
+        avaluo_construccion_2005, avaluo_2005, avaluo_2005_letras, observacion, usuario)
+    VALUES (par_fecha, par_solicitud_numero, par_lote_id, coalesce(par_catastro, ''), coalesce(par_direccion, ''),
+        coalesce(par_area_m2, 0), coalesce(par_perimetro_m, 0), coalesce(par_documento, ''), coalesce(par_propietario, ''),
+        coalesce(par_avaluo_terreno, 0), coalesce(par_avaluo_actual, 0), coalesce(par_avaluo_actual_letras, ''),
+        coalesce(par_avaluo_construccion, 0), coalesce(par_avaluo_terreno_2005, 0), coalesce(par_avaluo_construccion_2005, 0),
+        coalesce(par_avaluo_2005, 0), coalesce(par_avaluo_2005_letras, ''), coalesce(par_observacion, ''), par_usuario)
+    RETURNING certificacion_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
+-- Antes de volver a guardar una certificación: borra sus filas; cuántas, o -1 cuando no había ninguna.
+CREATE FUNCTION syrafen_avaluos_certificacion_eliminar(par_solicitud_numero integer, par_lote_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE cuantas integer;
+BEGIN
+    DELETE FROM avaluos_certificacion WHERE solicitud_numero = par_solicitud_numero AND lote_id = par_lote_id;
+    GET DIAGNOSTICS cuantas = ROW_COUNT;
+    RETURN CASE WHEN cuantas = 0 THEN -1 ELSE cuantas END;
+END $$;
+
 -- De catastro (copia; al integrar queda la del dueño)
 CREATE FUNCTION syrafen_catastro_zona_obtener()
 RETURNS TABLE (zona_id integer, zona varchar, usuario_id integer) LANGUAGE sql STABLE AS $$
