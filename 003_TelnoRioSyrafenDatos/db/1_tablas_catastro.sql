@@ -208,13 +208,15 @@ CREATE TABLE catastro_lotes (
     observacion varchar NOT NULL,
     frente_util numeric NOT NULL,
     direccion varchar NOT NULL,
-    esta_expropiado boolean NOT NULL,
-    observacion_bloqueado varchar NOT NULL,
+    esta_expropiado boolean NOT NULL DEFAULT false,
+    observacion_bloqueado varchar NOT NULL DEFAULT '',
     interseccion_uno integer NOT NULL,
     interseccion_dos integer NOT NULL,
     frente_total numeric NOT NULL,
     usuario_id integer NOT NULL,
-    usuario_bloqueo integer NOT NULL
+    usuario_bloqueo integer NOT NULL DEFAULT 0,
+    pendiente_id integer NOT NULL DEFAULT 0,
+    caracteristica_id integer NOT NULL DEFAULT 0
 );
 
 -- Administracion.Datos.catastro_lotes_aud
@@ -361,3 +363,29 @@ CREATE TABLE catastro_zonas (
     zona varchar NOT NULL,
     usuario_id integer NOT NULL
 );
+
+-- Un lote con su código y las descripciones de sus catálogos (LoteCT).
+CREATE VIEW catastro_lote_ct AS
+SELECT l.lote_id, l.catastro_id, c.zona AS zona_c, c.sector, c.manzana, c.lote, c.ph,
+    l.notaria_id, coalesce(na.notaria, '') AS notaria, l.notario_id, coalesce(no.apellidos, '') AS apellidos,
+    coalesce(no.nombres, '') AS nombres, l.barrio_id, coalesce(b.barrio, '') AS barrio, l.zona_id,
+    coalesce(z.zona, '') AS zona, l.parroquia_id, coalesce(p.parroquia, '') AS parroquia, l.clasificacion_id,
+    coalesce(cl.clasificiacion, '') AS clasificiacion, l.modo_id, coalesce(m.modo, '') AS modo, l.tenencia_id,
+    coalesce(t.tenencia, '') AS tenencia, l.area_m2, l.perimetro_m, l.area_geografica, l.perimetro_geografico,
+    l.fecha_notarizacion, l.fecha_inscripcion_rp, l.fecha_registro, l.tiene_electricidad, l.tiene_agua,
+    l.tiene_alcantarillado, l.esta_bloqueada, l.observacion AS "Observacion", l.frente_util, l.direccion,
+    l.es_tercera_edad, l.esta_expropiado, l.observacion_bloqueado, l.interseccion_uno,
+    coalesce(v1.descripcion, '') AS interseccion_uno_desc, l.interseccion_dos,
+    coalesce(v2.descripcion, '') AS interseccion_dos_desc, l.frente_total
+FROM catastro_lotes l
+JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
+LEFT JOIN catastro_notarias na ON na.notaria_id = l.notaria_id
+LEFT JOIN catastro_notarios no ON no.notario_id = l.notario_id
+LEFT JOIN catastro_barrios b ON b.barrio_id = l.barrio_id
+LEFT JOIN catastro_zonas z ON z.zona_id = l.zona_id
+LEFT JOIN catastro_parroquias p ON p.parroquia_id = l.parroquia_id
+LEFT JOIN catastro_clasificacion_lote cl ON cl.clasificacion_id = l.clasificacion_id
+LEFT JOIN catastro_modo_propiedades m ON m.modo_id = l.modo_id
+LEFT JOIN catastro_tenencias t ON t.tenencia_id = l.tenencia_id
+LEFT JOIN catastro_vias v1 ON v1.via_id = l.interseccion_uno
+LEFT JOIN catastro_vias v2 ON v2.via_id = l.interseccion_dos;

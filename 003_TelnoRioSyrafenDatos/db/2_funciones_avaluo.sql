@@ -886,18 +886,3 @@ RETURNS boolean LANGUAGE sql STABLE AS $$
     SELECT EXISTS (SELECT 1 FROM usuario_permisos p JOIN usuario_formulario_ruta r ON r.formulario_ruta_id = p.formulario_ruta_id
                    WHERE p.usuario_id = par_usuario_id AND p.esta_activo AND lower(r.formulario_ruta) = '/avaluo/lote/uiavaluolote.aspx')
 $$;
-
--- De lotes (copia; al integrar queda la del dueño) -------------------------------------------
-
-CREATE FUNCTION syrafen_catastro_lote_obtener_codigo_catastral_separados(par_zona varchar, par_sector varchar,
-    par_manzana varchar, par_lote varchar, par_ph varchar)
-RETURNS SETOF catastro_lote_ct LANGUAGE sql STABLE AS $$
-    SELECT * FROM catastro_lote_ct
-    WHERE zona_c = par_zona AND sector = par_sector AND manzana = par_manzana AND lote = par_lote AND ph = par_ph
-$$;
-
-CREATE FUNCTION syrafen_catastro_catastro_obtener_por_lote_id(par_lote_id integer)
-RETURNS SETOF catastro_catastros LANGUAGE sql STABLE AS $$
-    SELECT c.* FROM catastro_catastros c JOIN catastro_lotes l ON l.catastro_id = c.catastro_id
-    WHERE l.lote_id = par_lote_id
-$$;

@@ -15,28 +15,6 @@
 -- su porcentaje como lo están en su total. Cada año pagado lleva un número de título (el primero es el dado;
 -- los siguientes, los consecutivos).
 
--- De lotes (copia; al integrar queda la del dueño)
-
--- Propietarios activos del lote, con sus nombres y su porcentaje.
-CREATE FUNCTION syrafen_catastro_lote_propietario_obtenerporidlote(par_lote_id integer)
-RETURNS TABLE (lote_propietario_id integer, lote_id integer, propietario_id integer, apellidos varchar, nombres varchar,
-    porcentaje numeric) LANGUAGE sql STABLE AS $$
-    SELECT lp.lote_propietario_id, lp.lote_id, lp.propietario_id, p.apellidos, p.nombres, lp.porcentaje
-    FROM catastro_lote_propietario lp JOIN catastro_propietario p ON p.propietario_id = lp.propietario_id
-    WHERE lp.lote_id = par_lote_id AND lp.estaactivo
-    ORDER BY p.apellidos, p.nombres
-$$;
-
--- Convenios (activos o no) del lote cuyo código catastral, con sus partes unidas, es el texto dado.
-CREATE FUNCTION syrafen_catastro_convenios_obtener_por_codigo_catastral(par_codigo_catastral varchar)
-RETURNS SETOF catastro_convenios LANGUAGE sql STABLE AS $$
-    SELECT cv.* FROM catastro_convenios cv
-    JOIN catastro_lotes l ON l.lote_id = cv.lote_id
-    JOIN catastro_catastros c ON c.catastro_id = l.catastro_id
-    WHERE c.zona || c.sector || c.manzana || c.lote || c.ph = par_codigo_catastral
-    ORDER BY cv.fecha_inicial DESC, cv.convenio_id DESC
-$$;
-
 -- De rentas (copia; al integrar queda la del dueño)
 
 -- De rentas (escritas aquí: su dueño aún no las tiene; al integrar queda la del dueño)

@@ -8,14 +8,6 @@
 -- 1 alcabalas, 2 registro de la propiedad, 3 utilidades, 4 patentes, 5 activos totales,
 -- 6 multas, 7 títulos varios, 8 permisos de funcionamiento.
 
--- De lotes (copia; al integrar queda la del dueño)
-
--- ObtenerId_Lote_por_Catastro: id del lote de ese código, NULL (0) cuando no tiene lote.
-CREATE FUNCTION syrafen_catastro_obtener_lote_id_por_id_catastro(par_catastro integer)
-RETURNS integer LANGUAGE sql STABLE AS $$
-    SELECT lote_id FROM catastro_lotes WHERE catastro_id = par_catastro
-$$;
-
 -- De catastro (copia; al integrar queda la del dueño)
 
 CREATE FUNCTION syrafen_general_iva_obtener()
@@ -29,11 +21,6 @@ RETURNS SETOF general_descuento LANGUAGE sql STABLE AS $$
 $$;
 
 -- De avaluo (copia; al integrar queda la del dueño)
-
-CREATE FUNCTION syrafen_avaluos_certificacion_obtener_por_solicitud_numero(par_solicitud_numero integer)
-RETURNS SETOF avaluos_certificacion LANGUAGE sql STABLE AS $$
-    SELECT * FROM avaluos_certificacion WHERE solicitud_numero = par_solicitud_numero ORDER BY certificacion_id
-$$;
 
 -- Contribuyentes ---------------------------------------------------------------------------------
 

@@ -4,16 +4,6 @@
 -- tiene, escritas aquí. Ya están en 2_funciones_rentas.sql (copias que no se repiten aquí):
 -- syrafen_catastro_obtener_lote_id_por_id_catastro y syrafen_general_ano_obtener.
 
--- De lotes (copia; al integrar queda la del dueño)
-
--- ObtenerCatastroSeparado: el código de esas cinco partes exactas.
-CREATE FUNCTION syrafen_catastro_catastro_obtener_separado(zona varchar, sector varchar, manzana varchar,
-    lote varchar, ph varchar)
-RETURNS SETOF catastro_catastros LANGUAGE sql STABLE AS $$
-    SELECT c.* FROM catastro_catastros c
-    WHERE c.zona = $1 AND c.sector = $2 AND c.manzana = $3 AND c.lote = $4 AND c.ph = $5
-$$;
-
 -- De avaluo (copia; al integrar queda la del dueño)
 
 -- De avaluo (escrita aquí: el dueño no la tiene)
