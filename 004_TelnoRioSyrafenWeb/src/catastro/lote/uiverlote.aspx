@@ -3,8 +3,33 @@
 <%@ Import Namespace="TelnoRio.Syrafen.Catastros.Entidades" %>
 <asp:Content ContentPlaceHolderID="HeadContent" runat="server">
     <script type="text/javascript">
-        // Llamadas que la página registra: la tabla de construcción y los combos se muestran tal cual.
-        function Construccion() { }
+        // Llamadas que la página registra: los combos se muestran tal cual.
+        // La tabla de construcción (LoteBloquePisoMaterialesWebStrategy) abre en una ventana el nuevo (construccion_agregar,
+        // id del padre) o la edición (id propio) de su bloque, piso o estructura; al guardar, esa ventana recarga esta ficha.
+        function Construccion() {
+            var carpetas = { bloque: 'bloque', piso: 'piso', estructura: 'pisoestructuramaterial' };
+            var enlaces = document.querySelectorAll('a.bloque, a.piso, a.estructura');
+            for (var i = 0; i < enlaces.length; i++) (function (a) {
+                var agregar = /construccion_agregar/.test(a.className);
+                if (agregar) a.textContent = 'Agregar';
+                a.onclick = function () {
+                    window.open('/construccion/' + carpetas[a.className.split(' ')[0]] + '/' + (agregar ? 'uinuevo' : 'uieditar') + '.aspx?id=' + a.id,
+                        'construccion', 'width=700,height=500');
+                    return false;
+                };
+            })(enlaces[i]);
+        }
+        // Lo que guardan esas ventanas se ve al volver a cargar la ficha en el mismo año de trabajo.
+        function EstablecerBloque() {
+            sessionStorage.setItem('anoConstruccion', document.querySelector('[id$=cmbAno]').value);
+            location.href = location.href;
+        }
+        var EstablecerPiso = EstablecerBloque, EstablecerEstructura = EstablecerBloque;
+        window.addEventListener('load', function () {
+            var ano = sessionStorage.getItem('anoConstruccion'), combo = document.querySelector('[id$=cmbAno]');
+            sessionStorage.removeItem('anoConstruccion');
+            if (ano && combo && combo.value != ano) { combo.value = ano; combo.onchange(); }
+        });
         function EstablecerCombo(oArg) { }
         function PeriodoSelecionado() { }
         // Un lindero elegido se agrega como fila nueva (id 0) a la tabla de linderos del lote.
