@@ -399,7 +399,7 @@ namespace TelnoRio.Syrafen.Administracion.Datos
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="par_lote_id">No Metadata Documentation available.</param>
-        public int syrafen_auditoria_catastro_lote_lindero_obtener_por_lote_id(Nullable<int> par_lote_id)
+        public ObjectResult<catastro_linderos_aud> syrafen_auditoria_catastro_lote_lindero_obtener_por_lote_id(Nullable<int> par_lote_id)
         {
             ObjectParameter par_lote_idParameter;
             if (par_lote_id.HasValue)
@@ -411,14 +411,14 @@ namespace TelnoRio.Syrafen.Administracion.Datos
                 par_lote_idParameter = new ObjectParameter("par_lote_id", typeof(int));
             }
     
-            return base.ExecuteFunction("syrafen_auditoria_catastro_lote_lindero_obtener_por_lote_id", par_lote_idParameter);
+            return base.ExecuteFunction<catastro_linderos_aud>("syrafen_auditoria_catastro_lote_lindero_obtener_por_lote_id", par_lote_idParameter);
         }
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="codigoCatastral">No Metadata Documentation available.</param>
-        public int syrafen_auditoria_catastro_lote_obtener_por_codigo_catastral(string codigoCatastral)
+        public ObjectResult<catastro_lotes_aud> syrafen_auditoria_catastro_lote_obtener_por_codigo_catastral(string codigoCatastral)
         {
             ObjectParameter codigoCatastralParameter;
             if (codigoCatastral != null)
@@ -430,14 +430,14 @@ namespace TelnoRio.Syrafen.Administracion.Datos
                 codigoCatastralParameter = new ObjectParameter("codigoCatastral", typeof(string));
             }
     
-            return base.ExecuteFunction("syrafen_auditoria_catastro_lote_obtener_por_codigo_catastral", codigoCatastralParameter);
+            return base.ExecuteFunction<catastro_lotes_aud>("syrafen_auditoria_catastro_lote_obtener_por_codigo_catastral", codigoCatastralParameter);
         }
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="par_lote_id">No Metadata Documentation available.</param>
-        public int syrafen_auditoria_catastro_propietario_obtener_por_lote_id(Nullable<int> par_lote_id)
+        public ObjectResult<catastro_propietario_aud> syrafen_auditoria_catastro_propietario_obtener_por_lote_id(Nullable<int> par_lote_id)
         {
             ObjectParameter par_lote_idParameter;
             if (par_lote_id.HasValue)
@@ -449,7 +449,7 @@ namespace TelnoRio.Syrafen.Administracion.Datos
                 par_lote_idParameter = new ObjectParameter("par_lote_id", typeof(int));
             }
     
-            return base.ExecuteFunction("syrafen_auditoria_catastro_propietario_obtener_por_lote_id", par_lote_idParameter);
+            return base.ExecuteFunction<catastro_propietario_aud>("syrafen_auditoria_catastro_propietario_obtener_por_lote_id", par_lote_idParameter);
         }
     
         /// <summary>
@@ -494,7 +494,7 @@ namespace TelnoRio.Syrafen.Administracion.Datos
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="par_lote_id">No Metadata Documentation available.</param>
-        public int syrafen_auditoria_construccion_piso_obtener_por_lote_id(Nullable<int> par_lote_id)
+        public ObjectResult<construccion_pisos> syrafen_auditoria_construccion_piso_obtener_por_lote_id(Nullable<int> par_lote_id)
         {
             ObjectParameter par_lote_idParameter;
             if (par_lote_id.HasValue)
@@ -506,7 +506,7 @@ namespace TelnoRio.Syrafen.Administracion.Datos
                 par_lote_idParameter = new ObjectParameter("par_lote_id", typeof(int));
             }
     
-            return base.ExecuteFunction("syrafen_auditoria_construccion_piso_obtener_por_lote_id", par_lote_idParameter);
+            return base.ExecuteFunction<construccion_pisos>("syrafen_auditoria_construccion_piso_obtener_por_lote_id", par_lote_idParameter);
         }
     
         /// <summary>
@@ -551,7 +551,7 @@ namespace TelnoRio.Syrafen.Administracion.Datos
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="par_lote_id">No Metadata Documentation available.</param>
-        public int syrafen_auditoria_construccion_piso_materiales_estructuras_obtener_por_lote_id(Nullable<int> par_lote_id)
+        public ObjectResult<construccion_piso_materiales_estructuras> syrafen_auditoria_construccion_piso_materiales_estructuras_obtener_por_lote_id(Nullable<int> par_lote_id)
         {
             ObjectParameter par_lote_idParameter;
             if (par_lote_id.HasValue)
@@ -563,7 +563,7 @@ namespace TelnoRio.Syrafen.Administracion.Datos
                 par_lote_idParameter = new ObjectParameter("par_lote_id", typeof(int));
             }
     
-            return base.ExecuteFunction("syrafen_auditoria_construccion_piso_materiales_estructuras_obtener_por_lote_id", par_lote_idParameter);
+            return base.ExecuteFunction<construccion_piso_materiales_estructuras>("syrafen_auditoria_construccion_piso_materiales_estructuras_obtener_por_lote_id", par_lote_idParameter);
         }
     
         /// <summary>

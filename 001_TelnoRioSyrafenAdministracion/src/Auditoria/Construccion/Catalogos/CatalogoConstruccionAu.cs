@@ -72,5 +72,69 @@ namespace TelnoRio.Syrafen.Administracion.Auditoria.Construccion.Catalogos
             }
         }
         #endregion
+        #region Piso
+        /// <summary>
+        /// Método para obtener la lista de pisos de los bloques de un lote despúes de cada evento
+        /// </summary>
+        /// <returns>Lista de pisos</returns>
+        public List<PisosAu> ObtenerPisoPorIdLote(int par_lote_id)
+        {
+            List<PisosAu> lista = new List<PisosAu>();
+            using (var context = new AuditoriaEntities())
+            {
+                // The floor state carries only its id: the audit rows keep no descriptions.
+                ObjectResult<construccion_pisos> listaAu = context.syrafen_auditoria_construccion_piso_obtener_por_lote_id(par_lote_id);
+                foreach (construccion_pisos aux in listaAu)
+                    lista.Add(new PisosAu
+                    {
+                        PisoId = aux.piso_id,
+                        BloqueId = aux.bloque_id,
+                        PisoEstado = new PisoEstadoAu { EstadoId = aux.estado_id },
+                        Numero = aux.numero,
+                        Area = aux.area_m2,
+                        FechaConstruccion = aux.fecha_contruccion,
+                        Activo = aux.activo,
+                        Observacion = aux.observacion,
+                        FechaActivo = aux.fecha_activo,
+                        UsuarioId = aux.usuario,
+                        Fecha = aux.fecha,
+                        Accion = aux.accion,
+                        Usuario = aux.usuario.ToString()
+                    });
+            }
+            return lista;
+        }
+
+        /// <summary>
+        /// Método para obtener las estructuras y materiales de los pisos de un lote despúes de cada evento
+        /// </summary>
+        /// <returns>Lista de estructuras y materiales de piso</returns>
+        public List<PisoMaterialesEstructuraAu> ObtenerPisoMaterialesEstructuraPorIdLote(int par_lote_id)
+        {
+            List<PisoMaterialesEstructuraAu> lista = new List<PisoMaterialesEstructuraAu>();
+            using (var context = new AuditoriaEntities())
+            {
+                ObjectResult<construccion_piso_materiales_estructuras> listaAu = context.syrafen_auditoria_construccion_piso_materiales_estructuras_obtener_por_lote_id(par_lote_id);
+                foreach (construccion_piso_materiales_estructuras aux in listaAu)
+                    lista.Add(new PisoMaterialesEstructuraAu
+                    {
+                        PisoMaterialesEstructuraId = aux.id,
+                        PisoId = aux.piso_id,
+                        EstructuraMaterial = new ConstruccionEstructuraMaterialesAu
+                        {
+                            MaterialEstructuraId = aux.maretial_estructura_id,
+                            Estructura = new EstructuraAu(),
+                            Materiales = new ConstruccionMaterialesAu()
+                        },
+                        ValorArea = aux.valor_area,
+                        VidaUtilRestante = aux.vida_util_restante,
+                        Fecha = aux.fecha,
+                        Accion = aux.accion,
+                        Usuario = aux.usuario.ToString()
+                    });
+            }
+            return lista;
+        }
+        #endregion
     }
 }

@@ -97,6 +97,72 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
 
             return sb.ToString();
         }
+
+        public string ObtenerPropietario(List<PropietarioAu> par_propietarios)
+        {
+            StringBuilder sb = new StringBuilder();
+
+            sb.Append("<table><thead><tr>");
+            sb.Append("<th>Fecha</th>");
+            sb.Append("<th>Acción</th>");
+            sb.Append("<th>Usuario</th>");
+            sb.Append("<th>Documento</th>");
+            sb.Append("<th>Apellidos</th>");
+            sb.Append("<th>Nombres</th>");
+            sb.Append("<th>Email</th>");
+            sb.Append("<th>Teléfono</th>");
+            sb.Append("<th>Celular</th>");
+            sb.Append("<th>Calle</th>");
+            sb.Append("<th>Intersección</th>");
+            sb.Append("</tr></thead>");
+            sb.Append("<tbody>");
+
+            foreach (PropietarioAu propietario in par_propietarios)
+            {
+                sb.Append("<tr>");
+                sb.Append("<td>" + propietario.Fecha + "</td>");
+                sb.Append("<td>" + propietario.Accion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.Usuario) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.DocumentoIdentidad) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.Apellidos) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.Nombres) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.EmailPersonal) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.TelefonoCasa) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.Celular) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.Calle) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(propietario.Interseccion) + "</td>");
+                sb.Append("</tr>");
+            }
+
+            sb.Append("</tbody></table>");
+            return sb.ToString();
+        }
+
+        public string ObtenerLindero(List<LoteLinderoAu> par_linderos)
+        {
+            StringBuilder sb = new StringBuilder();
+
+            sb.Append("<table><thead><tr>");
+            sb.Append("<th>Fecha</th>");
+            sb.Append("<th>Acción</th>");
+            sb.Append("<th>Usuario</th>");
+            sb.Append("<th>Lindero</th>");
+            sb.Append("</tr></thead>");
+            sb.Append("<tbody>");
+
+            foreach (LoteLinderoAu lindero in par_linderos)
+            {
+                sb.Append("<tr>");
+                sb.Append("<td>" + lindero.Fecha + "</td>");
+                sb.Append("<td>" + lindero.Accion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(lindero.Usuario) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(lindero.LinderoDescripcion) + "</td>");
+                sb.Append("</tr>");
+            }
+
+            sb.Append("</tbody></table>");
+            return sb.ToString();
+        }
         #endregion
 
 

@@ -2,6 +2,10 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using System.Collections.Generic;
+using TelnoRio.Syrafen.Administracion.Auditoria.Catastro.Catalogos;
+using TelnoRio.Syrafen.Administracion.Auditoria.Catastro.Entidades;
+using TelnoRio.Syrafen.Administracion.Auditoria.Construccion.Catalogos;
 
 namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
 {
@@ -28,6 +32,21 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
 
         protected void btnBuscar_Click(object sender, EventArgs e)
         {
+            Borrar();
+            CatalogoCatastroAu catastro = new CatalogoCatastroAu();
+            List<LoteAu> lotes = catastro.ObtenerLotePorCodigoCatastral(txtBuscar.Text.Trim());
+            if (lotes.Count == 0)
+                return;
+
+            int loteId = lotes[0].LoteId;
+            LoteConsulta consulta = new LoteConsulta();
+            CatalogoConstruccionAu construccion = new CatalogoConstruccionAu();
+            ltLote.Text = consulta.ObtenerLote(lotes);
+            ltPropietario.Text = consulta.ObtenerPropietario(catastro.ObtenerPropietarioPorIdLote(loteId));
+            ltLindero.Text = consulta.ObtenerLindero(catastro.ObtenerLinderoPorIdLote(loteId));
+            ltBloque.Text = consulta.ObtenerBloque(construccion.ObtenerBloquePorIdBloque(loteId));
+            ltPiso.Text = consulta.ObtenerPiso(construccion.ObtenerPisoPorIdLote(loteId));
+            ltContruccion.Text = consulta.ObtenerEstructura(construccion.ObtenerPisoMaterialesEstructuraPorIdLote(loteId));
         }
     }
 }
