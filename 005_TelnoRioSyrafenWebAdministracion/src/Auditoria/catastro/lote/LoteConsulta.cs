@@ -30,9 +30,9 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
             sb.Append("<th>Clasificación</th>");
             sb.Append("<th>Modo de Uso</th>");
             sb.Append("<th>Tenencia</th>");
-            sb.Append("<th>Área</th><th>Area</th>");
+            sb.Append("<th>Área</th>");
             sb.Append("<th>Perímetro</th>");
-            sb.Append("<th>Área Geo.</th><th>Perimero Geo</th>");
+            sb.Append("<th>Área Geo.</th>");
             sb.Append("<th>Perímetro Geo.</th>");
             sb.Append("<th>F. Notarización</th>");
             sb.Append("<th>F. Inscripción</th>");
@@ -174,6 +174,8 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
             StringBuilder sb = new StringBuilder();
 
             sb.Append("<table class='tbBloque'><thead><tr>");
+            sb.Append("<th>Fecha</th>");
+            sb.Append("<th>Acción</th>");
             sb.Append("<th>BloqueId</th>");
             sb.Append("<th>Numero Bloque</th>");
 
@@ -187,6 +189,8 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
             {
                 sb.Append("<tr>");
 
+                sb.Append("<td>" + bloque.Fecha + "</td>");
+                sb.Append("<td>" + bloque.Accion + "</td>");
                 sb.Append("<td>" + bloque.BloqueId + "</td>");
                 sb.Append("<td>" + bloque.Numero + "</td>");
 
@@ -201,6 +205,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
                 sb.Append("</tr>");
             }
 
+            sb.Append("</tbody></table>");
             return sb.ToString();
         }
 
@@ -238,7 +243,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
                     sb.Append("<td>" + piso.BloqueId + "</td>");
                     sb.Append("<td>" + piso.PisoId + "</td>");
                     sb.Append("<td>" + HttpUtility.HtmlEncode(piso.PisoEstado.Estado) + "</td>");
-                
+                    sb.Append("<td>" + piso.Numero + "</td>");
                     sb.Append("<td>" + piso.Area + "</td>");
                     sb.Append("<td>" + piso.FechaConstruccion + "</td>");
                     sb.Append("<td>" + HttpUtility.HtmlEncode(piso.Observacion) + "</td>");
@@ -250,12 +255,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
                     else sb.Append("<td>NO</td>");
 
                     sb.Append("<td>" + piso.FechaActivo + "</td>");
-                    sb.Append("<td>" + piso.FechaActivo + "</td>");
 
                     sb.Append("</tr>");        
                             
             }            
        
+            sb.Append("</tbody></table>");
             return sb.ToString();
         }
 
@@ -265,6 +270,8 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
             StringBuilder sb = new StringBuilder();
 
             sb.Append("<table><thead><tr>");
+            sb.Append("<th>Fecha</th>");
+            sb.Append("<th>Acción</th>");
             sb.Append("<th>PisoId</th>");
             sb.Append("<th>Estructura</th>");
             sb.Append("<th>Material</th>");
@@ -282,6 +289,8 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
 
                 sb.Append("<tr>");
 
+                sb.Append("<td>" + pisoConstruccion.Fecha + "</td>");
+                sb.Append("<td>" + pisoConstruccion.Accion + "</td>");
                 sb.Append("<td><a href='#' id='" + pisoConstruccion.PisoId + "' class='estructura'><span>Editar</span></a></td>");
                 sb.Append("<td>" + HttpUtility.HtmlEncode(pisoConstruccion.EstructuraMaterial.Estructura.EstructuraDetalle) + "</td>");
                 sb.Append("<td>" + HttpUtility.HtmlEncode(pisoConstruccion.EstructuraMaterial.Materiales.Material) + "</td>");
@@ -293,6 +302,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
                
             }            
 
+            sb.Append("</tbody></table>");
             return sb.ToString();
         }
 
