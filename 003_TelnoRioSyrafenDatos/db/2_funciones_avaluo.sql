@@ -871,7 +871,7 @@ RETURNS numeric LANGUAGE sql STABLE AS $$
     WHERE me.lote_id = par_lote_id AND me.ano_id = par_ano_id
 $$;
 
--- De catastro (copia; al integrar queda la del dueño) ----------------------------------------
+-- Procedimientos del contexto de catastro que llama este módulo
 
 -- CatalogoGeneral.ObtenerAnoPorPeriodoId: los años del periodo.
 CREATE FUNCTION syrafen_general_ano_obtener_por_periodo_id(periodo_id integer)

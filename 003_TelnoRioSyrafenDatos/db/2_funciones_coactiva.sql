@@ -534,7 +534,7 @@ $$;
 
 -- ===================== Coactiva de rentas =====================
 
--- De rentas, escritas por recaudación (copia; al integrar queda la del dueño)
+-- Procedimientos del contexto de rentas que llama este módulo
 
 -- ObtenerRentasDeuda_PorDocumentoContribuyente: lo que debe el contribuyente de ese documento, una fila por
 -- rubro con saldo de cada registro de renta que no está dado de baja, más su interés y su costa pendientes;
@@ -560,7 +560,6 @@ RETURNS TABLE (tipo_id integer, tipo_rubro varchar, documento varchar, nombre va
     ORDER BY r.tipo_id, r.ano, r.registro_id, i.orden
 $$;
 
--- De rentas (escritas aquí: su dueño aún no las tiene; al integrar queda la del dueño)
 -- Coactivas de rentas: una por registro de renta (tipo y registro) del contribuyente; la vigente es la última
 -- del registro. Al entrar en coactiva y al pasar al auto de pago, el registro debe la costa de esa etapa: su
 -- porcentaje de lo que el registro aún debe de rubros e interés, redondeado al centavo (en los registros que

@@ -656,8 +656,7 @@ RETURNS SETOF catastro_horizontal_tipo_construccion LANGUAGE sql STABLE AS $$
     SELECT * FROM catastro_horizontal_tipo_construccion ORDER BY tipo_construccion_id
 $$;
 
--- De construccion (copia; al integrar queda la del dueño). Su dueño aún no las escribe: se escriben aquí
--- desde sus llamadores (CatalogoConstruccion, que usan la vista del lote y sus imágenes).
+-- Procedimientos del contexto de construccion que llama este módulo (CatalogoConstruccion: la vista del lote y sus imágenes).
 
 -- Propiedad horizontal del lote en un año.
 CREATE FUNCTION syrafen_construccion_propiedad_horizontal_obtener_por_lote_id(par_lote_id integer, par_ano integer)
@@ -770,8 +769,7 @@ RETURNS SETOF construccion_imagenes LANGUAGE sql STABLE AS $$
     ORDER BY i.imagen_id
 $$;
 
--- De avaluo (copia; al integrar queda la del dueño). Su dueño aún no las escribe: se escriben aquí
--- desde sus llamadores (CatalogoAvaluo, que usa la certificación catastral).
+-- Procedimientos del contexto de avaluo que llama este módulo (CatalogoAvaluo: la certificación catastral).
 
 -- Un valor en letras, como lo muestra la certificación: "MIL DOSCIENTOS CINCUENTA CON 50/100 DÓLARES".
 CREATE FUNCTION avaluo_letras_hasta_mil(par_n integer)

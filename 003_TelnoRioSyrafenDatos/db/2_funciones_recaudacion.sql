@@ -15,9 +15,7 @@
 -- su porcentaje como lo están en su total. Cada año pagado lleva un número de título (el primero es el dado;
 -- los siguientes, los consecutivos).
 
--- De rentas (copia; al integrar queda la del dueño)
-
--- De rentas (escritas aquí: su dueño aún no las tiene; al integrar queda la del dueño)
+-- Procedimientos del contexto de rentas que llama este módulo
 
 -- DardeBajaRenta: la baja de la liquidación (tipo y registro de renta del contribuyente); su id, -1 cuando
 -- ese registro ya tiene baja, -2 cuando el contribuyente no tiene ese registro.

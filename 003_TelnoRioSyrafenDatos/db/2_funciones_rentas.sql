@@ -8,7 +8,7 @@
 -- 1 alcabalas, 2 registro de la propiedad, 3 utilidades, 4 patentes, 5 activos totales,
 -- 6 multas, 7 títulos varios, 8 permisos de funcionamiento.
 
--- De catastro (copia; al integrar queda la del dueño)
+-- Procedimientos del contexto de catastro que llama este módulo
 
 CREATE FUNCTION syrafen_general_iva_obtener()
 RETURNS SETOF general_iva LANGUAGE sql STABLE AS $$
@@ -19,8 +19,6 @@ CREATE FUNCTION syrafen_general_descuento_obtener()
 RETURNS SETOF general_descuento LANGUAGE sql STABLE AS $$
     SELECT * FROM general_descuento ORDER BY valor, descuento_id
 $$;
-
--- De avaluo (copia; al integrar queda la del dueño)
 
 -- Contribuyentes ---------------------------------------------------------------------------------
 

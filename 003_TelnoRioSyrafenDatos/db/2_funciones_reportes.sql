@@ -4,9 +4,7 @@
 -- tiene, escritas aquí. Ya están en 2_funciones_rentas.sql (copias que no se repiten aquí):
 -- syrafen_catastro_obtener_lote_id_por_id_catastro y syrafen_general_ano_obtener.
 
--- De avaluo (copia; al integrar queda la del dueño)
-
--- De avaluo (escrita aquí: el dueño no la tiene)
+-- Procedimientos del contexto de avaluo que llama este módulo
 
 -- Obtener_Usuario_Avaluo_Manzana (reporte de manzanas con valor, elegir de quién se ven): los usuarios que
 -- valoraron manzanas (avaluo_manzanas.usuario_id), con su nombre de usuario, por nombre.
@@ -19,9 +17,7 @@ RETURNS TABLE(usuario_id integer, usuario varchar) LANGUAGE sql STABLE AS $$
     ORDER BY 2, 1
 $$;
 
--- De mejoras (copia; al integrar queda la del dueño)
-
--- De mejoras (escrita aquí: el dueño no la tiene)
+-- Procedimientos del contexto de mejoras que llama este módulo
 
 -- obtenerAnoPorObras (reporte del catastro de mejoras de una obra): los años de las emisiones del plan de
 -- recuperación de la obra (mejora_recaduciones, una por año), sin repetir, en orden.
