@@ -1,6 +1,4 @@
-using System.Configuration;
 using System.Linq;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Catastros.Entidades;
@@ -107,16 +105,6 @@ namespace TelnoRio.Syrafen.Tests.Avaluo
             return Catalogo.IngresarRubro(new Rubro { RegistroRubro = new RegistroRubros { RegistroRubroID = registro }, Valor = valor, AnoID = AnoId, UsuarioId = 1 });
         }
 
-        public static object Sql(string sql, params object[] parametros)
-        {
-            using (var conexion = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var comando = new NpgsqlCommand(sql, conexion))
-            {
-                for (int i = 0; i < parametros.Length; i += 2)
-                    comando.Parameters.AddWithValue((string)parametros[i], parametros[i + 1]);
-                conexion.Open();
-                return comando.ExecuteScalar();
-            }
-        }
+        public static object Sql(string sql, params object[] parametros) => BaseDeDatos.EscalarConNombres(sql, parametros);
     }
 }

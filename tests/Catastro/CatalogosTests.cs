@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.EntityClient;
 using System.Linq;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
@@ -257,25 +256,6 @@ namespace TelnoRio.Syrafen.Tests.Catastro
         }
 
         // Runs SQL for a test's own setup (rows that another module's pages would enter).
-        internal static object Sql(string sql, params object[] valores)
-        {
-            using (var contexto = new syrafenEntities())
-            {
-                var conexion = ((EntityConnection)contexto.Connection).StoreConnection;
-                conexion.Open();
-                using (var comando = conexion.CreateCommand())
-                {
-                    comando.CommandText = sql;
-                    for (int i = 0; i < valores.Length; i++)
-                    {
-                        var p = comando.CreateParameter();
-                        p.ParameterName = "p" + i;
-                        p.Value = valores[i];
-                        comando.Parameters.Add(p);
-                    }
-                    return comando.ExecuteScalar();
-                }
-            }
-        }
+        internal static object Sql(string sql, params object[] valores) => BaseDeDatos.Escalar(sql, valores);
     }
 }

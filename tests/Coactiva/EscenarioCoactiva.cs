@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Coactiva.Catalogo;
 using TelnoRio.Syrafen.Catastros.Coactiva.Entidades;
 
@@ -69,16 +67,6 @@ namespace TelnoRio.Syrafen.Tests.Coactiva
                 + "VALUES (@p, @p, 2024, @i, 0, @r, @v)", "p", pago, "i", interes, "r", rubro, "v", rubro + interes);
         }
 
-        public static object Sql(string sql, params object[] parametros)
-        {
-            using (var conexion = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var comando = new NpgsqlCommand(sql, conexion))
-            {
-                for (int i = 0; i < parametros.Length; i += 2)
-                    comando.Parameters.AddWithValue((string)parametros[i], parametros[i + 1]);
-                conexion.Open();
-                return comando.ExecuteScalar();
-            }
-        }
+        public static object Sql(string sql, params object[] parametros) => BaseDeDatos.EscalarConNombres(sql, parametros);
     }
 }

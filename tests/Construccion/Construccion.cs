@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Threading;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
@@ -62,15 +60,6 @@ namespace TelnoRio.Syrafen.Tests.Construccion
             return estado;
         }
 
-        public static object Escalar(string sql, params object[] valores)
-        {
-            using (var con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
+        public static object Escalar(string sql, params object[] valores) => BaseDeDatos.Escalar(sql, valores);
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using System.Configuration;
 using System.Linq;
 using System.Threading;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
@@ -77,16 +75,7 @@ namespace TelnoRio.Syrafen.Tests.Lotes
                 + "VALUES (2090, 1, true, false, true) RETURNING ano_id");
         }
 
-        public static object Escalar(string sql, params object[] valores)
-        {
-            using (var con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
+        public static object Escalar(string sql, params object[] valores) => BaseDeDatos.Escalar(sql, valores);
 
         public static Lote LotePorId(int loteId)
         {

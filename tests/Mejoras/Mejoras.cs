@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Mejoras.Catalogos;
 using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
 
@@ -17,16 +15,7 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
 
         internal static string Codigo() { return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant(); }
 
-        internal static int Sql(string sql, params object[] valores)
-        {
-            using (var cn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, cn))
-            {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                cn.Open();
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
-        }
+        internal static int Sql(string sql, params object[] valores) => Convert.ToInt32(BaseDeDatos.Escalar(sql, valores));
 
         internal static int Contratista(string ruc)
         {

@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Threading;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
 using TelnoRio.Syrafen.Catastros.Rentas.Entidades;
 
@@ -44,15 +42,6 @@ namespace TelnoRio.Syrafen.Tests.Rentas
             });
         }
 
-        public static object Escalar(string sql, params object[] valores)
-        {
-            using (var con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
+        public static object Escalar(string sql, params object[] valores) => BaseDeDatos.Escalar(sql, valores);
     }
 }

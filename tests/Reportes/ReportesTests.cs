@@ -1,8 +1,6 @@
 using System;
-using System.Configuration;
 using System.Linq;
 using System.Threading;
-using Npgsql;
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Catastros.Catalogos;
@@ -27,16 +25,7 @@ namespace TelnoRio.Syrafen.Tests.Reportes
             return "REP" + Interlocked.Increment(ref ultimo);
         }
 
-        static int Insertar(string sql, params object[] valores)
-        {
-            using (var con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                con.Open();
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
-        }
+        static int Insertar(string sql, params object[] valores) => Convert.ToInt32(BaseDeDatos.Escalar(sql, valores));
 
         static int NuevoCodigo(string zona, string lote)
         {
