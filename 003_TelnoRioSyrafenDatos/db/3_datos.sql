@@ -270,6 +270,7 @@ INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (8, '/construccion/tipodocumento/uibuscartipodocumento.aspx', 'uibuscartipodocumento');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (8, '/construccion/tipodocumento/uieditar.aspx', 'uieditar');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (8, '/construccion/tipodocumento/uieliminar.aspx', 'uieliminar');
+INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (8, '/construccion/tipodocumento/uinuevo.aspx', 'uinuevo');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (8, '/construccion/tipodocumento/uitipodocumento.aspx', 'uitipodocumento');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (8, '/construccion/tipodocumento/uivertipodocumento.aspx', 'uivertipodocumento');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (11, '/Default.aspx', 'Default');

@@ -43,12 +43,14 @@ namespace TelnoRio.Syrafen.Tests.Construccion
         }
 
         [Fact]
-        public void LosTiposDeDocumentoSembradosSeListanModificanYEliminan()
+        public void LosTiposDeDocumentoSeListanIngresanModificanYEliminan()
         {
             Assert.Contains(catalogo.ObtenerTipoDocumento(new TipoDocumento { TipoDocumentoDescripcion = "" }), t => t.TipoDocumentoDescripcion == "RUC");
 
             string nombre = Construccion.Unico("Documento");
             int id = catalogo.IngresarTipoDocumento(new TipoDocumento { TipoDocumentoDescripcion = nombre });
+            Assert.True(id > 0);
+            Assert.Equal(id, catalogo.ObtenerTipoDocumento(new TipoDocumento { TipoDocumentoDescripcion = nombre }).Single().TipoDocumentoId);
             Assert.Equal(1, catalogo.ModificarTipoDocumento(new TipoDocumento { TipoDocumentoId = id, TipoDocumentoDescripcion = nombre + " editado" }));
             Assert.Equal(nombre + " editado", catalogo.ObtenerTipoDocumentoPorId(id).Single().TipoDocumentoDescripcion);
 

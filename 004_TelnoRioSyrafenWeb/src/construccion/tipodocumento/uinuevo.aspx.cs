@@ -1,0 +1,36 @@
+using System;
+using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
+using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
+using TelnoRio.Syrafen.Administracion.Catalogo;
+
+namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
+{
+    public partial class uinuevo : System.Web.UI.Page
+    {
+        private CatalogoConstruccion CatalogoConstruccion = new CatalogoConstruccion();
+        private CatalogoPermiso Permiso = new CatalogoPermiso();
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void Ingresar()
+        {
+            TipoDocumento tdocumento = new TipoDocumento();
+
+            tdocumento.TipoDocumentoDescripcion = txtTipoDocumento.Text;
+            int valor = CatalogoConstruccion.IngresarTipoDocumento(tdocumento);
+            if (valor == -1)
+            {
+                string oScriptFail = "alert('El tipo de documento ya se encuentra ingresado');";
+                ClientScript.RegisterStartupScript(oScriptFail.GetType(), "loadScript", oScriptFail, true);
+            }
+            else
+                Response.Redirect("/construccion/tipodocumento/uitipodocumento.aspx");
+        }
+
+        protected void btnGuardar_Click(object sender, EventArgs e)
+        {
+            Ingresar();
+        }
+    }
+}
