@@ -1,5 +1,5 @@
--- Datos de construcción que ninguna página deja ingresar.
+-- Datos de construcción con los que empieza la base.
 
--- Tipos de documento (catastro_tipos_documento): las páginas de /construccion/tipodocumento los listan, editan y
--- eliminan, y las de propietarios los eligen; ninguna página los ingresa (no hay construccion/tipodocumento/uinuevo).
+-- Tipos de documento (catastro_tipos_documento): las páginas de /construccion/tipodocumento los ingresan, listan,
+-- editan y eliminan, y las de propietarios los eligen.
 INSERT INTO catastro_tipos_documento (documento) VALUES ('Cédula'), ('RUC'), ('Pasaporte');
