@@ -172,6 +172,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                     this.lblViaUnoDetalle.Text = ViaUno.ViaDescripcion;
                 }
                 else {
+                    this.hdVia1ID.Value = "0";
                     this.lblViaUnoDetalle.Text = "Seleccione Via Uno";
                 }
                 if (ViaDos != null)
@@ -180,6 +181,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                     this.lblViaDosDetalle.Text = ViaDos.ViaDescripcion;
                 }
                 else {
+                    this.hdVia2ID.Value = "0";
                     this.lblViaDosDetalle.Text = "Seleccione Via Dos";
                 }
                 if (ViaTres != null)
@@ -188,6 +190,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                     this.lblViaTresDetalle.Text = ViaTres.ViaDescripcion;
                 }
                 else {
+                    this.hdVia3ID.Value = "0";
                     this.lblViaTresDetalle.Text = "Seleccione Via Tres";
                 }
                 if (ViaCuatro != null)
@@ -196,6 +199,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                     this.lblViaCuatroDetalle.Text = ViaCuatro.ViaDescripcion;
                 }
                 else {
+                    this.hdVia4ID.Value = "0";
                     this.lblViaCuatroDetalle.Text = "Seleccione Via Cuatro";
                 }
                 
