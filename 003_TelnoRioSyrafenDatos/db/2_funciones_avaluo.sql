@@ -603,6 +603,47 @@ BEGIN
     RETURN v_n;
 END $$;
 
+-- GenerarPreemision (uipremitir): guarda la pre-emisión de cada lote con avalúo en el año, como
+-- syrafen_avaluo_emision_calculos_por_lote (los que ya la tienen, bloqueados o expropiados quedan
+-- fuera). Cuántos lotes pre-emitió; -1 el año ya fue emitido; -2 el año no existe.
+CREATE FUNCTION syrafen_avaluo_emision_calculos(par_ano_id integer, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_emitido boolean; l record; v_n integer := 0;
+BEGIN
+    SELECT emitido INTO v_emitido FROM general_ano WHERE ano_id = par_ano_id;
+    IF NOT FOUND THEN
+        RETURN -2;
+    END IF;
+    IF v_emitido THEN
+        RETURN -1;
+    END IF;
+    FOR l IN SELECT DISTINCT lote_id FROM avaluo_lotes WHERE ano_id = par_ano_id ORDER BY lote_id LOOP
+        IF syrafen_avaluo_emision_calculos_por_lote(l.lote_id, par_ano_id, par_usuario) > 0 THEN
+            v_n := v_n + 1;
+        END IF;
+    END LOOP;
+    RETURN v_n;
+END $$;
+
+-- DeshacerPreemision (uideshazerpremision): borra la pre-emisión del año que aún no se emitió (la de
+-- un lote emitido por sí solo queda con su emisión). Cuántas filas borró; -1 el año ya fue emitido;
+-- -2 el año no existe.
+CREATE FUNCTION syrafen_avaluo_emision_calculos_deshacer(par_ano_id integer, par_usuario integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_emitido boolean; v_n integer;
+BEGIN
+    SELECT emitido INTO v_emitido FROM general_ano WHERE ano_id = par_ano_id;
+    IF NOT FOUND THEN
+        RETURN -2;
+    END IF;
+    IF v_emitido THEN
+        RETURN -1;
+    END IF;
+    DELETE FROM avaluo_rubro_lote WHERE ano_id = par_ano_id AND NOT esta_emitido;
+    GET DIAGNOSTICS v_n = ROW_COUNT;
+    RETURN v_n;
+END $$;
+
 -- GenerarEmision_PorLote (segundo paso): emite la pre-emisión activa del lote en el año; id de la
 -- emisión; -1 el lote ya tiene emisión ese año; -3 bloqueado; -4 expropiado; -2 nada que emitir.
 CREATE FUNCTION syrafen_avaluo_emision_generar_por_lote(par_ano_id integer, par_lote_id integer)

@@ -71,6 +71,43 @@ namespace TelnoRio.Syrafen.Tests.Avaluo
         }
 
         [Fact]
+        public void LaPreemisionDelAnoGuardaCadaLoteValoradoYSeDeshace()
+        {
+            int[] lotes = { LoteValorado("001", 200, 10000), LoteValorado("002", 150) };
+            int emitido = LoteValorado("003", 100);
+            escenario.ValorarManzana(50, 40, 30, 20, 10, 15);
+            var esperado = lotes.Select(l => escenario.Catalogo.ObtenerValorPreemision_PorLoteID_Ano_Usuario(l, escenario.AnoId, 1)
+                .OrderBy(v => v.RubroID).Select(v => v.Valor).ToList()).ToList();
+            escenario.Catalogo.GenerarEmision_PorLote(emitido, escenario.AnoId, 1);
+
+            var ano = new Ano { AnoId = escenario.AnoId, UsuarioId = 1 };
+            Assert.Equal(2, escenario.Catalogo.GenerarPreemision(ano));
+            Assert.Equal(esperado, lotes.Select(l => escenario.Catalogo.ObtenerRubrosLote(l, escenario.AnoId)
+                .OrderBy(r => r.Rubro.RubroID).Select(r => r.Valor).ToList()).ToList());
+            Assert.Equal(new decimal[] { 100m, 12.5m }, esperado[0]);
+
+            Assert.Equal(4, escenario.Catalogo.DeshacerPreemision(ano));
+            Assert.Empty(escenario.Catalogo.ObtenerRubrosLote(lotes[0], escenario.AnoId));
+            Assert.Equal(2, escenario.Catalogo.ObtenerRubrosLote(emitido, escenario.AnoId).Count);
+        }
+
+        [Fact]
+        public void UnAnoEmitidoOInexistenteNoSePreemiteNiSeDeshace()
+        {
+            int lote = LoteValorado("001", 200);
+            escenario.ValorarManzana(50, 40, 30, 20, 10, 15);
+            var ano = new Ano { AnoId = escenario.AnoId, UsuarioId = 1 };
+            escenario.Catalogo.GenerarEmision(ano);
+
+            Assert.Equal(-1, escenario.Catalogo.GenerarPreemision(ano));
+            Assert.Equal(-1, escenario.Catalogo.DeshacerPreemision(ano));
+            Assert.Equal(2, escenario.Catalogo.ObtenerRubrosLote(lote, escenario.AnoId).Count);
+            var inexistente = new Ano { AnoId = -1, UsuarioId = 1 };
+            Assert.Equal(-2, escenario.Catalogo.GenerarPreemision(inexistente));
+            Assert.Equal(-2, escenario.Catalogo.DeshacerPreemision(inexistente));
+        }
+
+        [Fact]
         public void LaRevisionDeLaPreemisionAgregaYQuitaRubrosHastaQueSeEmite()
         {
             int lote = LoteValorado("001", 200);

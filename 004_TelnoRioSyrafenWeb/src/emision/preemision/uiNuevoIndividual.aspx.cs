@@ -56,6 +56,16 @@ namespace TelnoRio.Syrafen.Web.emision.preemision
 
         protected void btnEmision_Click(object sender, EventArgs e)
         {
+            Ano Ano = new Ano();
+            Ano.AnoId = Convert.ToInt32(cmbAño.SelectedValue);
+            Ano.UsuarioId = Convert.ToInt32(Session["usuario"]);
+            int Retorno = Catalogoavaluo.GenerarPreemision(Ano);
+            if (Retorno == -1)
+                ltPreemitir.Text = "El año seleccionado ya fue emitido.";
+            else if (Retorno < 0)
+                ltPreemitir.Text = "El año seleccionado no existe.";
+            else
+                ltPreemitir.Text = "Se realizó la preemisión de " + Retorno + " lotes.";
         }
     }
 }

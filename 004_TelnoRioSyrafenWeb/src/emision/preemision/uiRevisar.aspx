@@ -1,7 +1,7 @@
 <%@ Page Title="Revisar pre-emisión" Language="C#" MasterPageFile="~/Formularios.Master" AutoEventWireup="true" ValidateRequest="false" CodeBehind="uiRevisar.aspx.cs" Inherits="TelnoRio.Syrafen.Web.emision.preemision.uirevisar" %>
 <asp:Content ID="Ruta" ContentPlaceHolderID="seccionRutaFormulario" runat="server">Emisión / Pre-emisión</asp:Content>
 <asp:Content ID="Izquierda" ContentPlaceHolderID="seccionIzquierda" runat="server">
-    <a href="/emision/preemision/uiNuevoIndividual.aspx">Pre-emisión individual</a>
+    <a href="/emision/preemision/uipremitir.aspx">Nueva pre-emisión</a>
 </asp:Content>
 <asp:Content ID="Titulo" ContentPlaceHolderID="seccionTituloFormulario" runat="server">Revisar la pre-emisión de un lote</asp:Content>
 <asp:Content ID="Principal" ContentPlaceHolderID="MainContent" runat="server">
