@@ -276,7 +276,6 @@ INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (11, '/Default.aspx', 'Default');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (9, '/emision/alta/uinuevo.aspx', 'uinuevo');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (9, '/emision/baja/uinuevo.aspx', 'uinuevo');
-INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (9, '/emision/preemision/uiNuevoIndividual.aspx', 'uiNuevoIndividual');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (9, '/emision/preemision/uiRevisar.aspx', 'uiRevisar');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (9, '/emision/preemision/uideshazerpremision.aspx', 'uideshazerpremision');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (9, '/emision/preemision/uipremitir.aspx', 'uipremitir');
