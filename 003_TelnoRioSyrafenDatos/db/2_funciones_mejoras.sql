@@ -19,6 +19,20 @@ RETURNS SETOF mejora_contratistas LANGUAGE sql STABLE AS $$
     ORDER BY c.nombre_comercial, c.contratista_id
 $$;
 
+CREATE FUNCTION syrafen_mejoras_contratista_ingresar(par_ruc varchar, par_razon varchar, par_nombre_comercia varchar,
+    par_representante_legal varchar, par_direccion varchar, par_telefono varchar, par_usuario_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM mejora_contratistas c WHERE btrim(c.ruc) = btrim(par_ruc)) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO mejora_contratistas (ruc, razon_social, nombre_comercial, representante_legal, direccion, telefono, usuario_id)
+    VALUES (btrim(par_ruc), par_razon, par_nombre_comercia, par_representante_legal, par_direccion, par_telefono, par_usuario_id)
+    RETURNING contratista_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
 CREATE FUNCTION syrafen_mejoras_contratista_modificar(par_contratista_id integer, par_ruc varchar, par_razon_social varchar,
     par_nombre_comercial varchar, par_representante_legal varchar, par_direccion varchar, par_telefono varchar, par_usuario_id integer)
 RETURNS integer LANGUAGE plpgsql AS $$
@@ -60,6 +74,20 @@ RETURNS SETOF mejora_fiscalizadores LANGUAGE sql STABLE AS $$
     ORDER BY f.apellidos, f.nombres, f.fiscalizador_id
 $$;
 
+CREATE FUNCTION syrafen_mejoras_fiscalizador_ingresar(par_numero_identificacion varchar, par_nombre varchar, par_apellido varchar,
+    par_usuarioID integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM mejora_fiscalizadores f WHERE btrim(f.numero_identificacion) = btrim(par_numero_identificacion)) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO mejora_fiscalizadores (numero_identificacion, apellidos, nombres, usuarioid)
+    VALUES (btrim(par_numero_identificacion), par_apellido, par_nombre, par_usuarioID)
+    RETURNING fiscalizador_id INTO nuevo;
+    RETURN nuevo;
+END $$;
+
 CREATE FUNCTION syrafen_mejoras_fiscalizador_modificar(par_numero_identificacion varchar, par_apellidos varchar, par_nombre varchar,
     par_ficalizador_id integer, par_usuarioID integer)
 RETURNS integer LANGUAGE plpgsql AS $$
@@ -100,6 +128,20 @@ CREATE FUNCTION syrafen_mejoras_estado_obra_obtener_por_id(par_estado_id integer
 RETURNS SETOF mejora_estado_obra LANGUAGE sql STABLE AS $$
     SELECT * FROM mejora_estado_obra e WHERE e.estado_id = par_estado_id
 $$;
+
+CREATE FUNCTION syrafen_mejoras_estado_obra_ingresar(par_estado varchar, par_color_r integer, par_color_v integer,
+    par_color_a integer, par_usuarioID integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE nuevo integer;
+BEGIN
+    IF EXISTS (SELECT 1 FROM mejora_estado_obra e WHERE lower(btrim(e.estado)) = lower(btrim(par_estado))) THEN
+        RETURN -1;
+    END IF;
+    INSERT INTO mejora_estado_obra (estado, color_r, color_v, color_a, usuarioid)
+    VALUES (btrim(par_estado), par_color_r, par_color_v, par_color_a, par_usuarioID)
+    RETURNING estado_id INTO nuevo;
+    RETURN nuevo;
+END $$;
 
 CREATE FUNCTION syrafen_mejoras_estado_obra_modificar(par_estado_obra_id integer, par_estado varchar, par_color_r integer,
     par_color_v integer, par_color_a integer, par_usuario integer)

@@ -1,6 +1,5 @@
--- Datos de referencia de mejoras que ninguna página deja ingresar (no hay página de nuevo estado, contratista ni
--- fiscalizador): los estados de una fase de obra con su color, y la administración directa del municipio como
--- contratista y su fiscalizador, para que un contrato pueda ingresarse.
+-- Datos de referencia de mejoras: los estados de una fase de obra con su color, y la administración directa del
+-- municipio como contratista y su fiscalizador, para que un contrato pueda ingresarse (los demás, por sus páginas).
 INSERT INTO mejora_estado_obra (estado, color_r, color_v, color_a, usuarioid) VALUES
     ('Por iniciar', 128, 128, 128, 1),
     ('En ejecución', 255, 165, 0, 1),

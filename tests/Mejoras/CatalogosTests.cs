@@ -9,6 +9,48 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
     public class CatalogosTests
     {
         [Fact]
+        public void ElContratistaNuevoSeIngresaYSeLista()
+        {
+            string c = Codigo();
+            int id = Catalogo.InsertarContratista(new Contratistas { Ruc = "T" + c, RazonSocial = "MEJ Razón " + c, NombreComercial = "MEJ Obras " + c,
+                RepresentanteLegal = "MEJ Ana " + c, Direccion = "Calle 2", Telefono = "052" + c, UsuarioId = 1 });
+            var hallado = Catalogo.ObtenerContratista_PorContratistaNombreRepresentanteLegal("obras " + c.ToLower()).Single();
+            Assert.Equal(id, hallado.ContratistaID);
+            Assert.Equal(new[] { "T" + c, "MEJ Ana " + c, "052" + c }, new[] { hallado.Ruc, hallado.RepresentanteLegal, hallado.Telefono });
+        }
+
+        [Fact]
+        public void ElFiscalizadorNuevoSeIngresaYSeLista()
+        {
+            string c = Codigo();
+            int id = Catalogo.InsertarFiscalizadores(new Fiscalizadores { NumeroIdentificacion = "T" + c, Nombre = "Luis" + c, Apellido = "Mera" + c, UsuarioID = 1 });
+            var hallado = Catalogo.ObtenerFiscalizadores_PorFiscalizadorNombreApellido("luis" + c.ToLower() + " mera").Single();
+            Assert.Equal(id, hallado.FizcalizadorID);
+            Assert.Equal(new[] { "T" + c, "Luis" + c, "Mera" + c }, new[] { hallado.NumeroIdentificacion, hallado.Nombre, hallado.Apellido });
+        }
+
+        [Fact]
+        public void ElEstadoDeObraNuevoSeIngresaConSuColor()
+        {
+            string c = Codigo();
+            int id = Catalogo.InsertarEstadoObra(new EstadoObra { EstadoObraDescipcion = "MEJ Recibida " + c, Color_r = 1, Color_v = 2, Color_a = 3, UsuarioID = 1 });
+            var leido = Catalogo.ObtenerEstadoObra_PorEstadoObraDescripcion(new EstadoObra { EstadoObraDescipcion = "recibida " + c.ToLower() }).Single();
+            Assert.Equal(id, leido.EstadoObraID);
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { leido.Color_r, leido.Color_v, leido.Color_a });
+        }
+
+        [Fact]
+        public void UnContratistaFiscalizadorOEstadoRepetidoNoSeIngresa()
+        {
+            string c = Codigo();
+            Contratista("R" + c); Fiscalizador("N" + c); Estado("MEJ Estado " + c);
+            Assert.Equal(-1, Contratista(" R" + c + " "));
+            Assert.Equal(-1, Fiscalizador("N" + c + " "));
+            Assert.Equal(-1, Estado(" mej estado " + c.ToLower()));
+            Assert.Single(Catalogo.ObtenerEstadoObra_PorEstadoObraDescripcion(new EstadoObra { EstadoObraDescipcion = "estado " + c.ToLower() }));
+        }
+
+        [Fact]
         public void ElContratistaEditadoSeBuscaYSeLee()
         {
             string c = Codigo();

@@ -7,8 +7,8 @@ using TelnoRio.Syrafen.Catastros.Mejoras.Entidades;
 namespace TelnoRio.Syrafen.Tests.Mejoras
 {
     // Datos de las pruebas de mejoras: valores propios (prefijo MEJ y un código al azar) para no chocar con otras
-    // pruebas. Lo que ninguna página de mejoras ingresa (contratistas, fiscalizadores, estados, y los lotes, manzanas
-    // y avalúos de otros módulos) va por SQL; lo demás por CatalogoMejoras, como lo hacen las páginas.
+    // pruebas. Lo que ninguna página de mejoras ingresa (los lotes, manzanas y avalúos de otros módulos) va por SQL;
+    // lo demás por CatalogoMejoras, como lo hacen las páginas.
     internal static class Mejoras
     {
         internal static readonly CatalogoMejoras Catalogo = new CatalogoMejoras();
@@ -19,19 +19,19 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
 
         internal static int Contratista(string ruc)
         {
-            return Sql("INSERT INTO mejora_contratistas (ruc, razon_social, nombre_comercial, representante_legal, direccion, telefono, usuario_id) " +
-                       "VALUES (@p0, 'MEJ Razón ' || @p0, 'MEJ Comercial ' || @p0, 'MEJ Representante ' || @p0, 'Calle 1', '052600000', 1) RETURNING contratista_id", ruc);
+            return Catalogo.InsertarContratista(new Contratistas { Ruc = ruc, RazonSocial = "MEJ Razón " + ruc, NombreComercial = "MEJ Comercial " + ruc,
+                RepresentanteLegal = "MEJ Representante " + ruc, Direccion = "Calle 1", Telefono = "052600000", UsuarioId = 1 });
         }
 
         internal static int Fiscalizador(string numero)
         {
-            return Sql("INSERT INTO mejora_fiscalizadores (numero_identificacion, apellidos, nombres, usuarioid) " +
-                       "VALUES (@p0, 'MEJ Apellido ' || @p0, 'MEJ Nombre ' || @p0, 1) RETURNING fiscalizador_id", numero);
+            return Catalogo.InsertarFiscalizadores(new Fiscalizadores { NumeroIdentificacion = numero, Apellido = "MEJ Apellido " + numero,
+                Nombre = "MEJ Nombre " + numero, UsuarioID = 1 });
         }
 
         internal static int Estado(string nombre)
         {
-            return Sql("INSERT INTO mejora_estado_obra (estado, color_r, color_v, color_a, usuarioid) VALUES (@p0, 10, 20, 30, 1) RETURNING estado_id", nombre);
+            return Catalogo.InsertarEstadoObra(new EstadoObra { EstadoObraDescipcion = nombre, Color_r = 10, Color_v = 20, Color_a = 30, UsuarioID = 1 });
         }
 
         internal static Contrato NuevoContrato(string codigo)
