@@ -343,6 +343,7 @@ INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/obras/uielimnar.aspx', 'uielimnar');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/obras/uinuevo.aspx', 'uinuevo');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/obras/uiobras.aspx', 'uiobras');
+INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/recuperacioninversion/uirecuperacioninversion.aspx', 'uirecuperacioninversion');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/tipoobras/uibuscartipoobras.aspx', 'uibuscartipoobras');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/tipoobras/uieditar.aspx', 'uieditar');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (12, '/mejoras/tipoobras/uieliminar.aspx', 'uieliminar');
