@@ -284,6 +284,7 @@ INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/ano/uiano.aspx', 'uiano');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/ano/uibuscarano.aspx', 'uibuscarano');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/ano/uieditar.aspx', 'uieditar');
+INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/ano/uiemision.aspx', 'uiemision');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/ano/uinuevo.aspx', 'uinuevo');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/ano/uiverano.aspx', 'uiverano');
 INSERT INTO usuario_formulario_ruta (contenedor_id, formulario_ruta, descripcion) VALUES (10, '/general/remuneracionbasicaunificada/uibuscarremuneracion.aspx', 'uibuscarremuneracion');

@@ -74,6 +74,51 @@ namespace TelnoRio.Syrafen.Catastros.General.Catalogo
             }
         }
 
+        /// <summary>
+        /// Emite el año par_ano.AnoId: copia a él los datos de trabajo del año actual (bloques, pisos, valores de
+        /// estructura y material del periodo, estructuras y materiales de los pisos, clasificaciones y propiedades
+        /// horizontales, imágenes, avalúo de los lotes), todo en una transacción. Devuelve los bloques copiados;
+        /// -1 cuando el año ya fue emitido (tiene bloques o propiedades horizontales), -2 cuando es el año actual o
+        /// no hay año actual: entonces no copia nada.
+        /// </summary>
+        public int EmitirNuevoAno(Ano par_ano)
+        {
+            int retorno = 0;
+            using (var context = new GeneralEntities())
+            {
+                System.Data.Common.DbTransaction transaccion = null;
+                try
+                {
+                    context.Connection.Open();
+                    transaccion = context.Connection.BeginTransaction();
+
+                    context.syrafen_general_ano_emitir_nuevo_ano(par_ano.AnoId);
+                    retorno = Convert.ToInt32(context.syrafen_general_ano_emitir_nuevo_ano_bloque(par_ano.AnoId, par_ano.UsuarioId).FirstOrDefault());
+                    if (retorno >= 0)
+                    {
+                        context.syrafen_general_ano_emitir_nuevo_ano_piso(par_ano.AnoId, par_ano.UsuarioId);
+                        context.syrafen_construccion_materiales_estructura_generar_nuevo_periodo(par_ano.AnoId).FirstOrDefault();
+                        context.syrafen_general_ano_emitir_nuevo_ano_piso_material_estructura(par_ano.AnoId, par_ano.UsuarioId);
+                        context.syrafen_general_ano_emitir_nuevo_ano_horizontal_clasificacion(par_ano.AnoId, par_ano.UsuarioId);
+                        context.syrafen_general_ano_emitir_nuevo_ano_propiedad_horizontal(par_ano.AnoId);
+                        context.syrafen_general_ano_emitir_nuevo_ano_imagenes(par_ano.AnoId, par_ano.UsuarioId);
+                        context.syrafen_general_ano_emitir_nuevo_ano_avaluo_lote(par_ano.AnoId, par_ano.UsuarioId);
+                    }
+                    transaccion.Commit();
+                }
+                catch (Exception ex)
+                {
+                    if (transaccion != null) transaccion.Rollback();
+                    throw new Exception(ex.Message);
+                }
+                finally
+                {
+                    if (transaccion != null) transaccion.Dispose();
+                }
+            }
+            return retorno;
+        }
+
         public bool ModificarPermiso(int par_usuario_id)
         {
             using (var context = new GeneralEntities())
