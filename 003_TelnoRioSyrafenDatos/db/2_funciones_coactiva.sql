@@ -553,7 +553,7 @@ RETURNS TABLE (tipo_id integer, tipo_rubro varchar, documento varchar, nombre va
         FROM rentas_deuda_detalle d LEFT JOIN rentas_tipo_rubros_detalle td ON td.rubro_id = d.rubro_id
         WHERE d.tipo_id = r.tipo_id AND d.registro_id = r.registro_id AND d.saldo > 0
         UNION ALL SELECT 2147483646, 'INTERES', r.interes_saldo WHERE r.interes_saldo > 0
-        UNION ALL SELECT 2147483647, 'COSTA', r.costa_saldo WHERE r.costa_saldo > 0) i
+        UNION ALL SELECT 2147483647, 'COSTA JUDICIAL', r.costa_saldo WHERE r.costa_saldo > 0) i
     WHERE c.documento = trim(contribuyentes_documento)
       AND NOT EXISTS (SELECT 1 FROM rentas_registro_baja_liquidacion b
                       WHERE b.tipo_renta_id = r.tipo_id AND b.registro_id = r.registro_id)

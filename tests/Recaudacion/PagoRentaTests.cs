@@ -32,7 +32,7 @@ namespace TelnoRio.Syrafen.Tests.Recaudacion
 
             var deuda = rentas.ObtenerRentasDeuda_PorDocumentoContribuyente(documento);
             Assert.Equal(new[] { 60m, 2m, 7.44m, 3m }, deuda.Select(d => d.Valor));
-            Assert.Equal(new[] { "INTERES", "COSTA" }, deuda.Skip(2).Select(d => d.Rubro));
+            Assert.Equal(new[] { "INTERES", "COSTA JUDICIAL" }, deuda.Skip(2).Select(d => d.Rubro));
             Assert.All(deuda, d => Assert.Equal((registro, 4, Datos.Hoy - 1, contribuyente), (d.RegistroId, d.TipoID, d.ano, d.Contribuyente.ContribuyenteID)));
 
             string resultado = Pagar(catalogo, contribuyente, registro, 4, 40m, new Transferencia { Observacion = "REF 77", RegistroTipo = "R" });
