@@ -53,6 +53,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.recaudacion_rentas
 
                 //Variables para calcular total
                 int RegistroIDx = 0;
+                int TipoIDx = 0;
                 decimal Total = 0;
 
                 int NumeroDeFilas = 0;
@@ -104,7 +105,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.recaudacion_rentas
                 foreach (var item in Lista)
                 {
                     //obtengo el total para las filas
-                    if (RegistroIDx != item.RegistroId)
+                    if (item.TipoID != TipoIDx || RegistroIDx != item.RegistroId)
                     {
                         //Alcabalas Patentes
                         if (item.TipoID == 4)
@@ -197,6 +198,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.recaudacion_rentas
                         buffer.Append("</tr>");
 
                         RegistroIDx = item.RegistroId;
+                        TipoIDx = item.TipoID;
                     }
 
                     //Creo un nuevo tr pero ocualto para que el usurio no vea el detalle.
