@@ -59,6 +59,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
                     if (Request.QueryString["pf"] != null)
                         txtPhFin.Text = Request.QueryString["pf"];
 
+                LlenarNotificaciones(false);
             }
             
         }
@@ -79,7 +80,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
             }
             else
             {
-                result = true;
+                result = txtZonaInicio.Text != "" && txtZonaFin.Text != "";
             }
             if (result == true)
             {

@@ -67,6 +67,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
                 {
                     txtPhFin.Text = Request.QueryString["pf"];
                 }
+                LlenarNotificaciones(false);
             }
         }
 
@@ -88,7 +89,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
             }
             else
             {
-                busca = true;
+                busca = txtZonaInicio.Text != "" && txtZonaFin.Text != "";
             }
             if (busca)
             {
