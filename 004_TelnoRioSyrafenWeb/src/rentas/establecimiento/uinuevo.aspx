@@ -43,7 +43,8 @@
                 <asp:RequiredFieldValidator ID="RequiredFieldValidator9" runat="server" ControlToValidate="txtCodigoActividad" ErrorMessage="Elija el código de actividad" /></td></tr>
         <tr><td><asp:Label ID="lblCaCIIU" runat="server" Text="Código de actividad CIIU:" AssociatedControlID="TxTCACIIU" /></td>
             <td><asp:TextBox ID="TxTCACIIU" runat="server" />
-                <a href="#" onclick="return rentasBuscar('/rentas/codigoactividadesCIIU/uibuscarcodigoactividadesCIIU.aspx', function (c) { rentasElegir('HdCodigoActividadCIIU', 'TxTCACIIU', c[0], c[2]); });">Buscar</a></td></tr>
+                <a href="#" onclick="return rentasBuscar('/rentas/codigoactividadesCIIU/uibuscarcodigoactividadesCIIU.aspx', function (c) { rentasElegir('HdCodigoActividadCIIU', 'TxTCACIIU', c[0], c[2]); });">Buscar</a>
+                <asp:RequiredFieldValidator ID="RequiredFieldValidator10" runat="server" ControlToValidate="TxTCACIIU" ErrorMessage="Elija el código de actividad CIIU" /></td></tr>
     </table>
     <asp:Button ID="btnGuardar" runat="server" Text="Guardar" OnClick="btnGuardar_Click" />
 </asp:Content>
