@@ -11,32 +11,31 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
         [Fact]
         public void ElContratistaNuevoSeIngresaYSeLista()
         {
-            string c = Codigo();
-            int id = Catalogo.InsertarContratista(new Contratistas { Ruc = "T" + c, RazonSocial = "MEJ Razón " + c, NombreComercial = "MEJ Obras " + c,
-                RepresentanteLegal = "MEJ Ana " + c, Direccion = "Calle 2", Telefono = "052" + c, UsuarioId = 1 });
-            var hallado = Catalogo.ObtenerContratista_PorContratistaNombreRepresentanteLegal("obras " + c.ToLower()).Single();
+            string ruc = "T" + Codigo();
+            int id = Contratista(ruc);
+            var hallado = Catalogo.ObtenerContratista_PorContratistaNombreRepresentanteLegal("comercial " + ruc.ToLower()).Single();
             Assert.Equal(id, hallado.ContratistaID);
-            Assert.Equal(new[] { "T" + c, "MEJ Ana " + c, "052" + c }, new[] { hallado.Ruc, hallado.RepresentanteLegal, hallado.Telefono });
+            Assert.Equal(new[] { ruc, "MEJ Representante " + ruc, "052600000" }, new[] { hallado.Ruc, hallado.RepresentanteLegal, hallado.Telefono });
         }
 
         [Fact]
         public void ElFiscalizadorNuevoSeIngresaYSeLista()
         {
-            string c = Codigo();
-            int id = Catalogo.InsertarFiscalizadores(new Fiscalizadores { NumeroIdentificacion = "T" + c, Nombre = "Luis" + c, Apellido = "Mera" + c, UsuarioID = 1 });
-            var hallado = Catalogo.ObtenerFiscalizadores_PorFiscalizadorNombreApellido("luis" + c.ToLower() + " mera").Single();
+            string numero = "T" + Codigo();
+            int id = Fiscalizador(numero);
+            var hallado = Catalogo.ObtenerFiscalizadores_PorFiscalizadorNombreApellido("nombre " + numero.ToLower() + " mej apellido").Single();
             Assert.Equal(id, hallado.FizcalizadorID);
-            Assert.Equal(new[] { "T" + c, "Luis" + c, "Mera" + c }, new[] { hallado.NumeroIdentificacion, hallado.Nombre, hallado.Apellido });
+            Assert.Equal(new[] { numero, "MEJ Nombre " + numero, "MEJ Apellido " + numero }, new[] { hallado.NumeroIdentificacion, hallado.Nombre, hallado.Apellido });
         }
 
         [Fact]
         public void ElEstadoDeObraNuevoSeIngresaConSuColor()
         {
             string c = Codigo();
-            int id = Catalogo.InsertarEstadoObra(new EstadoObra { EstadoObraDescipcion = "MEJ Recibida " + c, Color_r = 1, Color_v = 2, Color_a = 3, UsuarioID = 1 });
+            int id = Estado("MEJ Recibida " + c);
             var leido = Catalogo.ObtenerEstadoObra_PorEstadoObraDescripcion(new EstadoObra { EstadoObraDescipcion = "recibida " + c.ToLower() }).Single();
             Assert.Equal(id, leido.EstadoObraID);
-            Assert.Equal(new[] { 1, 2, 3 }, new[] { leido.Color_r, leido.Color_v, leido.Color_a });
+            Assert.Equal(new[] { 10, 20, 30 }, new[] { leido.Color_r, leido.Color_v, leido.Color_a });
         }
 
         [Fact]
