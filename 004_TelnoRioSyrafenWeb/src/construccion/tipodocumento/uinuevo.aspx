@@ -3,7 +3,6 @@
 <asp:Content ID="Titulo" ContentPlaceHolderID="seccionTituloFormulario" runat="server">Nuevo tipo de documento</asp:Content>
 <asp:Content ID="Contenido" ContentPlaceHolderID="MainContent" runat="server">
     <asp:ValidationSummary ID="vsTipoDocumento" runat="server" />
-    <asp:HiddenField ID="hdTipoDocumentoId" runat="server" />
     <asp:Label ID="lblTipoDocumento" runat="server" AssociatedControlID="txtTipoDocumento" Text="Tipo de documento:" />
     <asp:TextBox ID="txtTipoDocumento" runat="server" />
     <asp:RequiredFieldValidator ID="rfvMaterial" runat="server" ControlToValidate="txtTipoDocumento" ErrorMessage="Ingrese el tipo de documento" Text="*" />

@@ -1,17 +1,12 @@
 using System;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
-using TelnoRio.Syrafen.Administracion.Catalogo;
 
 namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
 {
     public partial class uinuevo : System.Web.UI.Page
     {
         private CatalogoConstruccion CatalogoConstruccion = new CatalogoConstruccion();
-        private CatalogoPermiso Permiso = new CatalogoPermiso();
-        protected void Page_Load(object sender, EventArgs e)
-        {
-        }
 
         private void Ingresar()
         {

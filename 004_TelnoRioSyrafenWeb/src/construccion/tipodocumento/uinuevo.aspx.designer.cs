@@ -5,7 +5,6 @@ namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
         protected global::System.Web.UI.WebControls.Button btnGuardar;
         protected global::System.Web.UI.WebControls.ValidationSummary vsTipoDocumento;
         protected global::System.Web.UI.WebControls.Label lblTipoDocumento;
-        protected global::System.Web.UI.WebControls.HiddenField hdTipoDocumentoId;
         protected global::System.Web.UI.WebControls.TextBox txtTipoDocumento;
         protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvMaterial;
     }

@@ -31,8 +31,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.estadoobras
 
         private void Ingresar()
         {
-            string hex = "";
-            hex = txtNombreColor.Text.ToString();
+            string hex = txtNombreColor.Text;
             string hexred = hex.Substring(1, 2);
             string hexgreen = hex.Substring(3, 2);
             string hexblue = hex.Substring(5, 2);
@@ -42,14 +41,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.estadoobras
 
             EstadoObra EstadoObra = new EstadoObra();
             EstadoObra.EstadoObraDescipcion = txtEstadoObra.Text;
-            EstadoObra.Color_v = Convert.ToInt32(g);
-            EstadoObra.Color_r = Convert.ToInt32(r);
-            EstadoObra.Color_a = Convert.ToInt32(b);
-            int? UsuarioId = Convert.ToInt32((string)Session["usuario"]);
-            if (UsuarioId == null)
-                EstadoObra.UsuarioID = 1;
-            else
-                EstadoObra.UsuarioID = Convert.ToInt32(UsuarioId);
+            EstadoObra.Color_v = g;
+            EstadoObra.Color_r = r;
+            EstadoObra.Color_a = b;
+            EstadoObra.UsuarioID = Convert.ToInt32(Session["usuario"]);
             int Retorno = CatalogoMejoras.InsertarEstadoObra(EstadoObra);
             if (Retorno < 0)
             {

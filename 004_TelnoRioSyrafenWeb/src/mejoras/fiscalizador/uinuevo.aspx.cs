@@ -27,11 +27,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.fiscalizador
             ds.Nombre = txtNombre.Text;
             ds.Apellido = txtApellido.Text;
             ds.NumeroIdentificacion = txtNumero.Text;
-            int? codigoUsuario = Convert.ToInt32(((String)(Session["usuario"])));
-            if (!codigoUsuario.HasValue)
-                ds.UsuarioID = 1;
-            else
-                ds.UsuarioID = Convert.ToInt32(codigoUsuario);
+            ds.UsuarioID = Convert.ToInt32(Session["usuario"]);
             int codigo = CatalogoMejoras.InsertarFiscalizadores(ds);
             if (codigo < 0)
             {
