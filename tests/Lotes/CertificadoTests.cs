@@ -27,7 +27,8 @@ namespace TelnoRio.Syrafen.Tests.Lotes
             object material = Lotes.Escalar("INSERT INTO construccion_materiales (material, usuario_id, fecha, accion, usuario) VALUES ('LOT', 1, localtimestamp, 'LOT', 'LOT') RETURNING material_id");
             Lotes.Escalar("INSERT INTO construccion_estructuras (estructura_id, estructura, usuario_id, fecha, accion, usuario) VALUES (@p0, 'LOT', 1, localtimestamp, 'LOT', 'LOT')", n);
             object me = Lotes.Escalar("INSERT INTO construccion_materiales_estructuras (material_id, estructura_id, vida_util, periodo_id, valor, fecha, accion, usuario) "
-                + "VALUES (@p0, @p1, 50, 1, 100, localtimestamp, 'LOT', 'LOT') RETURNING material_estructura_id", material, n);
+                + "VALUES (@p0, @p1, 50, @p2, 100, localtimestamp, 'LOT', 'LOT') RETURNING material_estructura_id", material, n,
+                Construccion.Construccion.PeriodoActual());
             Lotes.Escalar("INSERT INTO construccion_bloques (bloque_id, ano_id, lote_id, numero, activo, fecha_activo, usuario_id, fecha, accion, usuario) "
                 + "VALUES (@p0, @p1, @p2, 1, true, localtimestamp, 1, localtimestamp, 'LOT', 'LOT')", n, ano, loteId);
             Lotes.Escalar("INSERT INTO construccion_pisos (piso_id, bloque_id, estado_id, numero, area_m2, fecha_contruccion, activo, observacion, fecha_activo, "
@@ -44,7 +45,7 @@ namespace TelnoRio.Syrafen.Tests.Lotes
             Lote lote = Lotes.NuevoLote(codigo);
             Propietario rosa = Lotes.NuevoPropietario("LOT Certificada");
             Lotes.Catalogo.IngresarLotePropietario(new List<CambioDominio> { Lotes.Linea("LOT " + Lotes.Unico(), lote.LoteId, rosa.PropietarioId, 100) });
-            Avaluo(lote.LoteId, Lotes.AnoActual(), 12525.50m, 8000.25m);
+            Avaluo(lote.LoteId, Construccion.Construccion.AnoActual(), 12525.50m, 8000.25m);
             Avaluo(lote.LoteId, 2005, 5010m, 1000m);
             int solicitud = (int)(long.Parse(Lotes.Unico()) % 1000000000);
 

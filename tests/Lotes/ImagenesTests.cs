@@ -26,7 +26,7 @@ namespace TelnoRio.Syrafen.Tests.Lotes
         public void LasImagenesDeUnaPropiedadHorizontalSeCarganListanYEliminan()
         {
             Lote lote = Lotes.NuevoLote(Lotes.NuevoCodigo(Lotes.Unico(), "001", "001"));
-            int ano = Lotes.AnoActual();
+            int ano = Construccion.Construccion.AnoActual();
             int ph = construccion.IngresarModificarPH(Ph(lote.LoteId, ano));
             Assert.Equal(ph, construccion.ObtenerPropiedadHorizontal_PorLoteID(lote.LoteId, ano).Single().PropiedadHorizontalID);
 

@@ -67,14 +67,6 @@ namespace TelnoRio.Syrafen.Tests.Lotes
             };
         }
 
-        // El año actual (general_ano), que ingresan las páginas de años; uno nuevo si no lo hay.
-        public static int AnoActual()
-        {
-            object id = Escalar("SELECT ano_id FROM general_ano WHERE es_actual ORDER BY ano_id DESC LIMIT 1");
-            return id != null ? (int)id : (int)Escalar("INSERT INTO general_ano (ano_id, periodo_id, es_actual, emitido, por_emitir) "
-                + "VALUES (2090, 1, true, false, true) RETURNING ano_id");
-        }
-
         public static object Escalar(string sql, params object[] valores) => BaseDeDatos.Escalar(sql, valores);
 
         public static Lote LotePorId(int loteId)
