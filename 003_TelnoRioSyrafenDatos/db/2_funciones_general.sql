@@ -7,7 +7,8 @@
 -- nuevo guarda en piso_id_anterior el piso del que viene), los valores de estructura y material del periodo del año
 -- emitido si ese periodo no tiene ninguno, las estructuras y materiales de los pisos, las clasificaciones de propiedad
 -- horizontal del periodo (si no tiene ninguna), las propiedades horizontales, las imágenes de los pisos y de las
--- propiedades horizontales y el avalúo de cada lote (avaluo_lotes) que aún no lo tiene en ese año. Las filas nuevas
+-- propiedades horizontales y el avalúo de cada lote (avaluo_lotes) que aún no lo tiene en ese año: el de la valoración de
+-- su manzana en el periodo del año emitido (copiado si el año actual es de ese periodo, nuevo si es de otro). Las filas nuevas
 -- toman ids nuevos (identity). Las marcas del año (es_actual, por_emitir, emitido) no cambian: las ponen las páginas
 -- del año y de la emisión.
 
@@ -156,8 +157,10 @@ RETURNS void LANGUAGE sql AS $$
     WHERE i.es_horizontal
 $$;
 
--- Avalúo de los lotes: el del año actual de cada lote que aún no tiene avalúo en el año emitido (la valoración de
--- una manzana ya crea el de los años de su periodo que existían entonces).
+-- Avalúo de los lotes, para cada lote con avalúo en el año actual que aún no lo tiene en el año emitido (la valoración
+-- de una manzana ya crea el de los años de su periodo que existían entonces). Pertenece a la valoración de la misma
+-- manzana (zona, sector, manzana) en el periodo del año emitido: si la del avalúo actual es de ese periodo, se copia;
+-- si no, se crea de la valoración de ese periodo como en avaluo_lote_crear, y sin valoración allí el lote no lo tiene.
 CREATE FUNCTION syrafen_general_ano_emitir_nuevo_ano_avaluo_lote(par_nuevo_ano integer, par_usuario_id integer)
 RETURNS void LANGUAGE sql AS $$
     INSERT INTO avaluo_lotes (manazana_id, lote_id, ano_id, angulo, tipo_lote_id, porcentaje_esquinero,
@@ -165,6 +168,23 @@ RETURNS void LANGUAGE sql AS $$
     SELECT al.manazana_id, al.lote_id, par_nuevo_ano, al.angulo, al.tipo_lote_id, al.porcentaje_esquinero,
         al.porcentaje_tres_frentes, al.valor, al.total, al.modificado, al.via1, al.via2, al.via3, al.via4, par_usuario_id
     FROM avaluo_lotes al
+    JOIN avaluo_manzanas ma ON ma.manzana_id = al.manazana_id
+    JOIN general_ano n ON n.ano_id = par_nuevo_ano AND n.periodo_id = ma.periodo_id
+    WHERE al.ano_id = general_ano_actual()
+      AND NOT EXISTS (SELECT 1 FROM avaluo_lotes x WHERE x.lote_id = al.lote_id AND x.ano_id = par_nuevo_ano)
+    ORDER BY al.avaluolote_id;
+
+    INSERT INTO avaluo_lotes (manazana_id, lote_id, ano_id, angulo, tipo_lote_id, porcentaje_esquinero,
+        porcentaje_tres_frentes, valor, total, modificado, via1, via2, via3, via4, usuario_id)
+    SELECT m.manzana_id, al.lote_id, par_nuevo_ano, 0, 1, m.porcentaje_esquinero, m.porcentaje_tres_frentes, v.valor,
+        round(v.valor * coalesce(l.area_m2, 0), 2), false, m.via1, m.via2, m.via3, m.via4, par_usuario_id
+    FROM avaluo_lotes al
+    JOIN avaluo_manzanas ma ON ma.manzana_id = al.manazana_id
+    JOIN general_ano n ON n.ano_id = par_nuevo_ano AND n.periodo_id <> ma.periodo_id
+    JOIN avaluo_manzanas m ON m.periodo_id = n.periodo_id AND m.zona = ma.zona AND m.sector = ma.sector AND m.manzana = ma.manzana
+    JOIN catastro_lotes l ON l.lote_id = al.lote_id
+    CROSS JOIN LATERAL avaluo_lote_valor_unitario(m.via1, m.via2, m.via3, m.via4, 1, m.porcentaje_esquinero,
+        m.porcentaje_tres_frentes) v(valor)
     WHERE al.ano_id = general_ano_actual()
       AND NOT EXISTS (SELECT 1 FROM avaluo_lotes x WHERE x.lote_id = al.lote_id AND x.ano_id = par_nuevo_ano)
     ORDER BY al.avaluolote_id

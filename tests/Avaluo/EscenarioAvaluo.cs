@@ -69,23 +69,25 @@ namespace TelnoRio.Syrafen.Tests.Avaluo
                 + "fecha, accion, usuario) VALUES (@i, @i, @i, @v, 40, 1, '2020-01-01', 'I', 1)", "i", id, "v", valor);
         }
 
-        // Appraises the block as the block page does: looks it up (a new one comes back with id 0) and saves its values.
-        public Manzana ValorarManzana(decimal via1, decimal via2, decimal via3, decimal via4, decimal esquinero, decimal tresFrentes, string manzana = "001")
+        // Appraises the block as the block page does: looks it up (a new one comes back with id 0) and saves its values;
+        // in the scenario's period unless another is given.
+        public Manzana ValorarManzana(decimal via1, decimal via2, decimal via3, decimal via4, decimal esquinero, decimal tresFrentes, string manzana = "001",
+            int? periodo = null)
         {
-            Manzana m = BuscarManzana(manzana);
+            Manzana m = BuscarManzana(manzana, periodo);
             m.Via1 = via1; m.Via2 = via2; m.Via3 = via3; m.Via4 = via4;
             m.porcentaje_esquinero = esquinero; m.porcentaje_tres = tresFrentes;
-            m.Periodo = new Periodo { PeriodoId = PeriodoId };
+            m.Periodo = new Periodo { PeriodoId = periodo ?? PeriodoId };
             m.UsuarioID = 1;
             Catalogo.AvaluoManzanaIngresarModificar(m);
-            return BuscarManzana(manzana);
+            return BuscarManzana(manzana, periodo);
         }
 
-        public Manzana BuscarManzana(string manzana = "001")
+        public Manzana BuscarManzana(string manzana = "001", int? periodo = null)
         {
             return Catalogo.ObtenerManzanaPor_Zona_Sector_Manzana(new Manzana
             {
-                Zona_Postgres = Zona, Sector_Postgres = "14", Manzana_Postgres = manzana, Periodo = new Periodo { PeriodoId = PeriodoId }
+                Zona_Postgres = Zona, Sector_Postgres = "14", Manzana_Postgres = manzana, Periodo = new Periodo { PeriodoId = periodo ?? PeriodoId }
             }).Single();
         }
 

@@ -71,5 +71,28 @@ namespace TelnoRio.Syrafen.Tests.General
             Assert.Equal(new[] { 1, -1, -2 }, Emitir(escenario, nuevo, nuevo, escenario.AnoId));
             Assert.Single(new CatalogoConstruccion().ObtenerBloquePorIdLote_IdAno(lote, nuevo).Single().Pisos);
         }
+
+        // A year of another period: a lot's appraisal comes from that period's appraisal of its block, not from the current
+        // year's; a lot whose block that period has not appraised gets none.
+        [Fact]
+        public void UnAnoDeOtroPeriodoTomaElAvaluoDeLaManzanaEnEsePeriodo()
+        {
+            var escenario = new EscenarioAvaluo(porEmitir: false);
+            escenario.Lote("001", 200);
+            escenario.Lote("001", 100, manzana: "002");
+            escenario.ValorarManzana(50, 0, 0, 0, 0, 0);
+            escenario.ValorarManzana(50, 0, 0, 0, 0, 0, "002");
+            int otro = escenario.Catalogo.IngresarPeriodo(new Periodo { PeriodoDetalle = "OT-" + escenario.AnoId, Observacion = "prueba", UsuarioId = 1 });
+            int manzana = escenario.ValorarManzana(0, 60, 0, 0, 0, 0, periodo: otro).ManzanaID_Postgres;
+            int nuevo = escenario.AnoId + 1;
+            catalogo.InsertarAno(new Ano { AnoId = nuevo, Periodo = new Periodo { PeriodoId = otro }, UsuarioId = 1 });
+
+            Assert.Equal(new[] { 0 }, Emitir(escenario, nuevo));
+
+            AvaluoLote avaluo = escenario.Catalogo.ObtenerAvaluoLotePor_Codigo_Catastral(escenario.Codigo("001"), nuevo).Single();
+            Assert.Equal(manzana, avaluo.Manzana.ManzanaID_Postgres);
+            Assert.Equal(12000m, avaluo.Total);
+            Assert.Empty(escenario.Catalogo.ObtenerAvaluoLotePor_Codigo_Catastral(escenario.Codigo("001", "002"), nuevo));
+        }
     }
 }
