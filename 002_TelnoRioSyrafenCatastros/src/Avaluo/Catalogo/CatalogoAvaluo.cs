@@ -1038,9 +1038,9 @@ namespace TelnoRio.Syrafen.Catastros.Avaluo.Catalogo
         #region Avaluo Certificado
         /// <summary>
         /// Saves every row of a certificate. When the first row already has a CertificadoID, all
-        /// rows for its request number and lot are deleted first and then reinserted. Nothing here
-        /// opens a transaction, so a failure midway can leave the delete applied and the inserts
-        /// only partly done. An empty list makes elemento null, and the property access on it
+        /// rows for its request number and lot are deleted first and then reinserted. The delete
+        /// and the inserts run in one transaction, so a failure midway rolls all of them back.
+        /// An empty list makes elemento null, and the property access on it
         /// throws.
         /// </summary>
         public int IngresarCertificado(List<CertificadoConsulta> par_lst_certificadoi)
@@ -1050,8 +1050,12 @@ namespace TelnoRio.Syrafen.Catastros.Avaluo.Catalogo
 
             using (var contexto = new avaluoEntities())
             {
+                System.Data.Common.DbTransaction transaccion = null;
                 try
                 {
+                    contexto.Connection.Open();
+                    transaccion = contexto.Connection.BeginTransaction();
+
                     var elemento = par_lst_certificadoi.FirstOrDefault();
                     if (elemento.CertificadoID > 0)
                     {
@@ -1077,16 +1081,29 @@ namespace TelnoRio.Syrafen.Catastros.Avaluo.Catalogo
                                 , Certificado_Modificar_Eliminar.Avaluo2005, Certificado_Modificar_Eliminar.Avaluo2005Letras
                                 , Certificado_Modificar_Eliminar.Observacion, Certificado_Modificar_Eliminar.UsuarioID).FirstOrDefault());
                         // -1 means the certificate number already exists. Rows inserted before the
-                        // failing one stay in place.
+                        // failing one are rolled back as well.
                         if (Certificado == -1)
                         {
                             throw new Exception("El Número de Certificado que desea ingresar ya se encuentra ingresado.");
                         }
                     }
+
+                    transaccion.Commit();
                 }
                 catch (Exception ex)
                 {
+                    if (transaccion != null)
+                    {
+                        transaccion.Rollback();
+                    }
                     throw new Exception(ex.Message);
+                }
+                finally
+                {
+                    if (transaccion != null)
+                    {
+                        transaccion.Dispose();
+                    }
                 }
             }
 
