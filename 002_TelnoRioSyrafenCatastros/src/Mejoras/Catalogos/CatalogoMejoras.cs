@@ -691,6 +691,7 @@ namespace TelnoRio.Syrafen.Catastros.Mejoras.Catalogos
                     _var_obra_temporal.Costo = _var_obra.costo;
                     _var_obra_temporal.Descripcion = _var_obra.descripcion;
                     _var_obra_temporal.ObraID = _var_obra.obrar_id;
+                    _var_obra_temporal.Localizacion = _var_obra.localizacion;
                     _var_obra_temporal.Porcentaje = _var_obra.porcentaje;
                     _var_obra_temporal.TipoObra = new TipoObra();
                     _var_tipo_obra = _var_Modelo.syrafen_mejoras_tipo_obras_obtener_por_id(_var_obra.tipo_obra_id).FirstOrDefault();
@@ -708,9 +709,6 @@ namespace TelnoRio.Syrafen.Catastros.Mejoras.Catalogos
                         _var_fase_obora_temporal.FechaInicio = _var_f_o.fecha_inicio;
                         _var_fase_obora_temporal.ObraID = _var_f_o.obra_id;
                         _var_fase_obora_temporal.Observacion = _var_f_o.observacion;
-                        // Localizacion is copied only inside the phase loop. A work without phases
-                        // is returned with Localizacion unset.
-                        _var_obra_temporal.Localizacion = _var_obra.localizacion;
                         _var_fase = _var_Modelo.syrafen_mejoras_fases_obtener_por_id(_var_f_o.fase_id).FirstOrDefault();
                         _var_fase_obora_temporal.Fase = new Fase();
                         _var_fase_obora_temporal.Fase.FaseDescripcion = _var_fase.fase;
