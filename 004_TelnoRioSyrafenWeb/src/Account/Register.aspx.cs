@@ -15,7 +15,18 @@ namespace TelnoRio.Syrafen.Web.Account
         CatalogoCargo CatalogoCargo = new CatalogoCargo();
         protected void Page_Load(object sender, EventArgs e)
         {
-            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            string returnUrl = Request.QueryString["ReturnUrl"];
+            RegisterUser.ContinueDestinationPageUrl = EsUrlLocal(returnUrl) ? returnUrl : String.Empty;
+        }
+
+        private static bool EsUrlLocal(string url)
+        {
+            if (String.IsNullOrEmpty(url))
+            {
+                return false;
+            }
+            string ruta = url.StartsWith("~") ? url.Substring(1) : url;
+            return ruta.StartsWith("/") && !ruta.StartsWith("//") && !ruta.StartsWith("/\\");
         }
 
         private void LlenarCargo()
