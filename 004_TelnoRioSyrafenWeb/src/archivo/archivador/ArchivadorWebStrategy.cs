@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 
@@ -21,8 +22,8 @@ namespace TelnoRio.Syrafen.Web.archivo.archivador
             {
                 verArchivador.Append("<tr>");
                 verArchivador.Append("<td><a href='/archivo/archivador/uiverarchivador.aspx?id=" + arc.ArchivadorId + "'>Ver</a></td>"); 
-                verArchivador.Append("<td>" + arc.ArchivadorD + "</td>");
-                verArchivador.Append("<td>" + arc.ArchivadorD + "</td>");
+                verArchivador.Append("<td>" + HttpUtility.HtmlEncode(arc.ArchivadorD) + "</td>");
+                verArchivador.Append("<td>" + HttpUtility.HtmlEncode(arc.ArchivadorD) + "</td>");
                 verArchivador.Append("</tr>");
             }
 
