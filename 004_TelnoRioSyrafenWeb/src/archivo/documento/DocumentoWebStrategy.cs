@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 
@@ -23,10 +24,10 @@ namespace TelnoRio.Syrafen.Web.archivo.documento
             foreach (var vDocumento in par_documento)
             {
                 vSalida.Append("<tr>");
-                vSalida.Append("<td>" + vDocumento.TipoDocumento.ArchivadorTipoDocumentoD + "</td>");
-                vSalida.Append("<td>" + vDocumento.Folder.Archivador.ArchivadorD + "</td>");
-                vSalida.Append("<td>" + vDocumento.Folder.FolderD + "</td>");
-                vSalida.Append("<td><a href='" + vDocumento.Url + "'> " + vDocumento.Descripcion + " </a></td>");
+                vSalida.Append("<td>" + HttpUtility.HtmlEncode(vDocumento.TipoDocumento.ArchivadorTipoDocumentoD) + "</td>");
+                vSalida.Append("<td>" + HttpUtility.HtmlEncode(vDocumento.Folder.Archivador.ArchivadorD) + "</td>");
+                vSalida.Append("<td>" + HttpUtility.HtmlEncode(vDocumento.Folder.FolderD) + "</td>");
+                vSalida.Append("<td><a href='" + HttpUtility.HtmlEncode(vDocumento.Url) + "'> " + HttpUtility.HtmlEncode(vDocumento.Descripcion) + " </a></td>");
                 vSalida.Append("</tr>");
             }
             vSalida.Append("</tbody>");
