@@ -108,6 +108,7 @@ namespace TelnoRio.Syrafen.Web.archivo.documento
 
         protected void Button1_Click(object sender, EventArgs e)
         {
+            Bloqueado();
             if (hdBloqueado.Value == "True")
             {
                 EstaBloqueado();
@@ -115,10 +116,15 @@ namespace TelnoRio.Syrafen.Web.archivo.documento
             }
 
             #region Guardar Documento
-            if (fuDocument.PostedFile != null)
+            if (fuDocument.HasFile)
             {
                 string _loteCarpeta = int.Parse(hdloteId.Value).ToString();
                 string _nombreArchivo = Path.GetFileName(fuDocument.FileName);
+                if (!EsExtensionPermitida(_nombreArchivo))
+                {
+                    lblError.Text = "El tipo de archivo no esta permitido";
+                    return;
+                }
                 string path = Path.Combine(Request.PhysicalApplicationPath, "catastro", "documentos", _loteCarpeta);
                 if (!System.IO.Directory.Exists(path))
                 {
@@ -167,6 +173,13 @@ namespace TelnoRio.Syrafen.Web.archivo.documento
                 CargarDocumento();
             }
             #endregion
+        }
+
+        private static bool EsExtensionPermitida(string nombreArchivo)
+        {
+            string[] noPermitidas = { ".asp", ".aspx", ".asax", ".ascx", ".ashx", ".asmx", ".axd", ".asa", ".cer", ".cdx", ".cshtml", ".vbhtml", ".config", ".master", ".svc", ".soap", ".rem", ".shtml", ".shtm", ".stm", ".idc", ".php", ".pl", ".cgi" };
+            string extension = Path.GetExtension(nombreArchivo.TrimEnd('.', ' ')).ToLowerInvariant();
+            return !noPermitidas.Contains(extension);
         }
 
         private void CargarDocumento()
