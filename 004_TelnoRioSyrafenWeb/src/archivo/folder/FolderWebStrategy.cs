@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 
@@ -21,8 +22,8 @@ namespace TelnoRio.Syrafen.Web.archivo.folder
             {
                 verFolder.Append("<tr>");
                 verFolder.Append("<td><a href='/archivo/folder/uiverforder.aspx?id=" + arc.FolderId + "'>Ver</a></td>");
-                verFolder.Append("<td>" + arc.FolderD + "</td>");
-                verFolder.Append("<td>" + arc.Archivador.ArchivadorD + "</td>");
+                verFolder.Append("<td>" + HttpUtility.HtmlEncode(arc.FolderD) + "</td>");
+                verFolder.Append("<td>" + HttpUtility.HtmlEncode(arc.Archivador.ArchivadorD) + "</td>");
                 verFolder.Append("</tr>");
             }
 
