@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 
 namespace TelnoRio.Syrafen.Web.archivo.folder
@@ -16,7 +17,7 @@ namespace TelnoRio.Syrafen.Web.archivo.folder
 
             verFolder.Append("<table id='tbFolder' class='tbmostrar'>");
             verFolder.Append("<tbody>");
-            verFolder.Append("<tr><td>Folder:</td><td>" + folder.FolderD + "</td><td>Archivador:</td><td>" + folder.Archivador.ArchivadorD + "</td></tr>");
+            verFolder.Append("<tr><td>Folder:</td><td>" + HttpUtility.HtmlEncode(folder.FolderD) + "</td><td>Archivador:</td><td>" + HttpUtility.HtmlEncode(folder.Archivador.ArchivadorD) + "</td></tr>");
             verFolder.Append("</tbody>");
             verFolder.Append("</table>");
 
