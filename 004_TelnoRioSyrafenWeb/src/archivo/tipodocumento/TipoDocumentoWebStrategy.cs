@@ -23,7 +23,7 @@ namespace TelnoRio.Syrafen.Web.archivo.tipodocumento
             {
                 strb.Append("<tr>");
                 strb.Append("<td><a href='/archivo/tipodocumento/uivertipodocumento.aspx?id=" + item.ArchivadorTipoDocumentoID + "'>Ver</a></td>");
-                strb.Append("<td>" + item.ArchivadorTipoDocumentoD + "</td>");                
+                strb.Append("<td>" + HttpUtility.HtmlEncode(item.ArchivadorTipoDocumentoD) + "</td>");                
                 strb.Append("</tr>");
             }
             strb.Append("</tbody>");
