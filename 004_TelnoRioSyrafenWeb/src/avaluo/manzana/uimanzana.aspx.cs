@@ -26,6 +26,10 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                 }
 
                 LLenarPeriodos();
+                if (cmbPeriodo.Items.Count > 0)
+                {
+                    PeriodoActual();
+                }
             }
         }
 
