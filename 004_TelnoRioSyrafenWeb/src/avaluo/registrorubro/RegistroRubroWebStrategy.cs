@@ -26,8 +26,8 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
             {
                 sb.Append("<tr>");
                 sb.Append("<td><a href='/avaluo/registrorubro/uiverregistrorubro.aspx?id=" + lstregreg.RegistroRubroID + "'>Ver</a></td>");
-                sb.Append("<td>" + lstregreg.Rubro + "</td>");
-                sb.Append("<td>" + lstregreg.TipoRubro.TipoRubroDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(lstregreg.Rubro) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(lstregreg.TipoRubro.TipoRubroDescripcion) + "</td>");
                 if (lstregreg.Es_Valor)
                 {
                     sb.Append("<td>SI</td>");
