@@ -38,7 +38,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
 
             strb.Append("<table id='tbRegistroRubro' class='tbbusqueda'><thead><tr>");
             strb.Append("<th></th><th>Rubro</th><th>Valor</th><th>Porcentaje</th>");
-            strb.Append("<th>Mejora</th><th>Multa</th><th>Aplica Descuento</th><th>Aplica Interes</th>");
+            strb.Append("<th>Aplica Descuento</th><th>Aplica Interes</th>");
             strb.Append("</thead></tr>");
             strb.Append("<tbody>");
             foreach (RegistroRubros item in lista)
@@ -46,7 +46,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
                 strb.Append("<tr>");
                 strb.Append("<td>" + item.RegistroRubroID + "</td>");                
 
-                strb.Append("<td>" + item.Rubro + "</td>");
+                strb.Append("<td>" + HttpUtility.HtmlEncode(item.Rubro) + "</td>");
                 if (item.Es_Valor == true)//Es valor
                 {
                     strb.Append("<td>SI</td>");
