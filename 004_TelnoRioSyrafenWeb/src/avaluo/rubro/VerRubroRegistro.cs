@@ -15,7 +15,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
 
             sb.Append("<table id='tbRubro' class='tbmostrar'>");
             sb.Append("<tbody>");
-            sb.Append("<tr><td>Rubro:</td><td>" + rubro.RegistroRubro.Rubro + "</td></tr>");
+            sb.Append("<tr><td>Rubro:</td><td>" + HttpUtility.HtmlEncode(rubro.RegistroRubro.Rubro) + "</td></tr>");
             if (rubro.RegistroRubro.Es_Valor) {
                 sb.Append("<tr><td>Es Valor:</td><td>SI</td></tr>");
             }else{
