@@ -71,7 +71,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
                 sb.Append("<tr>");
                 sb.Append("<td>" + lstrubro.RubroID + "</td>");
                 sb.Append("<td>" + lstrubro.RegistroRubro.RegistroRubroID + "</td>");
-                sb.Append("<td>" + lstrubro.RegistroRubro.Rubro + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(lstrubro.RegistroRubro.Rubro) + "</td>");
                 if (lstrubro.RegistroRubro.Es_Valor)
                 {
                     sb.Append("<td>SI</td>");
