@@ -95,7 +95,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
             {
                 campo.Append("<tr>");
                 campo.Append("<td><a href='/avaluo/rubro/uiverrubro.aspx?id=" + detalle.RubroID + "'>Ver</a></td>");
-                campo.Append("<td>" + detalle.RegistroRubro.Rubro + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.RegistroRubro.Rubro) + "</td>");
                 if (detalle.RegistroRubro.Es_Valor)
                 { 
                     campo.Append("<td>SI</td>");
@@ -112,7 +112,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
                 {
                     campo.Append("<td>NO</td>");
                 }
-                campo.Append("<td>" + detalle.RegistroRubro.TipoRubro.TipoRubroDescripcion + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.RegistroRubro.TipoRubro.TipoRubroDescripcion) + "</td>");
                 campo.Append("<td>" + detalle.Valor + "</td>");
                 campo.Append("<td>" + detalle.AnoID + "</td>");
                 campo.Append("</tr>");
