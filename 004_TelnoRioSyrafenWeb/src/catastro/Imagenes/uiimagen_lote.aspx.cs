@@ -113,7 +113,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
                     hdImagen.Value += id_imagen + "+" + imagen.ImagenD + "~";
                 }
 
-                String script = "CargarImagenes('" + hdImagen.Value + "');";
+                String script = "CargarImagenes('" + System.Web.HttpUtility.JavaScriptStringEncode(hdImagen.Value) + "');";
                 ScriptManager.RegisterStartupScript(UpdatePanel1, UpdatePanel1.GetType(), "key", script, true);
             }
         }
@@ -160,6 +160,11 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
                     }
                     String nombreFoto = System.Guid.NewGuid().ToString();
                     String extension = System.IO.Path.GetExtension(System.IO.Path.GetFileName(fuFoto.FileName));
+                    if (!new[] { ".jpg", ".jpeg", ".jfif", ".png", ".gif", ".bmp", ".webp", ".tif", ".tiff" }.Contains(extension.ToLowerInvariant()))
+                    {
+                        lblError.Text = "El archivo seleccionado no es una imagen valida";
+                        return;
+                    }
                     String nombreDocumento = nombreFoto + extension;
 
                     String destino = "/catastro/documentos/" + carpetaLote + "/" + nombreDocumento;
