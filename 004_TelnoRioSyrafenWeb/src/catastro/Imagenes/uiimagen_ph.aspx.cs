@@ -83,7 +83,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
                     int ImagenId = item.ImagenId;
                     hdImagen.Value += ImagenId + "+" + item.ImagenD + "~";
                 }
-                string value = "CargarImagenes('" + hdImagen.Value + "');";
+                string value = "CargarImagenes('" + HttpUtility.JavaScriptStringEncode(hdImagen.Value) + "');";
                 ScriptManager.RegisterStartupScript(UpdatePanel1, UpdatePanel1.GetType(), "key", value, true);
                 }   
             }
@@ -101,6 +101,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
 
         protected void btnCargar_Click(object sender, EventArgs e)
         {
+            Bloqueado();
             if (hdBloqueado.Value == "True")
             {
                 EstaBloqueado();
@@ -115,7 +116,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
                     string vBase = Path.GetFullPath(Path.Combine(Request.PhysicalApplicationPath, "catastro", "documentos"));
                     string vDirectorio = Path.Combine(vBase, vLoteId);
                     string vArchivo = Path.GetFullPath(Path.Combine(vDirectorio, vNombreArchivo));
-                    if (vNombreArchivo == "" || !vArchivo.StartsWith(vDirectorio + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                    if (vNombreArchivo == "" || !vArchivo.StartsWith(vDirectorio + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase) || !new[] { ".jpg", ".jpeg", ".jfif", ".png", ".gif", ".bmp", ".webp", ".tif", ".tiff" }.Contains(Path.GetExtension(vNombreArchivo).ToLowerInvariant()))
                     {
                         lblError.Text = "El nombre de la imagen no es válido";
                         return;
@@ -176,6 +177,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
 
         protected void btnEliminar_Click(object sender, EventArgs e)
         {
+            Bloqueado();
             if (hdBloqueado.Value == "True")
             {
                 EstaBloqueado();
