@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
@@ -18,7 +19,7 @@ namespace TelnoRio.Syrafen.Web.catastro.barrio
             {
                 sb.Append("<tr>");
                 sb.Append("<td><a href='/catastro/barrio/uiverbarrio.aspx?id=" + barrio.BarrioId + "'>Ver</a></td>");
-                sb.Append("<td>" + barrio.BarrioDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(barrio.BarrioDescripcion) + "</td>");
                 sb.Append("</tr>");
             }
             sb.Append("</tbody>");
@@ -36,7 +37,7 @@ namespace TelnoRio.Syrafen.Web.catastro.barrio
             Barrio barrio = par_barrios.FirstOrDefault();
             sb.Append("<table id='tbBarrio' class='tbmostrar'>");
             sb.Append("<tbody>");
-            sb.Append("<tr><td>Barrio:</td><td>" + barrio.BarrioDescripcion + "</td></tr>");
+            sb.Append("<tr><td>Barrio:</td><td>" + HttpUtility.HtmlEncode(barrio.BarrioDescripcion) + "</td></tr>");
             sb.Append("</tbody>");
             sb.Append("</table>");
 
