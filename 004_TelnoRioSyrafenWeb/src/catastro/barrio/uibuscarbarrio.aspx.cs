@@ -40,7 +40,7 @@ namespace TelnoRio.Syrafen.Web.catastro.barrio
             {
                 strb.Append("<tr>");
                 strb.Append("<td>" + item.BarrioId + "</td>");
-                strb.Append("<td>" + item.BarrioDescripcion + "</td>");
+                strb.Append("<td>" + HttpUtility.HtmlEncode(item.BarrioDescripcion) + "</td>");
                 strb.Append("</tr>");
             }
             strb.Append("</tbody>");
