@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Catastros.Entidades;
@@ -22,8 +23,8 @@ namespace TelnoRio.Syrafen.Web.catastro.certificacioncatastro
             foreach (var vCertificado in par_certificado)
             {
                 vSalida.Append("<tr>");
-                vSalida.Append("<td id='documento'>" + vCertificado.Documento + "</td>");
-                vSalida.Append("<td id='propietario'>" + vCertificado.Propietario + "</td>");
+                vSalida.Append("<td id='documento'>" + HttpUtility.HtmlEncode(vCertificado.Documento) + "</td>");
+                vSalida.Append("<td id='propietario'>" + HttpUtility.HtmlEncode(vCertificado.Propietario) + "</td>");
                 vSalida.Append("</tr>");
             }
             vSalida.Append("</tbody>");
