@@ -46,13 +46,13 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
             {
                 campo.Append("<tr>");
                 campo.Append("<td>" + detalle.Id +"</td>");
-                campo.Append("<td>" + detalle.Zona + "</td>");
-                campo.Append("<td>" + detalle.Sector + "</td>");
-                campo.Append("<td>" + detalle.Manzana + "</td>");
-                campo.Append("<td>" + detalle.Lote + "</td>");
-                campo.Append("<td>" + detalle.Ph + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.Zona) + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.Sector) + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.Manzana) + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.Lote) + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.Ph) + "</td>");
                 campo.Append("<td>" + detalle.Activo + "</td>");
-                campo.Append("<td>" + detalle.Observacion + "</td>");
+                campo.Append("<td>" + HttpUtility.HtmlEncode(detalle.Observacion) + "</td>");
                 campo.Append("</tr>");
             }
             campo.Append("</tbody>");
