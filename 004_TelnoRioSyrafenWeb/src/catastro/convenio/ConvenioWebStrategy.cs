@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
@@ -22,8 +23,8 @@ namespace TelnoRio.Syrafen.Web.catastro.convenio
             {
                 vSalida.Append("<tr>");
                 vSalida.Append("<td><a href='/catastro/convenio/uiverconvenio.aspx?id=" + vConvenio.ConvenioID + "'>Ver</a></td>");                
-                vSalida.Append("<td>" + vConvenio.Cedula + "</td>");
-                vSalida.Append("<td>" + vConvenio.QuienHace + "</td>");
+                vSalida.Append("<td>" + HttpUtility.HtmlEncode(vConvenio.Cedula) + "</td>");
+                vSalida.Append("<td>" + HttpUtility.HtmlEncode(vConvenio.QuienHace) + "</td>");
                 vSalida.Append("<td>" + vConvenio.FechaInicial.ToShortDateString() + "</td>");
                 vSalida.Append("<td>" + vConvenio.Meses + "</td>");
                 vSalida.Append("<td>" + vConvenio.CuotaAproximada + "</td>");
