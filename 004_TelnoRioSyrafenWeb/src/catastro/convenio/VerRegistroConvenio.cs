@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 namespace TelnoRio.Syrafen.Web.catastro.convenio
@@ -14,13 +15,13 @@ namespace TelnoRio.Syrafen.Web.catastro.convenio
 
             vSalida.Append("<table id='tbConvenio' class='tbmostrar'>");
             vSalida.Append("<tbody>");
-            vSalida.Append("<tr><td>Cedula:</td><td>" + vConvenio.Cedula + "</td></tr>");
-            vSalida.Append("<tr><td>Realiza el Convenio:</td><td>" + vConvenio.QuienHace + "</td></tr>");
+            vSalida.Append("<tr><td>Cedula:</td><td>" + HttpUtility.HtmlEncode(vConvenio.Cedula) + "</td></tr>");
+            vSalida.Append("<tr><td>Realiza el Convenio:</td><td>" + HttpUtility.HtmlEncode(vConvenio.QuienHace) + "</td></tr>");
             vSalida.Append("<tr><td>Fecha Inicial:</td><td>" + vConvenio.FechaInicial.ToShortDateString() + "</td></tr>");
             vSalida.Append("<tr><td>Meses:</td><td>" + vConvenio.Meses + "</td></tr>");
             vSalida.Append("<tr><td>Cuota Aproximada:</td><td>" + vConvenio.CuotaAproximada + "</td></tr>");
-            vSalida.Append("<tr><td>Descripción:</td><td>" + vConvenio.Descripcion + "</td></tr>");
-            vSalida.Append("<tr><td>Observación:</td><td>" + vConvenio.Observacion + "</td></tr>");
+            vSalida.Append("<tr><td>Descripción:</td><td>" + HttpUtility.HtmlEncode(vConvenio.Descripcion) + "</td></tr>");
+            vSalida.Append("<tr><td>Observación:</td><td>" + HttpUtility.HtmlEncode(vConvenio.Observacion) + "</td></tr>");
             vSalida.Append("<tr><td>Esta Activo:</td>");           
             if (vConvenio.EstaActivo)
             {
