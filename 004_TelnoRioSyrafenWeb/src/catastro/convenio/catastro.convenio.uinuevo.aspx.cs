@@ -16,14 +16,11 @@ namespace TelnoRio.Syrafen.Web.catastro.convenio
         CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
             {
-                Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }  
-            }
+                Response.Redirect("/noautorizado.aspx");
+            }  
         }
 
         private void LlenarCatastro(Int32 par_lote_id)
