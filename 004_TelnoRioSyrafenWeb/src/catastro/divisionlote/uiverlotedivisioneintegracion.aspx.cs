@@ -40,6 +40,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
         private void LlenarTabla(int tipo, DateTime FInicio, DateTime Ffin)
         {
             var galeria = CatalogoCatastro.ObtenerDivisionTipo(FInicio, Ffin,tipo);
+            ltComsulta.Text = string.Empty;
             if (galeria.Count > 0)
             {
                 VerLoteDivisionIntegracionConsulta strategy = new VerLoteDivisionIntegracionConsulta();
