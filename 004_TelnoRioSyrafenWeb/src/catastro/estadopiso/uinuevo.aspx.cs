@@ -28,7 +28,14 @@ namespace TelnoRio.Syrafen.Web.catastro.estadopiso
             CatalogoConstruccion CatalogoConstruccion = new CatalogoConstruccion();
 
             int par_usuario_id = Convert.ToInt32((string)Session["usuario"]);
-            int retorno = CatalogoConstruccion.IngresarPisoEstado(new PisoEstado { Estado = txtEstadoPiso.Text, UsuarioId = par_usuario_id, Porcentaje= Convert.ToDecimal(txtporcentaje.Text) });
+            decimal porcentaje;
+            if (!decimal.TryParse(txtporcentaje.Text, out porcentaje))
+            {
+                string jError = "alert('El porcentaje ingresado no es válido');";
+                ClientScript.RegisterStartupScript(jError.GetType(), "loadScript", jError, true);
+                return;
+            }
+            int retorno = CatalogoConstruccion.IngresarPisoEstado(new PisoEstado { Estado = txtEstadoPiso.Text, UsuarioId = par_usuario_id, Porcentaje= porcentaje });
             if (retorno < 0)
             {
                 string mensaje = "";
