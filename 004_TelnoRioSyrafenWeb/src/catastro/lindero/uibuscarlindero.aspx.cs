@@ -56,7 +56,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lindero
             {
                 sb.Append("<tr>");
                 sb.Append("<td>" + lindero.LinderoId + "</td>");
-                sb.Append("<td>" + lindero.LinderoDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(lindero.LinderoDescripcion) + "</td>");
 
                 sb.Append("</tr>");
             }
