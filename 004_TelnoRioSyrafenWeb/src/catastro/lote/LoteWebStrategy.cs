@@ -69,10 +69,10 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
                 tabla.Append("<td>" + item.TieneAlcantarillado + "</td>");
                 tabla.Append("<td>" + item.EstaBloqueado + "</td>");
                 tabla.Append("<td>" + item.EsTerceraEdad + "</td>");
-                tabla.Append("<td>" + item.Observacion + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(item.Observacion) + "</td>");
                 tabla.Append("<td>" + item.FrenteTotal + "</td>");
                 tabla.Append("<td>" + item.Frente_Util + "</td>");
-                tabla.Append("<td>" + item.Direccion + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(item.Direccion) + "</td>");
                 tabla.Append("<td>" + item.EstaExpropiado + "</td>");
 
                 tabla.Append("</tr>");
