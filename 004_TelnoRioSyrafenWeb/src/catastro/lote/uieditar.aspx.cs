@@ -23,15 +23,15 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
         {
 
 
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
 
 
@@ -227,7 +227,8 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
         #region HANDLERS
         protected void btnEditar_Click(object sender, EventArgs e)
         {
-            if (hdBloqueado.Value == "False")
+            Lote loteActual = CatalogoCatastro.ObtenerLotesPorId(Convert.ToInt32(hdLoteId.Value)).FirstOrDefault();
+            if (loteActual != null && !loteActual.EstaBloqueado)
             {
                 Modificar();
                 Response.Redirect("/catastro/lote/uilote.aspx");
