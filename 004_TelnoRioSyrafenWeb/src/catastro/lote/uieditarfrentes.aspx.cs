@@ -33,7 +33,8 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
         protected void btnGuardar_Click(object sender, EventArgs e)
         {
             Guardar();
-            Response.Redirect("../../index.aspx");
+            if (!ClientScript.IsStartupScriptRegistered(typeof(String), "loadScript"))
+                Response.Redirect("../../index.aspx");
         }
         #endregion
 
