@@ -320,6 +320,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
                 txtAreaTotal.Text = PH.AreaTotal.ToString();
                 txtPorcentaje.Text = PH.PorcentajeConstruccion.ToString();
                 cmbClasificacion.SelectedValue = PH.ClasificacionID.ToString();
+                cmbTipoConstruccion.SelectedValue = PH.TipoConstruccionID.ToString();
                 txtTerreno.Text = PH.Terreno.ToString();
                 chkUnidadHabitacional.Checked = PH.Es_Unidad_Habitacional;
                 lblValorConstruccion.Text = PH.ValorConstruccion.ToString();
@@ -328,7 +329,6 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             }
             else
             {
-                PrecioValor_Construccion_Terreno();
                 hdPH.Value = "0";
                 txtAlicuotas.Text = String.Empty;
                 txtAnoConstruccion.Text = String.Empty;
@@ -343,6 +343,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
                 lblAvaluoSuelo.Text = String.Empty;
                 lblTotalAvaluo.Text = String.Empty;
                 chkUnidadHabitacional.Checked = false;
+                PrecioValor_Construccion_Terreno();
             }
         }
 
@@ -384,12 +385,17 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             ClientScript.RegisterStartupScript(Script.ToString().GetType(), "loadScript", Script.ToString(), true);
         }
 
+        private decimal DecimalOCero(string valor)
+        {
+            return string.IsNullOrWhiteSpace(valor) ? 0 : Convert.ToDecimal(valor);
+        }
+
         private void PrecioTotalesPH()
         {
 
             //AVALUO TERRENO
-            lblAvaluoConstruccion.Text = (Convert.ToDecimal(lblValorConstruccion.Text) * Convert.ToDecimal(txtAreaTotal.Text)).ToString();
-            lblAvaluoSuelo.Text = (Convert.ToDecimal(lblValorTerreno.Text) * Convert.ToDecimal(txtTerreno.Text)).ToString();
+            lblAvaluoConstruccion.Text = (DecimalOCero(lblValorConstruccion.Text) * DecimalOCero(txtAreaTotal.Text)).ToString();
+            lblAvaluoSuelo.Text = (DecimalOCero(lblValorTerreno.Text) * DecimalOCero(txtTerreno.Text)).ToString();
 
             //DEPRECIACION
             decimal avaluoConstruccion = new decimal(0);
@@ -399,12 +405,12 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             if (lblAvaluoConstruccion.Text != "")
             {
                 avaluoConstruccion = Convert.ToDecimal(lblAvaluoConstruccion.Text);
-                porcentajeConstruccion = Convert.ToDecimal(txtPorcentaje.Text);
+                porcentajeConstruccion = DecimalOCero(txtPorcentaje.Text);
                 lblAvaluoConstruccion.Text = (avaluoConstruccion * (porcentajeConstruccion / 100)).ToString();
 
                 avaluoConstruccion = Convert.ToDecimal(lblAvaluoConstruccion.Text);
 
-                anoActual = (Convert.ToDecimal(cmbAnoPH.SelectedValue) - Convert.ToDecimal(txtAnoConstruccion.Text));
+                anoActual = (Convert.ToDecimal(cmbAnoPH.SelectedValue) - DecimalOCero(txtAnoConstruccion.Text));
             }
 
             switch (cmbTipoConstruccion.SelectedValue)
@@ -431,9 +437,17 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
 
         }
 
+        private bool LoteBloqueado()
+        {
+            int loteId;
+            if (!int.TryParse(hdLote.Value, out loteId)) return true;
+            Lote lote = CatalogoCatastro.ObtenerLotesPorId(loteId).FirstOrDefault();
+            return lote == null || lote.EstaBloqueado;
+        }
+
         protected void btnGuardarPH_Click(object sender, EventArgs e)
         {
-            if (hdBloqueado.Value != "True")
+            if (hdBloqueado.Value != "True" && !LoteBloqueado())
             {
                 try
                 {
@@ -454,7 +468,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
                     ph.PorcentajeConstruccion = Convert.ToDecimal(txtPorcentaje.Text);
                     ph.PropiedadHorizontalID = Convert.ToInt32(hdPH.Value);
                     ph.Terreno = Convert.ToDecimal(txtTerreno.Text);
-                    ph.TipoConstruccionID = 1;
+                    ph.TipoConstruccionID = Convert.ToInt32(cmbTipoConstruccion.SelectedValue);
                     ph.ValorConstruccion = Convert.ToDecimal(lblValorConstruccion.Text);
                     ph.ValorTerreno = Convert.ToDecimal(lblValorTerreno.Text);
                     ph.Es_Unidad_Habitacional = chkUnidadHabitacional.Checked;
@@ -528,7 +542,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
         /// </summary>
         protected void btnGuardarLinderos_Click(object sender, EventArgs e)
         {
-            if (hdBloqueado.Value != "True")
+            if (hdBloqueado.Value != "True" && !LoteBloqueado())
             {
                 List<LoteLindero> lstLoteLindero;
                 lstLoteLindero = new List<LoteLindero>();
