@@ -16,14 +16,11 @@ namespace TelnoRio.Syrafen.Web.catastro.lotepropietario
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            var usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,usuario))
             {
-                var usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-             }
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
 
         private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
