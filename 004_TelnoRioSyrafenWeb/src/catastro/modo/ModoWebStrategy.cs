@@ -24,7 +24,7 @@ namespace TelnoRio.Syrafen.Web.catastro.modo
             {
                 sb.Append("<tr>");
                 sb.Append("<td><a href='/catastro/modo/uivermodo.aspx?id=" + modo.ModoId + "'>Ver</a></td>");
-                sb.Append("<td>" + modo.Modo + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(modo.Modo) + "</td>");
                 sb.Append("</tr>");
             }
             sb.Append("</tbody>");
