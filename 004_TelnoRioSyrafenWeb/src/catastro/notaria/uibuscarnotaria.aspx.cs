@@ -51,7 +51,7 @@ namespace TelnoRio.Syrafen.Web.catastro.notaria
             {
                 html.Append("<tr>");
                 html.Append("<td>" + notaria.NotariaId + "</td>");
-                html.Append("<td>" + notaria.NotariaDescripcion + "</td>");
+                html.Append("<td>" + System.Web.HttpUtility.HtmlEncode(notaria.NotariaDescripcion) + "</td>");
                 html.Append("</tr>");
             }
             html.Append("</tbody>");
