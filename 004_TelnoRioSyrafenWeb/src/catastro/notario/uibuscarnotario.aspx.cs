@@ -56,8 +56,8 @@ namespace TelnoRio.Syrafen.Web.catastro.notario
             {
                 sb.Append("<tr>");
                 sb.Append("<td>" + notario.NotarioId + "</td>");
-                sb.Append("<td>" + notario.Apellidos + "</td>");
-                sb.Append("<td>" + notario.Nombres + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(notario.Apellidos) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(notario.Nombres) + "</td>");
 
                 sb.Append("</tr>");
             }
