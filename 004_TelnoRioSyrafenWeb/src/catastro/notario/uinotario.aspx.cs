@@ -124,7 +124,10 @@ namespace TelnoRio.Syrafen.Web.catastro.notario
         private void Eliminar()
         {
             Notario notario_delete = new Notario();
-            notario_delete.NotarioId = int.Parse(hdNotarioId.Value);
+            int notarioId;
+            if (!int.TryParse(hdNotarioId.Value, out notarioId))
+                return;
+            notario_delete.NotarioId = notarioId;
 
             int a = CatalogoCatastro.EliminarNotario(notario_delete);
             if (a < 0)
