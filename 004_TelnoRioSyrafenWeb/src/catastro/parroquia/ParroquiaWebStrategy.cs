@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 
@@ -30,7 +31,7 @@ namespace TelnoRio.Syrafen.Web.catastro.parroquia
                 Tabla.Append("<tr>");
                 Tabla.Append("<td><a href='/catastro/parroquia/uiverparroquia.aspx?id=" + Parroquia.ParroquiaId + "'>Ver</a></td>");
 
-                Tabla.Append("<td>" + Parroquia.ParroquiaDescripcion + "</td>");
+                Tabla.Append("<td>" + HttpUtility.HtmlEncode(Parroquia.ParroquiaDescripcion) + "</td>");
 
                 Tabla.Append("</tr>");
 
