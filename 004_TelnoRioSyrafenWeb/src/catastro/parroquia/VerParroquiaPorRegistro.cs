@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 
@@ -26,7 +27,7 @@ namespace TelnoRio.Syrafen.Web.catastro.parroquia
 
             Tabla.Append("<tbody>");
 
-            Tabla.Append("<tr><td>Barrio:</td><td>" + BarrioSeleccionado.ParroquiaDescripcion + "</td></tr>");
+            Tabla.Append("<tr><td>Barrio:</td><td>" + HttpUtility.HtmlEncode(BarrioSeleccionado.ParroquiaDescripcion) + "</td></tr>");
 
 
             Tabla.Append("</tbody>");
