@@ -29,13 +29,13 @@ namespace TelnoRio.Syrafen.Web.catastro.parroquia
         }
 
         /// <summary>
-        /// The search uses the text box, not the parameter, so an id from the query string does not
-        /// filter the list.
+        /// The search uses the parameter, so an id from the query string
+        /// filters the list.
         /// </summary>
         private void LlenarTabla(string par_barrio)
         {
             ParroquiaWebStrategy parroquiaAccionesStrategy = new ParroquiaWebStrategy();
-            var parroquia = CatalogoCatastro.ObtenerParroquia(new Parroquia { ParroquiaDescripcion = txtParroquia.Text });
+            var parroquia = CatalogoCatastro.ObtenerParroquia(new Parroquia { ParroquiaDescripcion = par_barrio });
             ltBarrio.Text = parroquiaAccionesStrategy.VerParroquia(parroquia);
         }
 
