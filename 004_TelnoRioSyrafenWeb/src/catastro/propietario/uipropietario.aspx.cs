@@ -58,7 +58,7 @@ namespace TelnoRio.Syrafen.Web.catastro.propietario
 
             List<Propietario> listPropietario = CatalogoCatastro.ObtenerPropietarioPorApellidosNombres(new Propietario
             {
-                Apellidos = txtPropietario.Text,
+                Apellidos = par_propietario,
             });
 
 
