@@ -61,7 +61,10 @@ namespace TelnoRio.Syrafen.Web.catastro.tenencia
         private void Eliminar()
         {
             Tenencia Tenencia = new Tenencia();
-            Tenencia.TenenciaId = int.Parse(hdTenenciaId.Value);
+            int tenenciaId;
+            if (!int.TryParse(hdTenenciaId.Value, out tenenciaId))
+                return;
+            Tenencia.TenenciaId = tenenciaId;
             int valor = CatalogoCatastro.EliminarTenencia(Tenencia);
             if (valor < 0)
             {
