@@ -1,6 +1,7 @@
 using TelnoRio.Syrafen.Catastros.Entidades;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Text;
 
 /// <summary>
@@ -21,7 +22,7 @@ namespace TelnoRio.Syrafen.Web.catastro.tipocatastro
             {
                 sb.Append("<tr>");
                 sb.Append("<td><a href='/catastro/tipocatastro/uiverclasificacionlote.aspx?id=" + q.ClasificacionId + "'>Ver</a></td>");
-                sb.Append("<td>" + q.ClasificacionDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(q.ClasificacionDescripcion) + "</td>");
                 sb.Append("</tr>");
             }
             sb.Append("</tbody>");
