@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Web.Utilerias;
@@ -17,7 +18,7 @@ namespace TelnoRio.Syrafen.Web.catastro.tipocatastro
 
             vSalida.Append("<table id='tbClasificacion' class='tbmostrar'>");
             vSalida.Append("<tbody>");
-            vSalida.Append("<tr><td>Barrio:</td><td>" + vLote.ClasificacionDescripcion + "</td></tr>");
+            vSalida.Append("<tr><td>Barrio:</td><td>" + HttpUtility.HtmlEncode(vLote.ClasificacionDescripcion) + "</td></tr>");
 
             vSalida.Append("</tbody>");
             vSalida.Append("</table>");
