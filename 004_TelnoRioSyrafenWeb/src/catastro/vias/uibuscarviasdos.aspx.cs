@@ -29,9 +29,9 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
             {
                 sb.Append("<tr>");
                 sb.Append("<td>" + v.ViaID + "</td>");
-                sb.Append("<td>" + v.ViaDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(v.ViaDescripcion) + "</td>");
                 sb.Append("<td>" + v.TipoVia.TipoViaID + "</td>");
-                sb.Append("<td>" + v.TipoVia.TipoViaDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(v.TipoVia.TipoViaDescripcion) + "</td>");
                 sb.Append("</tr>");
             }
             sb.Append("</tbody>");
