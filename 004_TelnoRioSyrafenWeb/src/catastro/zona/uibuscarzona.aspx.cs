@@ -58,7 +58,7 @@ namespace TelnoRio.Syrafen.Web.catastro.zona
             {
                 tabla.Append("<tr>");
                 tabla.Append("<td>" + item.ZonaId + "</td>");
-                tabla.Append("<td>" + item.ZonaDescripcion + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(item.ZonaDescripcion) + "</td>");
                 tabla.Append("</tr>");
 
             }
