@@ -41,7 +41,7 @@ namespace TelnoRio.Syrafen.Web.construccion.bloque
         {
             Ano ano = new Ano();
             ano = CatalogoGeneral.ObtenerAnoPorId(Convert.ToInt32(hdAnoId.Value)).FirstOrDefault();
-            if (ano.EsActual)
+            if (ano != null && ano.EsActual)
             {
                 int UsuarioID = Convert.ToInt32((String)Session["usuario"]);
 
