@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Web;
 using System.Linq;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
@@ -24,9 +25,9 @@ namespace TelnoRio.Syrafen.Web.construccion.construccionestructuramaterial
             {
                 vSalida.Append("<tr>");
                 vSalida.Append("<td><a href='/construccion/construccionestructuramaterial/verconstruccionestructuramaterial.aspx?id=" + vConstruccionEstructuraMaterial.MaterialEstructuraId + "'>Ver</a></td>");
-                vSalida.Append("<td><a href='/construccion/estructura/uiverestructura.aspx?id=" + vConstruccionEstructuraMaterial.Estructura.EstructuraId + "'>" + vConstruccionEstructuraMaterial.Estructura.EstructuraDetalle + "</a></td>");
-                vSalida.Append("<td><a href='/construccion/material/uivermaterial.aspx?id=" + vConstruccionEstructuraMaterial.Materiales.Material_Id + "'>" + vConstruccionEstructuraMaterial.Materiales.Material + "</a></td>");
-                vSalida.Append("<td><a href='/avaluo/periodo/uiverperiodo.aspx?id=" + vConstruccionEstructuraMaterial.Periodo.PeriodoId + "'>" + vConstruccionEstructuraMaterial.Periodo.PeriodoDetalle + "</a></td>");
+                vSalida.Append("<td><a href='/construccion/estructura/uiverestructura.aspx?id=" + vConstruccionEstructuraMaterial.Estructura.EstructuraId + "'>" + HttpUtility.HtmlEncode(vConstruccionEstructuraMaterial.Estructura.EstructuraDetalle) + "</a></td>");
+                vSalida.Append("<td><a href='/construccion/material/uivermaterial.aspx?id=" + vConstruccionEstructuraMaterial.Materiales.Material_Id + "'>" + HttpUtility.HtmlEncode(vConstruccionEstructuraMaterial.Materiales.Material) + "</a></td>");
+                vSalida.Append("<td><a href='/avaluo/periodo/uiverperiodo.aspx?id=" + vConstruccionEstructuraMaterial.Periodo.PeriodoId + "'>" + HttpUtility.HtmlEncode(vConstruccionEstructuraMaterial.Periodo.PeriodoDetalle) + "</a></td>");
                 vSalida.Append("<td>" + vConstruccionEstructuraMaterial.VidaUtil + "</td>");
                 vSalida.Append("<td>" + vConstruccionEstructuraMaterial.Valor + "</td>");
                 vSalida.Append("</tr>");
