@@ -30,7 +30,13 @@ namespace TelnoRio.Syrafen.Web.construccion.construccionestructuramaterial
                     int id = int.Parse(Request.QueryString["id"]);
 
                     List<ConstruccionEstructuraMateriales> construccionEstructuraMateriales = CatalogoConstruccion.ObtenerConstruccionEstructuraMaterialPeriodoPorId(id);
-                    LlenarDatos(construccionEstructuraMateriales.FirstOrDefault());
+                    ConstruccionEstructuraMateriales registro = construccionEstructuraMateriales.FirstOrDefault();
+                    if (registro == null)
+                    {
+                        Response.Redirect("/construccion/construccionestructuramaterial/uiconstruccionestructuramaterial.aspx");
+                        return;
+                    }
+                    LlenarDatos(registro);
                 }
             }
         }
