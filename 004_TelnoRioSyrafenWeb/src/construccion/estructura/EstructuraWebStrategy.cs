@@ -23,7 +23,7 @@ namespace TelnoRio.Syrafen.Web.construccion.estructura
             {
                 html.Append("<tr>");
                 html.Append("<td><a href='/construccion/estructura/uiverestructura.aspx?id=" + estructura.EstructuraId + "'>Ver</a></td>");
-                html.Append("<td>" + estructura.EstructuraDetalle + "</td>");
+                html.Append("<td>" + HttpUtility.HtmlEncode(estructura.EstructuraDetalle) + "</td>");
                 html.Append("</tr>");
             }
             html.Append("</tbody>");
