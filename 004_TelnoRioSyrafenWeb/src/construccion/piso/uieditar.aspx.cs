@@ -105,7 +105,7 @@ namespace TelnoRio.Syrafen.Web.construccion.piso
 
                 Pisos pisos = new Pisos();
                 pisos.PisoId = par_id_bloque;
-                pisos.BloqueId = par_id_bloque;
+                pisos.BloqueId = Convert.ToInt32(hdBloqueId.Value);
                 pisos.PisoEstado = new PisoEstado();
 
                 pisos.PisoEstado.EstadoId = Convert.ToInt32(cmbEstadoPiso.SelectedValue);
