@@ -19,7 +19,7 @@ namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
             {
                 sb.Append("<tr>");
                 sb.Append("<td><a href='/construccion/tipodocumento/uivertipodocumento.aspx?id=" + user.TipoDocumentoId + "'>Ver</a></td>");
-                sb.Append("<td>" + user.TipoDocumentoDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(user.TipoDocumentoDescripcion) + "</td>");
                 sb.Append("</tr>");
             }
             sb.Append("</tbody>");
