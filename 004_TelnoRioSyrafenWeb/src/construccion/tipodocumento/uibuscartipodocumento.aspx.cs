@@ -47,7 +47,7 @@ namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
                 sb.Append("<tr>");
 
                 sb.Append("<td>" + q.TipoDocumentoId + "</td>");
-                sb.Append("<td>" + q.TipoDocumentoDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(q.TipoDocumentoDescripcion) + "</td>");
 
 
                 sb.Append("</tr>");
