@@ -18,7 +18,10 @@ namespace TelnoRio.Syrafen.Web.emision.alta
         /// </summary>
         public virtual String VerAltasBajas(List<AltaBajaCabecera> par_altasbajas, Int32 par_ano)
         {
-            Int32 emisionId = par_altasbajas.FirstOrDefault().EmisionID;
+            AltaBajaCabecera cabecera = par_altasbajas.FirstOrDefault();
+            if (cabecera == null)
+                return String.Empty;
+            Int32 emisionId = cabecera.EmisionID;
             StringBuilder strHTML = new StringBuilder();
             strHTML.Append("<table id='tbRubroLote' class='tbbusqueda'><thead><tr>");
             strHTML.Append("<th>Dar de Baja</th><th style='display:none;'>Activo</th><th style='display:none;'>RubroID</th>\r\n                            " +
@@ -33,7 +36,7 @@ namespace TelnoRio.Syrafen.Web.emision.alta
             strHTML.Append("<td id='emision_id' style='display:none;'>" + emisionId + "</td>");
             strHTML.Append("</tr>");
 
-            List<AltaBajaDetalle> altasBajasDetalle = par_altasbajas.FirstOrDefault().AltasBajasDetalles;
+            List<AltaBajaDetalle> altasBajasDetalle = cabecera.AltasBajasDetalles;
 
             foreach (AltaBajaDetalle altaBajaDetalle in altasBajasDetalle)
             {
