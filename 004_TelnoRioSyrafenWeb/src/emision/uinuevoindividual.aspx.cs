@@ -73,6 +73,8 @@ namespace TelnoRio.Syrafen.Web.emision
             try
             {
                 ltEmision.Text = "";
+                hdLote.Value = "";
+                this.btnEmitir.Visible = false;
                 bool b_resultado = this.LlenarTablaLote_PorCodigoCatastral();
                 if (b_resultado)
                 {
@@ -115,8 +117,8 @@ namespace TelnoRio.Syrafen.Web.emision
             
             ///HEADER
             sb.Append("<tr>");
-            sb.Append("<td><font size='4' style='font-weight: bold;'>" + lst.FirstOrDefault().Catastro + "</font></td>");
-            sb.Append("<td><font size='4' style='font-weight: bold;'>" + lst.FirstOrDefault().Direccion + "</font></td>");
+            sb.Append("<td><font size='4' style='font-weight: bold;'>" + HttpUtility.HtmlEncode(lst.FirstOrDefault().Catastro) + "</font></td>");
+            sb.Append("<td><font size='4' style='font-weight: bold;'>" + HttpUtility.HtmlEncode(lst.FirstOrDefault().Direccion) + "</font></td>");
             sb.Append("<td><font size='4' style='font-weight: bold;'>" + lst.FirstOrDefault().ValorLote + "</font></td>");
             sb.Append("<td colspan='2'></td>");
             sb.Append("<td> <font size='4' style='font-weight: bold;'>" + lst.Sum(su => su.Valor) + "</font></td>");
@@ -125,7 +127,7 @@ namespace TelnoRio.Syrafen.Web.emision
             {
                 sb.Append("<tr>");
                 sb.Append("<td colspan='3'></td>");
-                sb.Append("<td>" + user.Rubro + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(user.Rubro) + "</td>");
                 sb.Append("<td>" + user.Valor + "</td>");
                 sb.Append("<td></td>");
                 sb.Append("</tr>");
