@@ -49,7 +49,7 @@ namespace TelnoRio.Syrafen.Web.general.ano
             ingresar.Periodo.PeriodoId = int.Parse(cmbPeriodo.SelectedValue);
             ingresar.EsActual = chActivo.Checked;
             ingresar.PorEmitir = chPorEmitir.Checked;
-            ingresar.UsuarioId = 1;
+            ingresar.UsuarioId = Convert.ToInt32(Session["usuario"]);
             int result = CatalogoGeneral.InsertarAno(ingresar);
             if (result < 0)
             {
