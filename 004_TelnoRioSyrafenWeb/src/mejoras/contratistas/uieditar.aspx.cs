@@ -71,7 +71,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.contratistas
             Contratistas.Direccion = txtDireccion.Text;
             Contratistas.Telefono = txtFono.Text;
             Contratistas.Ruc = txtRuc.Text;
-            Contratistas.UsuarioId = System.Convert.ToInt32(HDUsuarioID.Value);
+            Contratistas.UsuarioId = System.Convert.ToInt32(Session["usuario"]);
 
             int retorno = CatalogoMejoras.ModificarContratista(Contratistas);
 
