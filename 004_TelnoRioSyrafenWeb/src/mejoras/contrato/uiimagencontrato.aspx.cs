@@ -92,7 +92,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
                 int imagenId = entidad.ImagenID;
                 hdImagen.Value += imagenId + "+" + entidad.Url + "~";
             }
-            string script = "CargarImagenes('" + hdImagen.Value + "');";
+            string script = "CargarImagenes('" + HttpUtility.JavaScriptStringEncode(hdImagen.Value) + "');";
             ScriptManager.RegisterStartupScript(this.UpdatePanel1, UpdatePanel1.GetType(), "key", script, true);
 
         }
