@@ -19,13 +19,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
 
         protected void Page_Load(object sender, System.EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
             {
-                int usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 
