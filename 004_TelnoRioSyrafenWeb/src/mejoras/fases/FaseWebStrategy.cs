@@ -26,7 +26,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
             {
                 sb.Append("<tr>");
                 sb.Append("<td><a href='/mejoras/fases/uiverfases.aspx?id=" + faseLst.FaseID + "'>Ver</a></td>");
-                sb.Append("<td>" + faseLst.FaseDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(faseLst.FaseDescripcion) + "</td>");
                 sb.Append("</tr>");
             }
             sb.Append("</tbody>");
