@@ -44,11 +44,11 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             sb.Append("</tr>");
             sb.Append("<tr>");
             sb.Append("<td> Tipo de obra: </td>");
-            sb.Append("<td>" + obra.TipoObra.TipoObraDescripcion + "</td>");
+            sb.Append("<td>" + HttpUtility.HtmlEncode(obra.TipoObra.TipoObraDescripcion) + "</td>");
             sb.Append("</tr>");
 
             decimal montorecuperacionanual = new decimal(0);
-            if(obra.Costo != 0)
+            if(obra.Costo != 0 && obra.RecuperacionInversion.AnoRecuperar != 0)
             {
                 montorecuperacionanual = obra.Costo / obra.RecuperacionInversion.AnoRecuperar;
             }
