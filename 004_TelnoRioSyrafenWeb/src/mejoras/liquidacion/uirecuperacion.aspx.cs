@@ -36,10 +36,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
         {
             RecuperacionWebStrategy recuperacion = new RecuperacionWebStrategy();
             Contrato contrato = new Contrato();
-            string numeroProceso = Convert.ToString(txtObrasContrato.Text);
+            string numeroProceso = Convert.ToString(par_recuperacion);
 
             contrato.NumeroProceso = numeroProceso;
-            contrato.NombreContrato = txtObrasContrato.Text;
+            contrato.NombreContrato = par_recuperacion;
             List<Contrato> obra = CatalogoMejoras.ObtenerContrato_PorNombreContratoONumeroProceso_Modi(contrato);
 
             if (obra.Count > 0)
