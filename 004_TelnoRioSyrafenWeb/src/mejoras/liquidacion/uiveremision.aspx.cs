@@ -96,7 +96,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             sb.Append("</tr>");
             sb.Append("<tr>");
             sb.Append("<td> Observacion </td>");
-            sb.Append("<td>" + recaudacionMejora.FirstOrDefault().Observacion + "</td>");
+            sb.Append("<td>" + HttpUtility.HtmlEncode(recaudacionMejora.FirstOrDefault().Observacion) + "</td>");
             sb.Append("</tr>");
 
             List<RecuperacionInversion> recuperacioninversion = CatalogoMejoras.ObtenerRecuperacionInversion_PorRecuperacionInversionID(recaudacionMejora.FirstOrDefault().InversionId);
