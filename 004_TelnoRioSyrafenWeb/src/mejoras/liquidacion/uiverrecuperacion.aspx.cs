@@ -90,7 +90,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
                 sbEmi.Append("<tr>");
                 sbEmi.Append("<td><a href='/mejoras/liquidacion/uiveremision.aspx?emision=" + q.RecaudacionId + "&id=" + IdObra + "'>Ver</a></td>");
                 sbEmi.Append("<td>" + q.Ano + "</td>");
-                sbEmi.Append("<td>" + q.Observacion + "</td>");
+                sbEmi.Append("<td>" + HttpUtility.HtmlEncode(q.Observacion) + "</td>");
                 if (q.Emitido > 0)
                 {
                     sbEmi.Append("<td> SI </td>");
