@@ -17,15 +17,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuarioID = Convert.ToInt32(this.Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
             {
-                int usuarioID = Convert.ToInt32(this.Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
-
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 
@@ -44,6 +39,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
 
 
                 List<Obra> l = ct.ObtenerObra_PorNumeroContrato(this.txtContrato.Text);
+                ViewState["Contrato"] = this.txtContrato.Text;
 
                 foreach (Obra o in l)
                 {
@@ -78,6 +74,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
             try
             {
                 List<Obra> l = new List<Obra>();
+                List<Obra> obrasContrato = ct.ObtenerObra_PorNumeroContrato(Convert.ToString(ViewState["Contrato"]));
                 this.txtContrato.Text = "";
                 string HtmlText = this.hdLocalizacion.Value;
                 HtmlDocument doc = new HtmlDocument();
@@ -105,7 +102,8 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
 
                         }
 
-                        l.Add(o);
+                        if (obrasContrato != null && obrasContrato.Any(x => x.ObraID == o.ObraID))
+                            l.Add(o);
                     }
 
                     ct.ModificarLocalizacion(l);
@@ -118,6 +116,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
             }
             catch (Exception)
             {
+                ScriptManager.RegisterStartupScript(UpdatePanel1, UpdatePanel1.GetType(), "error", "alert('No se pudieron guardar las localizaciones.');", true);
             }
         }
     }
