@@ -15,25 +15,22 @@ namespace TelnoRio.Syrafen.Web.mejoras.obras
         CatalogoPermiso Permiso = new CatalogoPermiso();
 
         /// <summary>
-        /// Access is checked only on the first request; postbacks such as the Aceptar click are not
-        /// re-checked here.
+        /// Access is checked on every request, postbacks such as the Aceptar click included.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int Usuario = Convert.ToInt32(Session["usuario"]);
-                    if (!Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdObraID.Value = Request.QueryString["id"];
+                    ViewState["ObraID"] = hdObraID.Value;
                     LlenarDatos(hdObraID.Value);
                 }
             }
@@ -92,15 +89,19 @@ namespace TelnoRio.Syrafen.Web.mejoras.obras
             int resultado = -2;
             string mensaje = "";
 
-            bool contratoFinalizado = CatalogoMejoras.ObtenerContratoEstadoTerminado_PorContratoID_U_ObraID(Convert.ToInt32(hdContratoID.Value), "C");
+            int obraID = Convert.ToInt32(ViewState["ObraID"]);
+            List<Obra> listaObraActual = CatalogoMejoras.ObtenerObra_PorObraID(obraID);
+            int contratoID = listaObraActual.Count > 0 ? Convert.ToInt32(listaObraActual.FirstOrDefault().ContratoID) : 0;
+
+            bool contratoFinalizado = CatalogoMejoras.ObtenerContratoEstadoTerminado_PorContratoID_U_ObraID(contratoID, "C");
             if (contratoFinalizado)
             {
                 mensaje = "No puede editar la Obra, ya que el contrato esta Finalizado.";
             }
             else
             {
-                obra.ObraID = Convert.ToInt32(hdObraID.Value);
-                obra.ContratoID = Convert.ToInt32(hdContratoID.Value);
+                obra.ObraID = obraID;
+                obra.ContratoID = contratoID;
                 // Convert.ToDecimal throws on text that is not a number; the required validators
                 // only reject empty text.
                 obra.Costo = Convert.ToDecimal(txtCosto.Text);
