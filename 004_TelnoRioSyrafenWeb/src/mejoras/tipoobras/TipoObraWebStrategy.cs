@@ -27,7 +27,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
             {
                 sb.Append("<tr>");
                 sb.Append("<td>" + "<a href='/mejoras/tipoobras/uivertipoobra.aspx?id=" + item.TipoObraID + "'>Ver</a>" + "</td>");
-                sb.Append("<td>" + item.TipoObraDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(item.TipoObraDescripcion) + "</td>");
                 sb.Append("<td>" + item.ValorFrente + "</td>");
                 sb.Append("<td>" + item.ValorAvaluo + "</td>");
                 sb.Append("</tr>");
