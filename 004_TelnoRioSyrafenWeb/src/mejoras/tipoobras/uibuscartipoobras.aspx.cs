@@ -48,7 +48,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
             {
                 sb.Append("<tr>");
                 sb.Append("<td>" + item.TipoObraID + "</td>");
-                sb.Append("<td>" + item.TipoObraDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(item.TipoObraDescripcion) + "</td>");
                 sb.Append("<td>" + item.ValorFrente + "</td>");
                 sb.Append("<td>" + item.ValorAvaluo + "</td>");
                 sb.Append("</tr>");
