@@ -34,8 +34,13 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
         #region Metodos
         private void Ingresar()
         {
-            decimal frente = decimal.Parse(txtFrente.Text);
-            decimal avaluo = decimal.Parse(txtAvaluo.Text);
+            decimal frente, avaluo;
+            if (!decimal.TryParse(txtFrente.Text, out frente) || !decimal.TryParse(txtAvaluo.Text, out avaluo))
+            {
+                string scriptFormato = "alert('Los valores de % Avaluo y % Frente deben ser numericos.');";
+                ClientScript.RegisterStartupScript(scriptFormato.GetType(), "loadScript", scriptFormato, true);
+                return;
+            }
 
             if (avaluo + frente == 100)
             {
