@@ -20,18 +20,15 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int Usuario = Convert.ToInt32(Session["usuario"]);
-
-                    if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdReintegroID.Value = Request.QueryString["id"];
