@@ -25,15 +25,15 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
 
                 sb.Append("<tr>");
                 sb.Append("<td>Numero de documento:</td>");
-                sb.Append("<td>" + registroRenta.Contribuyente.Documento + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(registroRenta.Contribuyente.Documento) + "</td>");
                 sb.Append("</tr>");              
                 sb.Append("<tr>");
                 sb.Append("<td>Nombre contribuyente:</td>");
-                sb.Append("<td>" + registroRenta.Contribuyente.Nombre + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(registroRenta.Contribuyente.Nombre) + "</td>");
                 sb.Append("</tr>");
                 sb.Append("<tr>");
                 sb.Append("<td>Tipo de Rubro</td>");
-                sb.Append("<td>" + registroRenta.TipoRenta.TipoRubroDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(registroRenta.TipoRenta.TipoRubroDescripcion) + "</td>");
                 sb.Append("</tr>");                
                 sb.Append("<tr>");
                 sb.Append("<td>Fecha de Pago</td>");
@@ -41,7 +41,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
                 sb.Append("</tr>");
                 sb.Append("<tr>");
                 sb.Append("<td>Tipo de Pago</td>");
-                sb.Append("<td>" + registroRenta.TipoPago.TipoPagoDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(registroRenta.TipoPago.TipoPagoDescripcion) + "</td>");
                 sb.Append("</tr>");
                 sb.Append("<tr>");
                 sb.Append("<td>Valor a Pagar</td>");
@@ -57,7 +57,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
                 sb.Append("</tr>");
                 sb.Append("<tr>");
                 sb.Append("<td>Número de Titulo</td>");
-                sb.Append("<td>" + registroRenta.NumeroTitulo + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(registroRenta.NumeroTitulo)) + "</td>");
                 sb.Append("</tr>");
 
                 sb.Append("</tbody>");
