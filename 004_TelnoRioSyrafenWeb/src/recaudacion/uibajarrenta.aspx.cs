@@ -18,13 +18,10 @@ namespace TelnoRio.Syrafen.Web.recaudacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int Usuario = System.Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
             {
-                int Usuario = System.Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 
@@ -38,10 +35,15 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             CatalogoRentas CatalogoRentas = new CatalogoRentas();
             RegistroBajaLinquidacion item = new RegistroBajaLinquidacion();
 
-            item.contribuyente_id = Convert.ToInt32(hdContribuyenteId.Value);
+            int contribuyenteId, registroId, tipoRubroId;
+            if (!int.TryParse(hdContribuyenteId.Value, out contribuyenteId)
+                || !int.TryParse(hdRegistroId.Value, out registroId)
+                || !int.TryParse(hdTipoRubroId.Value, out tipoRubroId))
+                return;
+            item.contribuyente_id = contribuyenteId;
             item.detalle = txtObservacion.Text;
-            item.registro_id = Convert.ToInt32(hdRegistroId.Value);
-            item.tipo_renta_id = Convert.ToInt32(hdTipoRubroId.Value);
+            item.registro_id = registroId;
+            item.tipo_renta_id = tipoRubroId;
             int? par_usuario = Convert.ToInt32((string)Session["usuario"]);
             if (par_usuario == null)
                 item.UsusarioID = 1;
