@@ -1,8 +1,10 @@
 namespace TelnoRio.Syrafen.Web.recaudacion
 
 {
+    using System;
     using System.Collections.Generic;
     using System.Text;
+    using System.Web;
     using System.Web.UI;
     using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
     using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
@@ -23,15 +25,15 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             {
                 tabla.Append("<tr>");
                 tabla.Append("<td style='display:none;'> " + lote.LoteID + " </td>");
-                tabla.Append("<td>" + lote.ApellidoPropietario + "</td>");
-                tabla.Append("<td>" + lote.NombrePropietario + "</td>");
-                tabla.Append("<td>" + lote.Zona + "</td>");
-                tabla.Append("<td>" + lote.Sector + "</td>");
-                tabla.Append("<td>" + lote.Manzana + "</td>");
-                tabla.Append("<td>" + lote.Lote + "</td>");
-                tabla.Append("<td>" + lote.Ph + "</td>");
-                tabla.Append("<td>" + lote.Calle + "</td>");
-                tabla.Append("<td>" + lote.Interseccion + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.ApellidoPropietario)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.NombrePropietario)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Zona)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Sector)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Manzana)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Lote)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Ph)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Calle)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Interseccion)) + "</td>");
                 tabla.Append("</tr>");
             }
 
