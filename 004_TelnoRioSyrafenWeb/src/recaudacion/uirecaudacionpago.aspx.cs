@@ -32,20 +32,17 @@ namespace TelnoRio.Syrafen.Web.recaudacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+
+            bool resultado = TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id);
+
+            if (!resultado)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int usuario_id = Convert.ToInt32(Session["usuario"]);
-
-                    bool resultado = TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id);
-
-                    if (!resultado)
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-
-                }
                 LlenarComboTipoPago();
                 Label8.Visible = false;
 
