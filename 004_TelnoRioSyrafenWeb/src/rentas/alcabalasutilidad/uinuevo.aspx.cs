@@ -143,7 +143,7 @@ namespace TelnoRio.Syrafen.Web.rentas.alcabalasutilidad
             lblTotal.Text = "0";
             hdAlcabala.Value = string.Empty;
             hdContribuyenteID.Value = string.Empty;
-            hdLoteID.Value = string.Empty;
+            hdLoteID.Value = "0";
             hdAlcabalaUtilidadDetalle.Value = string.Empty;
             hdTotal.Value = string.Empty;
             hdAnoVenta.Value = string.Empty;
