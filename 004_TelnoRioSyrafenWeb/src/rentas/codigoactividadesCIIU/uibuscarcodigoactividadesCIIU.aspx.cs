@@ -41,8 +41,8 @@ namespace TelnoRio.Syrafen.Web.rentas.codigoactividadesCIIU
             {
                 tabla.Append("<tr>");
                 tabla.Append("<td>" + datos.CodigoActividadCIIU_ID + "</td>");
-                tabla.Append("<td>" + datos.CIIU_Codigo + "</td>");
-                tabla.Append("<td>" + datos.Descripcion + "</td>");              
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(datos.CIIU_Codigo) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(datos.Descripcion) + "</td>");              
                 tabla.Append("</tr>");
             }
 
