@@ -42,8 +42,16 @@ namespace TelnoRio.Syrafen.Web.rentas.consulta_rentas
 
         private void Buscar()
         {
-            var liquidaciones = CatalogoRentas.ObtenerLiquidacionConsulta_PorFecha(Convert.ToDateTime(txtFechaDesde.Text),
-                Convert.ToDateTime(txtFechaHasta.Text), Convert.ToInt32(cmbUsuario.SelectedValue), Convert.ToInt32(cmbTipoLiquidacion.SelectedValue));
+            DateTime fechaDesde, fechaHasta;
+            if (!DateTime.TryParse(txtFechaDesde.Text, out fechaDesde) || !DateTime.TryParse(txtFechaHasta.Text, out fechaHasta))
+            {
+                ltLiquidaciones.Text = string.Empty;
+                string alertaFecha = "alert('Ingrese fechas válidas (aaaa-mm-dd)');";
+                ClientScript.RegisterStartupScript(alertaFecha.GetType(), "loadScript", alertaFecha, true);
+                return;
+            }
+            var liquidaciones = CatalogoRentas.ObtenerLiquidacionConsulta_PorFecha(fechaDesde,
+                fechaHasta, Convert.ToInt32(cmbUsuario.SelectedValue), Convert.ToInt32(cmbTipoLiquidacion.SelectedValue));
 
             RentasWebStrategy oRentasStrategy = new RentasWebStrategy();
             ltLiquidaciones.Text = oRentasStrategy.VerLiquidaciones(liquidaciones);
