@@ -23,7 +23,7 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
             sb.Append("<tr><td>Telefono:</td><td>" + HttpUtility.HtmlEncode(_contribu.Telefono) + "</td></tr>");
             sb.Append("<tr><td>E-mail:</td><td>" + HttpUtility.HtmlEncode(_contribu.Email) + "</td></tr>");
             sb.Append("<tr><td>Fecha Ingreso:</td><td>" + _contribu.Fecha_Ingreso + "</td></tr>");
-            sb.Append("<tr><td>Tipo de Persona:</td><td>" + _contribu.Tipo_Persona + "</td></tr>");
+            sb.Append("<tr><td>Tipo de Persona:</td><td>" + HttpUtility.HtmlEncode(_contribu.Tipo_Persona) + "</td></tr>");
             sb.Append("</tbody>");
             sb.Append("</table>");
 
