@@ -46,7 +46,7 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
         private void LlenarTabla(string par_contribuyente)
         {
             ContribuyenteWebStrategy uso = new ContribuyenteWebStrategy();
-            List<Contribuyentes> contribuyentes = CatalogoRentas.ObtenerContribuyentess_PorContribuyenteNombreApellido(txtContribuyentes.Text);
+            List<Contribuyentes> contribuyentes = CatalogoRentas.ObtenerContribuyentess_PorContribuyenteNombreApellido(par_contribuyente);
             ltContribuyente.Text = uso.VerContribuyentes(contribuyentes);
             
         }
