@@ -78,7 +78,10 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
                 GenerarScript();
             }
             else
+            {
+                hdContribuyenteID.Value = "";
                 Buscar();
+            }
             
         }
 
