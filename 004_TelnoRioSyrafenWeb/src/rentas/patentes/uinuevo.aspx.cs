@@ -21,14 +21,13 @@ namespace TelnoRio.Syrafen.Web.rentas.patentes
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int idUserInt = Convert.ToInt32(Session["usuario"]);
+            if ((Acceso.TieneAcceso(Request.Url.AbsolutePath, idUserInt)) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int idUserInt = Convert.ToInt32(Session["usuario"]);
-                if ((Acceso.TieneAcceso(Request.Url.AbsolutePath, idUserInt)) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-               
                 LlenarTabla();
                 CargarAno();
             }
@@ -187,7 +186,7 @@ namespace TelnoRio.Syrafen.Web.rentas.patentes
             catch (Exception ex)
             {
                 System.Text.StringBuilder alerta = new System.Text.StringBuilder();
-                alerta.Append("alert('" + ex.Message + "');");
+                alerta.Append("alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');");
                 ClientScript.RegisterStartupScript(alerta.ToString().GetType(), "loadScript", alerta.ToString(), true);
             }
 
@@ -206,6 +205,7 @@ namespace TelnoRio.Syrafen.Web.rentas.patentes
         protected void btnCalcularInteres_Click(object sender, EventArgs e)
         {
             int TipoRenta=0;
+            if (string.IsNullOrEmpty(hdContribuyenteID.Value)) return;
             PatentesActivos PatenteActivo = new PatentesActivos();
             PatenteActivo.Contribuyente = new Contribuyentes();
             PatenteActivo.Contribuyente.ContribuyenteID = Convert.ToInt32(hdContribuyenteID.Value);
