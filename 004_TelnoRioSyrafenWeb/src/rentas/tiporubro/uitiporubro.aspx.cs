@@ -46,7 +46,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubro
             {
                 sb.Append("<tr>");
                 sb.Append("<td>" + tiRubro.TipoRubroID + "</td>");
-                sb.Append("<td>" + tiRubro.TipoRubroDescripcion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(tiRubro.TipoRubroDescripcion) + "</td>");
                 sb.Append("<td>" + tiRubro.UsuarioID + "</td>");
                 sb.Append("</tr>");
             }
