@@ -26,7 +26,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
                 sbTipoDestinoHTML.Append("<td>" + t.Maximo + "</td>");
                 sbTipoDestinoHTML.Append("<td>" + t.Valor + "</td>");
                 sbTipoDestinoHTML.Append("<td>" + t.PorcentajeExceso + "</td>");
-                sbTipoDestinoHTML.Append("<td>" + t.Exceso + "</td>");
+                sbTipoDestinoHTML.Append("<td>" + HttpUtility.HtmlEncode(t.Exceso) + "</td>");
                 sbTipoDestinoHTML.Append("<td>" + HttpUtility.HtmlEncode(t.TipoValor) + "</td>");
                 sbTipoDestinoHTML.Append("<td>" + t.AnoID + "</td>");
                 sbTipoDestinoHTML.Append("<td>" + t.ValorExencio + "</td>");
