@@ -23,7 +23,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
             strHTML.Append("<tr><td>Máximo:</td><td>" + TipoRubroValorRango.Maximo + "</td></tr>");
             strHTML.Append("<tr><td>Valor:</td><td>" + TipoRubroValorRango.Valor + "</td></tr>");
             strHTML.Append("<tr><td>Porcentaje Exceso:</td><td>" + TipoRubroValorRango.PorcentajeExceso + "</td></tr>");
-            strHTML.Append("<tr><td>Exceso:</td><td>" + TipoRubroValorRango.Exceso + "</td></tr>");
+            strHTML.Append("<tr><td>Exceso:</td><td>" + HttpUtility.HtmlEncode(TipoRubroValorRango.Exceso) + "</td></tr>");
             strHTML.Append("<tr><td>TipoValor:</td><td>" + HttpUtility.HtmlEncode(TipoRubroValorRango.TipoValor) + "</td></tr>");
             strHTML.Append("<tr><td>Año:</td><td>" + TipoRubroValorRango.AnoID + "</td></tr>");
             strHTML.Append("<tr><td>Valor Exencio:</td><td>" + TipoRubroValorRango.ValorExencio + "</td></tr>");
