@@ -37,7 +37,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
             StringBuilder sb = new StringBuilder();
 
             sb.Append("<table id='tbbusquedaRango' class='tbbusqueda'><thead><tr>");
-            sb.Append("<th></th><th>Tipo </th><th>Mínimo</th><th>Máximo</th><th>Valor</th><th>Porcentaje Exceso</th><th>Exceso</th><th>Tipo Valor</th><th>Año</th><th>Valor Exencio</th><th>Valor Limite</th>");
+            sb.Append("<th></th><th>Tipo </th><th></th><th>Mínimo</th><th>Máximo</th><th>Valor</th><th>Porcentaje Exceso</th><th>Exceso</th><th>Tipo Valor</th><th>Año</th><th>Valor Exencio</th><th>Valor Limite</th>");
             sb.Append("</thead></tr>");
             sb.Append("<tbody>");
 
