@@ -36,20 +36,29 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
         private void Ingresar()
         {
             
+            decimal minimo, maximo, valorRango, porcentajeExceso, valorExencio, valorLimite;
+            if (!decimal.TryParse(txtMinimo.Text, out minimo) || !decimal.TryParse(txtMaximo.Text, out maximo)
+                || !decimal.TryParse(txtValor.Text, out valorRango) || !decimal.TryParse(txtPorcentajeExceso.Text, out porcentajeExceso)
+                || !decimal.TryParse(txtValorExencio.Text, out valorExencio) || !decimal.TryParse(txtValorLimite.Text, out valorLimite))
+            {
+                string alertaNumero = "alert('Ingrese valores numéricos válidos');";
+                ClientScript.RegisterStartupScript(alertaNumero.GetType(), "loadScript", alertaNumero, true);
+                return;
+            }
             TipoRubroValorRango tipoRubroValorRango = new TipoRubroValorRango();
             TipoRubros TipoRubro = new TipoRubros();
             TipoRubro.TipoRubroDescripcion = txtTipoDocumentoID.Text;
             TipoRubro.TipoRubroID = Convert.ToInt32(hdTipoID.Value);
             tipoRubroValorRango.Tipo = TipoRubro;
-            tipoRubroValorRango.Minimo = decimal.Parse(txtMinimo.Text);
-            tipoRubroValorRango.Maximo = decimal.Parse(txtMaximo.Text);
-            tipoRubroValorRango.Valor = decimal.Parse(txtValor.Text);
+            tipoRubroValorRango.Minimo = minimo;
+            tipoRubroValorRango.Maximo = maximo;
+            tipoRubroValorRango.Valor = valorRango;
             tipoRubroValorRango.TipoValor = txtTipoValor.Text;
-            tipoRubroValorRango.PorcentajeExceso = decimal.Parse(txtPorcentajeExceso.Text);
+            tipoRubroValorRango.PorcentajeExceso = porcentajeExceso;
             tipoRubroValorRango.Exceso = txtExceso.Text;
             tipoRubroValorRango.AnoID = Convert.ToInt32 (DLisANO.SelectedValue);
-            tipoRubroValorRango.ValorExencio = decimal.Parse(txtValorExencio.Text);
-            tipoRubroValorRango.ValorLimite = decimal.Parse(txtValorLimite.Text);
+            tipoRubroValorRango.ValorExencio = valorExencio;
+            tipoRubroValorRango.ValorLimite = valorLimite;
             tipoRubroValorRango.UsuarioId = Convert.ToInt32((String)Session["usuario"]);
             string alerta;
             if (tipoRubroValorRango.Minimo > tipoRubroValorRango.Maximo)
