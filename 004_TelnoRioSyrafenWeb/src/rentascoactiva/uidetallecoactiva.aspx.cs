@@ -60,6 +60,10 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
                 {
                     hdContribuyenteId.Value = contribuyente.FirstOrDefault().ContribuyenteID.ToString();
                 }
+                else
+                {
+                    hdContribuyenteId.Value = "";
+                }
 
                 LlenarTabla();
             }
