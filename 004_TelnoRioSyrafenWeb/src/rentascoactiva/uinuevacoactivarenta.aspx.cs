@@ -132,6 +132,14 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
         protected void btnAceptar_Click(object sender, EventArgs e)
         {
 
+            if (string.IsNullOrEmpty(hdAbogadoId.Value) || string.IsNullOrEmpty(hdContribuyenteId.Value)
+                || string.IsNullOrEmpty(hdRegistroId.Value) || string.IsNullOrEmpty(hdTipoRubroId.Value))
+            {
+                string aviso = "alert('No existe el contribuyente o no tiene deuda.');";
+                ClientScript.RegisterStartupScript(aviso.GetType(), "loadScript", aviso, true);
+                return;
+            }
+
             CoactivaRentas coactivaRentas = new CoactivaRentas();
             coactivaRentas.Abogado = new Abogado();
             coactivaRentas.Abogado.abogadoID = Convert.ToInt32(hdAbogadoId.Value);
