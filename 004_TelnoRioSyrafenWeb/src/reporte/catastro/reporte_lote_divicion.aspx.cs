@@ -22,7 +22,7 @@ namespace TelnoRio.Syrafen.Web.reporte.catastro
         protected void btnBuscar_Click(object sender, EventArgs e)
         {
             ReportParameter[] parametros = new ReportParameter[4];
-            parametros[0] = new ReportParameter("usuario_id", hd_Usuario.Value);
+            parametros[0] = new ReportParameter("usuario_id", (string)Session["usuario"]);
             parametros[1] = new ReportParameter("tipo_id", DRListTipo.SelectedValue);
             parametros[2] = new ReportParameter("par_inici", txtFechaINICIO.Text);
             parametros[3] = new ReportParameter("par_fin", txtFechaFIN.Text);
