@@ -16,7 +16,25 @@ namespace TelnoRio.Syrafen.WebAdministracion.Account
      
         protected void Page_Load(object sender, EventArgs e)
         {
-            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            string returnUrl = Request.QueryString["ReturnUrl"];
+            RegisterUser.ContinueDestinationPageUrl = IsLocalUrl(returnUrl) ? returnUrl : String.Empty;
+        }
+
+        private static bool IsLocalUrl(string url)
+        {
+            if (String.IsNullOrEmpty(url))
+            {
+                return false;
+            }
+            if (url[0] == '/')
+            {
+                return url.Length == 1 || (url[1] != '/' && url[1] != '\\');
+            }
+            if (url.Length > 1 && url[0] == '~' && url[1] == '/')
+            {
+                return url.Length == 2 || (url[2] != '/' && url[2] != '\\');
+            }
+            return false;
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)
