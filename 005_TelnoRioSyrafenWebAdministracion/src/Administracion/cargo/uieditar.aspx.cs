@@ -55,7 +55,9 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.cargo
         private void Modificar()
         {
             Cargo Cargo = new Cargo();
-            Cargo.CargoId = Int32.Parse(hdCargoId.Value);
+            int cargoId;
+            if (!Int32.TryParse(hdCargoId.Value, out cargoId)) return;
+            Cargo.CargoId = cargoId;
             Cargo.CargoDescripcion = txtCargo.Text;
             int resp = CatalogoCargo.ModificarCargo(Cargo);
             // -1 signals a duplicate description; other negative values show an empty alert.
