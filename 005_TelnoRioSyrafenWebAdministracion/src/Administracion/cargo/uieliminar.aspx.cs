@@ -63,7 +63,9 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.cargo
         private void Eliminar()
         {
             Cargo cargo = new Cargo();
-            cargo.CargoId = int.Parse(hdCargoId.Value);
+            int cargoId;
+            if (!int.TryParse(hdCargoId.Value, out cargoId)) return;
+            cargo.CargoId = cargoId;
             CatalogoCargo.EliminarCargo(cargo);
             Response.Redirect("/Administracion/cargo/uicargo.aspx");
         }
