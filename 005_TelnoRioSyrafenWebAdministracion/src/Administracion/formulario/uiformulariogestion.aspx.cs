@@ -88,9 +88,14 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.formulario
         private void AgregarRutas() 
         {
             // The container is reloaded by description; if none exists, the FirstOrDefault is null
-            // and the next line throws.
+            // and no route is added.
             Contenedor.ContenedorDescripcion = txtContenedor.Text;
             Contenedor = CatalogoContenedor.ObtenerContenedor(Contenedor).FirstOrDefault();
+            if (Contenedor == null)
+            {
+                ltSecciones.Text = "El contenedor no existe.";
+                return;
+            }
 
             ContenedorRuta.ContenedorId = Contenedor.ContenedorId;
             ContenedorRuta.ContenedorRutaDescripcion = txtRuta.Text;
