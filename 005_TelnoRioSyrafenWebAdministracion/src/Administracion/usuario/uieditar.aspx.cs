@@ -22,6 +22,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
 
                 if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(id, Request.Url.AbsolutePath.ToString()) == false )
                 {
+                    throw new HttpException(403, "Acceso denegado");
                 }
                 if (Request.QueryString["id"] != null)
                 {
