@@ -148,8 +148,21 @@ namespace Stubs.Security
                 return Convert.ToBase64String(sha.ComputeHash(Convert.FromBase64String(sal).Concat(Encoding.UTF8.GetBytes(password)).ToArray()));
         }
 
+        public override bool DeleteUser(string username, bool deleteAllRelatedData)
+        {
+            using (NpgsqlConnection conexion = BaseDatos.Abrir(cadena))
+            using (NpgsqlTransaction transaccion = conexion.BeginTransaction())
+            {
+                const string usuario = "(SELECT userid FROM aspnet_users WHERE loweredusername = lower(@p0))";
+                BaseDatos.Comando(conexion, "DELETE FROM aspnet_usersinroles WHERE userid IN " + usuario, username ?? "").ExecuteNonQuery();
+                BaseDatos.Comando(conexion, "DELETE FROM aspnet_membership WHERE userid IN " + usuario, username ?? "").ExecuteNonQuery();
+                int borrados = BaseDatos.Comando(conexion, "DELETE FROM aspnet_users WHERE loweredusername = lower(@p0)", username ?? "").ExecuteNonQuery();
+                transaccion.Commit();
+                return borrados > 0;
+            }
+        }
+
         public override bool ChangePasswordQuestionAndAnswer(string username, string password, string newPasswordQuestion, string newPasswordAnswer) { throw new NotSupportedException(); }
-        public override bool DeleteUser(string username, bool deleteAllRelatedData) { throw new NotSupportedException(); }
         public override MembershipUserCollection FindUsersByEmail(string emailToMatch, int pageIndex, int pageSize, out int totalRecords) { throw new NotSupportedException(); }
         public override MembershipUserCollection GetAllUsers(int pageIndex, int pageSize, out int totalRecords) { throw new NotSupportedException(); }
         public override int GetNumberOfUsersOnline() { throw new NotSupportedException(); }

@@ -55,6 +55,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
             {
                 string mensaje = "";
                 if (resp == -1) mensaje = "Este usuario ya se encuentra ingresado";
+                System.Web.Security.Membership.DeleteUser(txtUserName.Text, true);
                 // The message is placed inside single quotes, so it must not contain an
                 // apostrophe.
                 string cs = "alert('" + mensaje + "');";
@@ -129,7 +130,19 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
             bool bRespuesta = IngresoMembership();
             if (bRespuesta == true)
             {
-                Ingresar();
+                try
+                {
+                    Ingresar();
+                }
+                catch (System.Threading.ThreadAbortException)
+                {
+                    throw;
+                }
+                catch
+                {
+                    System.Web.Security.Membership.DeleteUser(txtUserName.Text, true);
+                    throw;
+                }
             }
         }
     }
