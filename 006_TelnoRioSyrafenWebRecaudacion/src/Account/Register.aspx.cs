@@ -10,7 +10,21 @@ namespace TelnoRio.Syrafen.WebRecaudacion.Account
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            string returnUrl = Request.QueryString["ReturnUrl"];
+            RegisterUser.ContinueDestinationPageUrl = IsLocalUrl(returnUrl) ? returnUrl : null;
+        }
+
+        private static bool IsLocalUrl(string url)
+        {
+            if (String.IsNullOrEmpty(url))
+            {
+                return false;
+            }
+            if (url.StartsWith("~/"))
+            {
+                url = url.Substring(1);
+            }
+            return url.StartsWith("/") && !url.StartsWith("//") && !url.StartsWith("/\\");
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)
