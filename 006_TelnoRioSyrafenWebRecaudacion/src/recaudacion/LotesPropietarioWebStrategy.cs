@@ -21,8 +21,8 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
             {
                 sb.Append("<tr>");
                 sb.Append("<td style='display:none;'> " + Lote.LoteID + " </td>");
-                sb.Append("<td>" + Lote.ApellidoPropietario + "</td>");
-                sb.Append("<td>" + Lote.NombrePropietario + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(Lote.ApellidoPropietario) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(Lote.NombrePropietario) + "</td>");
                 sb.Append("<td>" + Lote.Zona + "</td>");
                 sb.Append("<td>" + Lote.Sector + "</td>");
                 sb.Append("<td>" + Lote.Manzana + "</td>");
