@@ -19,14 +19,11 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+            //Verificar si el usuario actual tiene acceso a la ruta actual
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
             {
-                int usuario_id = Convert.ToInt32(Session["usuario"]);
-                //Verificar si el usuario actual tiene acceso a la ruta actual
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 
