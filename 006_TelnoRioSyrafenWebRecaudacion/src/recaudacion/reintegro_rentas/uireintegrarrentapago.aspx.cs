@@ -12,19 +12,16 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro_rentas
         TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos.CatalogoRecaudacion CatalogoRecaudacion = new CatalogoRecaudacion();
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            #region Validar Tipo de usuario acceso
+            int idUsuario = Convert.ToInt32(Session["usuario"]);
+            string _PathUrl = this.Request.Url.AbsolutePath;
+
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(_PathUrl, idUsuario))
             {
-                #region Validar Tipo de usuario acceso
-                int idUsuario = Convert.ToInt32(Session["usuario"]);
-                string _PathUrl = this.Request.Url.AbsolutePath;
 
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(_PathUrl, idUsuario))
-                {
-
-                    Response.Redirect("/noautorizado.aspx");
-                }
-                #endregion
+                Response.Redirect("/noautorizado.aspx");
             }
+            #endregion
         }
 
         private void TraerPagos_PorContribuyenteId()
