@@ -16,14 +16,14 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int id = Convert.ToInt32(Session["usuario"]);
+
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(id, Request.Url.AbsolutePath.ToString()) == false )
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
             if (!IsPostBack)
             {
-                int id = Convert.ToInt32(Session["usuario"]);
-
-                if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(id, Request.Url.AbsolutePath.ToString()) == false )
-                {
-                    throw new HttpException(403, "Acceso denegado");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);
