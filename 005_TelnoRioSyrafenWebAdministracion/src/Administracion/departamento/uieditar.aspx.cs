@@ -61,7 +61,9 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
         private void Modificar()
         {
             Departamento depto = new Departamento();
-            depto.DepartamentoId = int.Parse(hdDepartamentoId.Value);
+            int departamentoId;
+            if (!int.TryParse(hdDepartamentoId.Value, out departamentoId)) return;
+            depto.DepartamentoId = departamentoId;
             depto.DepartamentoDescripcion = txtDepartamento.Text;
 
             int z = CatalogoDepartamento.ModificarDepartamento(depto);

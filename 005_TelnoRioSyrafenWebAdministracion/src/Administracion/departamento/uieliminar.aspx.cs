@@ -61,7 +61,9 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
         private void Eliminar()
         {
             Departamento depar = new Departamento();
-            depar.DepartamentoId = int.Parse(hdDepartamentoId.Value);
+            int departamentoId;
+            if (!int.TryParse(hdDepartamentoId.Value, out departamentoId)) return;
+            depar.DepartamentoId = departamentoId;
             CatalogoDepartamento.EliminarDepartamento(depar);
             Response.Redirect("/Administracion/departamento/uidepartamento.aspx");
         }

@@ -68,11 +68,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
         private void Modificar()
         {
             Usuario usuario = new Usuario();
+            int usuarioId;
+            if (!Int32.TryParse(hdUsuarioId.Value, out usuarioId)) return;
             usuario.Telefono = txtTelefono.Text;
             usuario.Direccion = txtDireccion.Text;
             usuario.CargoId = Convert.ToInt32(hdCargoId.Value);
             usuario.DepartamentoId = Convert.ToInt32(hdDepartamentoId.Value);
-            int usuarioId = Convert.ToInt32(hdUsuarioId.Value);
             int resultado = CatalogoUsuario.ModificarUsuarioDatos(usuario, usuarioId);
             if (resultado < 0)
             {
