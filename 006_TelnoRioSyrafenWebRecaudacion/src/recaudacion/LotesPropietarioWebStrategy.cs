@@ -28,8 +28,8 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
                 sb.Append("<td>" + Lote.Manzana + "</td>");
                 sb.Append("<td>" + Lote.Lote + "</td>");
                 sb.Append("<td>" + Lote.Ph + "</td>");
-                sb.Append("<td>" + Lote.Calle + "</td>");
-                sb.Append("<td>" + Lote.Interseccion + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(Lote.Calle) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(Lote.Interseccion) + "</td>");
 
                 sb.Append("</tr>");
             }

@@ -91,7 +91,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
                         }
                         sb.Append("<tr>");
                         sb.Append("<td></td>");
-                        sb.Append("<td>" + detalleD.Rubro + "</td>");
+                        sb.Append("<td>" + HttpUtility.HtmlEncode(detalleD.Rubro) + "</td>");
                         sb.Append("<td>" + detalleD.Saldo + "</td>");
                         sb.Append("<td>" + detalleD.ValorPorcentaje + "</td>");
                         valor = 0;

@@ -148,7 +148,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.recaudacion_rentas
 
                         sb.Append("<td style='display:none;'>" + detalleD.Contribuyente.ContribuyenteID + "</td><td  style='display:none;'>" + detalleD.TipoID + "</td>");
                         sb.Append("<td><font size='4'>" + detalleD.Fecha.ToShortDateString() + "</font></td>");
-                        sb.Append("<td><font size='4'>" + detalleD.TipoRubro);
+                        sb.Append("<td><font size='4'>" + HttpUtility.HtmlEncode(detalleD.TipoRubro));
                         if (detalleD.ano != 0)
                         {
                             sb.Append(" - " + detalleD.ano);

@@ -50,7 +50,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.recaudacion_rentas
                     if (_idTipo == _LC.FirstOrDefault().TipoID && _idRegistro == _LC.FirstOrDefault().RegistroId)
                     {
                         cs.Append("<tr>");
-                        cs.Append("<td colspan='3'><font size='4'>" + _LC.FirstOrDefault().TipoRubro + "</font></td>");
+                        cs.Append("<td colspan='3'><font size='4'>" + System.Web.HttpUtility.HtmlEncode(_LC.FirstOrDefault().TipoRubro) + "</font></td>");
                         decimal _suma = _LC.Sum(s => s.Valor);
                         cs.Append("<td><font size='4'>" + _suma + "</font></td>");
                         cs.Append("</tr>");
@@ -59,7 +59,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.recaudacion_rentas
                         {
                             cs.Append("<tr>");
                             cs.Append("<td> </td>");
-                            cs.Append("<td>" + _CD.Rubro + "</td>");                           
+                            cs.Append("<td>" + System.Web.HttpUtility.HtmlEncode(_CD.Rubro) + "</td>");                           
                             cs.Append("<td>" + _CD.Valor + "</td>");
                             cs.Append("<td></td>");
                             cs.Append("</tr>");
