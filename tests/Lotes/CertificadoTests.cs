@@ -78,6 +78,24 @@ namespace TelnoRio.Syrafen.Tests.Lotes
             Assert.Contains("ya se encuentra ingresado", error.Message);
         }
 
+        // Volver a guardarla borra sus filas y las escribe otra vez, todo o nada: si una fila no se puede escribir (aquí,
+        // una segunda fila de otro lote con el mismo número), quedan las filas de antes.
+        [Fact]
+        public void LaCertificacionQueNoSePuedeVolverAGuardarConservaSusFilas()
+        {
+            int solicitud = (int)(long.Parse(Lotes.Unico()) % 1000000000);
+            int loteId = Lotes.NuevoLote(Lotes.NuevoCodigo(Lotes.Unico())).LoteId, otroLoteId = Lotes.NuevoLote(Lotes.NuevoCodigo(Lotes.Unico())).LoteId;
+            Func<int, string, CertificadoConsulta> fila = (lote, observacion) => new CertificadoConsulta { Fecha = DateTime.Now, SolicitudNumero = solicitud,
+                LoteID = lote, Catastro = "LT", Direccion = "Calle 5 y 6", Documento = "0912345678", Propietario = "LOT Rosa", Observacion = observacion, UsuarioID = 1 };
+            Assert.True(avaluo.IngresarCertificado(new List<CertificadoConsulta> { fila(loteId, "LOT original") }) > 0);
+            CertificadoConsulta guardado = avaluo.ObtenerCertificado_PorSolicitudNumero(solicitud).Single();
+
+            guardado.Observacion = "LOT corregida";
+            var error = Assert.Throws<Exception>(() => avaluo.IngresarCertificado(new List<CertificadoConsulta> { guardado, fila(otroLoteId, "LOT corregida") }));
+            Assert.Contains("ya se encuentra ingresado", error.Message);
+            Assert.Equal("LOT original", avaluo.ObtenerCertificado_PorSolicitudNumero(solicitud).Single().Observacion);
+        }
+
         [Theory]
         [InlineData(0, "CERO CON 00/100 DÓLARES")]
         [InlineData(100, "CIEN CON 00/100 DÓLARES")]

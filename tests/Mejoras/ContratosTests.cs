@@ -35,6 +35,16 @@ namespace TelnoRio.Syrafen.Tests.Mejoras
             Assert.Equal(contrato.ContratoID, Catalogo.ObtenerContrato_PorNombreContratoONumeroProceso(new Contrato { NombreContrato = "mej-" + c.ToLower() }).Single().ContratoID);
         }
 
+        // Una obra que aún no tiene fases trae también su ubicación entre las obras de su contrato.
+        [Fact]
+        public void LaObraSinFasesDeUnContratoTraeSuUbicacion()
+        {
+            string c = Codigo();
+            var contrato = NuevoContrato(c);
+            int obra = Obra(contrato.ContratoID, TipoObra(c, 50, 50), 1000, "MEJ obra");
+            Assert.Equal("POINT(-0.95 -80.72)", Catalogo.ObtenerObra_PorContratoID(contrato.ContratoID).Single(o => o.ObraID == obra).Localizacion);
+        }
+
         [Fact]
         public void UnNumeroDeProcesoRepetidoSeRechazaYElContratoConObrasNoSeElimina()
         {
