@@ -23,13 +23,14 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
         CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"]!= null)
                 {
                     hdLoteId.Value = Request.QueryString["id"];

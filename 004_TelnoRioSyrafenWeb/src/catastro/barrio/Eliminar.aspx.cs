@@ -14,13 +14,14 @@ namespace TelnoRio.Syrafen.Web.catastro.barrio
         private Administracion.Catalogo.CatalogoPermiso Permiso = new Administracion.Catalogo.CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_idUsuario = Convert.ToInt32(Session["usuario"]);
+            if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, par_idUsuario) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int par_idUsuario = Convert.ToInt32(Session["usuario"]);
-                if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, par_idUsuario) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {

@@ -16,16 +16,13 @@ namespace TelnoRio.Syrafen.Web.catastro.barrio
         CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            // SEGURIDAD PAGINA
+            int idusuario = Convert.ToInt32(Session["usuario"]);
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
             {
-                // SEGURIDAD PAGINA
-                int idusuario = Convert.ToInt32(Session["usuario"]);
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-                // FIN SEGURIDAD PAGINA
+                Response.Redirect("/noautorizado.aspx");
             }
+            // FIN SEGURIDAD PAGINA
         }
         private void Buscar()
         {

@@ -16,13 +16,10 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
-                {
-                    Response.Redirect(@"/noautorizado.aspx");
-                }
+                Response.Redirect(@"/noautorizado.aspx");
             }
         }
         private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();

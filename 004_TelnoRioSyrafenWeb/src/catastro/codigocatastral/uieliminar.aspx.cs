@@ -21,16 +21,16 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
         #region eventos
         protected void Page_Load(object sender, EventArgs e)
         {
+            int id_usuario = Convert.ToInt32(Session["usuario"]);
+
+            // comprobar que el usuario este logueado y tenga acceso a el
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id_usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-
-                int id_usuario = Convert.ToInt32(Session["usuario"]);
-
-                // comprobar que el usuario este logueado y tenga acceso a el
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id_usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {

@@ -20,16 +20,11 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
         CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(this.Request.Url.AbsolutePath, UsuarioId))
             {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(this.Request.Url.AbsolutePath, UsuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
-                
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

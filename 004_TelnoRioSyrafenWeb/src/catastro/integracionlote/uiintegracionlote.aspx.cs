@@ -24,13 +24,10 @@ namespace TelnoRio.Syrafen.Web.catastro.integracionlote
         #region Eventos
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    this.Response.Redirect("/noautorizado.aspx");
-                }
+                this.Response.Redirect("/noautorizado.aspx");
             }
             
         }

@@ -17,13 +17,10 @@ namespace TelnoRio.Syrafen.Web.catastro.lindero
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            Int32 pagina = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina))
             {
-                Int32 pagina = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

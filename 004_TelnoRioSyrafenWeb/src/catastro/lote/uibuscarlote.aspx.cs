@@ -16,13 +16,10 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int idUsuario = Convert.ToInt32(Session["usuario"]);
+            if (!(TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario)))
             {
-                int idUsuario = Convert.ToInt32(Session["usuario"]);
-                if (!(TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario)))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -15,13 +15,10 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            Int32 usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
-                Int32 usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

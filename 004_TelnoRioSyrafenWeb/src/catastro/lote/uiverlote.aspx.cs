@@ -38,13 +38,14 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
         #region Eventos
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Cod_Usu = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Cod_Usu))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int Cod_Usu = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Cod_Usu))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {
