@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
@@ -27,13 +28,13 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
             {
                 verCatastral.Append("<tr>");
                 verCatastral.Append("<td><a href='/catastro/codigocatastral/uivercatastro.aspx?id=" + catastral.Id + "'>Ver</a></td>"); 
-                verCatastral.Append("<td>" + catastral.Zona + "</td>");
-                verCatastral.Append("<td>" + catastral.Sector + "</td>");
-                verCatastral.Append("<td>" + catastral.Manzana + "</td>");
-                verCatastral.Append("<td>" + catastral.Lote + "</td>");
-                verCatastral.Append("<td>" + catastral.Ph+ "</td>");
+                verCatastral.Append("<td>" + HttpUtility.HtmlEncode(catastral.Zona) + "</td>");
+                verCatastral.Append("<td>" + HttpUtility.HtmlEncode(catastral.Sector) + "</td>");
+                verCatastral.Append("<td>" + HttpUtility.HtmlEncode(catastral.Manzana) + "</td>");
+                verCatastral.Append("<td>" + HttpUtility.HtmlEncode(catastral.Lote) + "</td>");
+                verCatastral.Append("<td>" + HttpUtility.HtmlEncode(catastral.Ph)+ "</td>");
                 verCatastral.Append("<td>" + catastral.Activo + "</td>");               
-                verCatastral.Append("<td>" + catastral.Observacion + "</td>");
+                verCatastral.Append("<td>" + HttpUtility.HtmlEncode(catastral.Observacion) + "</td>");
                 verCatastral.Append("</tr>");
             }
 

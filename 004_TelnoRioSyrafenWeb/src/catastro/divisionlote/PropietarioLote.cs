@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Entidades;
 
 namespace TelnoRio.Syrafen.Web.catastro.divisionlote
@@ -24,7 +25,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
             {
             
                 sb.Append("<tr id='id_numero_" + lote_propietario.LotePropietarioId + "'>");
-                sb.Append("<td id='apellidos'>" + ((Propietario)lote_propietario).Apellidos + "</td>");
+                sb.Append("<td id='apellidos'>" + HttpUtility.HtmlEncode(((Propietario)lote_propietario).Apellidos) + "</td>");
                 sb.Append("<td id= 'porcentaje'>" + lote_propietario.Porcentaje + "</td>"); 
                 sb.Append("</tr>");
             }

@@ -34,7 +34,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
             {
                 sb.Append("<tr id='DivisionUnion" + item.DivisionUnionID + "'>");
                 sb.Append("<td></td>");
-                sb.Append("<td>" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Zona + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Sector + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Lote + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Manzana + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Ph + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Zona + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Sector + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Lote + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Manzana + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(item.CatastroID).FirstOrDefault().Ph) + "</td>");
                 sb.Append("<td>" + HttpUtility.HtmlEncode(item.Observacion) +"</td>");
                 sb.Append("<td>" + item.FechaDivision + "</td>");
                 sb.Append("<td>" + HttpUtility.HtmlEncode(item.DivisionTipo.DivisionTipoDetalle) + "</td>");
@@ -54,7 +54,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
                 {
                     sb.Append("<tr id='detalle_" + registro.DivisionDetalleID + "'>");
                     sb.Append("<td><a href='/catastro/codigocatastral/uivercatastro.aspx?id=" + registro.CatastroID + "'><span>Ver</span></a></td>");
-                    sb.Append("<td>" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Zona + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Sector + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Lote + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Manzana + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Ph + "</td>");
+                    sb.Append("<td>" + HttpUtility.HtmlEncode(CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Zona + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Sector + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Lote + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Manzana + "-" + CatalogoCatastro.ObtenerCodigoCatastralPorId(registro.CatastroID).FirstOrDefault().Ph) + "</td>");
                     sb.Append("</tr>");
                     
                 }

@@ -47,17 +47,17 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
             {
                 tabla.Append("<tr>");
                 tabla.Append("<td><a href='/catastro/lote/uiverlote.aspx?id=" + item.LoteId + "'>Ver</a></td>");
-                tabla.Append("<td><a href='/catastro/codigocatastral/uivercatastro.aspx?id=" + item.CodigoCatastral.Id + "'>" + item.CodigoCatastral.Zona + "-" + item.CodigoCatastral.Sector + "-" + item.CodigoCatastral.Manzana + "-" + item.CodigoCatastral.Lote + "-" + item.CodigoCatastral.Ph + "</a></td>");
-                tabla.Append("<td><a href='/catastro/notaria/uivernotaria.aspx?id=" + item.Notaria.NotariaId + "'>" + item.Notaria.NotariaDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/notario/uivernotario.aspx?id=" + item.Notario.NotarioId + "'>" + item.Notario.Apellidos + " " + item.Notario.Nombres + "</a></td>");
-                tabla.Append("<td><a href='/catastro/zona/uiverzona.aspx?id=" + item.Zona.ZonaId + "'>" + item.Zona.ZonaDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/parroquia/uiverparroquia.aspx?id=" + item.Parroquia.ParroquiaId + "'>" + item.Parroquia.ParroquiaDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/barrio/uiverbarrio.aspx?id=" + item.Barrio.BarrioId + "'>" + item.Barrio.BarrioDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/tipocatastro/uiverclasificacionlote.aspx?id=" + item.ClasificacionLote.ClasificacionId + "'>" + item.ClasificacionLote.ClasificacionDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/modo/uivermodo.aspx?id=" + item.ModoPropiedades.ModoId + "'>" + item.ModoPropiedades.Modo + "</a></td>");
-                tabla.Append("<td><a href='/catastro/tenencia/uivertenencia.aspx?id=" + item.Tenencia.TenenciaId + "'>" + item.Tenencia.TenenciaDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/vias/uivervia.aspx?id=" + item.Interseccion1.ViaID + "'>" + item.Interseccion1.ViaDescripcion + "</a></td>");
-                tabla.Append("<td><a href='/catastro/vias/uivervia.aspx?id=" + item.Interseccion2.ViaID + "'>" + item.Interseccion2.ViaDescripcion + "</a></td>");
+                tabla.Append("<td><a href='/catastro/codigocatastral/uivercatastro.aspx?id=" + item.CodigoCatastral.Id + "'>" + HttpUtility.HtmlEncode(item.CodigoCatastral.Zona + "-" + item.CodigoCatastral.Sector + "-" + item.CodigoCatastral.Manzana + "-" + item.CodigoCatastral.Lote + "-" + item.CodigoCatastral.Ph) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/notaria/uivernotaria.aspx?id=" + item.Notaria.NotariaId + "'>" + HttpUtility.HtmlEncode(item.Notaria.NotariaDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/notario/uivernotario.aspx?id=" + item.Notario.NotarioId + "'>" + HttpUtility.HtmlEncode(item.Notario.Apellidos + " " + item.Notario.Nombres) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/zona/uiverzona.aspx?id=" + item.Zona.ZonaId + "'>" + HttpUtility.HtmlEncode(item.Zona.ZonaDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/parroquia/uiverparroquia.aspx?id=" + item.Parroquia.ParroquiaId + "'>" + HttpUtility.HtmlEncode(item.Parroquia.ParroquiaDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/barrio/uiverbarrio.aspx?id=" + item.Barrio.BarrioId + "'>" + HttpUtility.HtmlEncode(item.Barrio.BarrioDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/tipocatastro/uiverclasificacionlote.aspx?id=" + item.ClasificacionLote.ClasificacionId + "'>" + HttpUtility.HtmlEncode(item.ClasificacionLote.ClasificacionDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/modo/uivermodo.aspx?id=" + item.ModoPropiedades.ModoId + "'>" + HttpUtility.HtmlEncode(item.ModoPropiedades.Modo) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/tenencia/uivertenencia.aspx?id=" + item.Tenencia.TenenciaId + "'>" + HttpUtility.HtmlEncode(item.Tenencia.TenenciaDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/vias/uivervia.aspx?id=" + item.Interseccion1.ViaID + "'>" + HttpUtility.HtmlEncode(item.Interseccion1.ViaDescripcion) + "</a></td>");
+                tabla.Append("<td><a href='/catastro/vias/uivervia.aspx?id=" + item.Interseccion2.ViaID + "'>" + HttpUtility.HtmlEncode(item.Interseccion2.ViaDescripcion) + "</a></td>");
                 tabla.Append("<td>" + item.Area + "</td>");
                 tabla.Append("<td>" + item.Perimetro + "</td>");
                 tabla.Append("<td>" + item.AreaGeografica + "</td>");

@@ -25,8 +25,8 @@ namespace TelnoRio.Syrafen.Web.catastro.lotepropietario
                 sb.Append("<td id='lote_propietario' style='display:none;'>" + lote_propietario.LotePropietarioId +"</td>");
                 sb.Append("<td id='propietario' style='display:none;'>" + lote_propietario.PropietarioId + "</td>");
                 sb.Append("<td id='lote' style='display:none;'>" + lote_propietario.LoteId + "</td>");
-                sb.Append("<td id='apellidos'>" + lote_propietario.Apellidos + "</td>");
-                sb.Append("<td id='nombre'>" + lote_propietario.Nombres + "</td>");
+                sb.Append("<td id='apellidos'>" + HttpUtility.HtmlEncode(lote_propietario.Apellidos) + "</td>");
+                sb.Append("<td id='nombre'>" + HttpUtility.HtmlEncode(lote_propietario.Nombres) + "</td>");
                 sb.Append("<td id= 'porcentaje' class='porcentaje'><a href='#' class='ui-agregar-porcentaje'>" + lote_propietario.Porcentaje + "</a>");
                 sb.Append("<div class='ui-div-porcentaje' style='display: none; '>");
                 sb.Append("<input class='ui_text_porcentaje' type='text' />");
