@@ -139,6 +139,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
 
         protected void btnCargar_Click(object sender, EventArgs e)
         {
+            Bloqueado();
             if(hdBloqueado.Value=="True")
             {
               EstaBloqueado();
@@ -205,6 +206,7 @@ namespace TelnoRio.Syrafen.Web.catastro.Imagenes
 
         protected void btnEliminar_Click(object sender, EventArgs e)
         {
+            Bloqueado();
             if (hdBloqueado.Value == "True")
             {
                 EstaBloqueado();
