@@ -60,7 +60,14 @@ namespace TelnoRio.Syrafen.Web.catastro.estadopiso
             moneda.Estado = txtEstadoPiso.Text;
             int UsuarioId = Convert.ToInt32((string)Session["usuario"]);
             moneda.UsuarioId = UsuarioId;
-            moneda.Porcentaje = Convert.ToDecimal(txtporcentaje.Text);
+            decimal porcentaje;
+            if (!decimal.TryParse(txtporcentaje.Text, out porcentaje))
+            {
+                string jError = "alert('El porcentaje ingresado no es válido');";
+                ClientScript.RegisterStartupScript(jError.GetType(), "loadScript", jError, true);
+                return;
+            }
+            moneda.Porcentaje = porcentaje;
             
             int resultado = CatalogoConstruccion.ModificarPisoEstado(moneda);
             if (resultado < 0)
