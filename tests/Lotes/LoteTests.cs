@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using TelnoRio.Syrafen.Catastros.Entidades;
+using TelnoRio.Syrafen.Web.catastro.lote;
 using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Lotes
@@ -104,6 +105,14 @@ namespace TelnoRio.Syrafen.Tests.Lotes
             }));
             Assert.Contains("No se pudo bloquear", error.Message);
             Assert.False(Lotes.LotePorId(lote.LoteId).EstaBloqueado);
+        }
+
+        [Fact]
+        public void LaListaDeLotesMuestraLaObservacionComoTexto()
+        {
+            Lote lote = Lotes.NuevoLote(Lotes.NuevoCodigo(Lotes.Unico()), "LOT Calle 5 & 6");
+            string tabla = new LoteWebStrategy().VerLote(Lotes.Catalogo.ObtenerLotesPorId(lote.LoteId));
+            Assert.Contains("<td>LOT Calle 5 &amp; 6</td>", tabla);
         }
     }
 }
