@@ -20,14 +20,11 @@ namespace TelnoRio.Syrafen.Web.catastro.modo
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
             {
-                Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }  
-            }
+                Response.Redirect("/noautorizado.aspx");
+            }  
         }
 
         private void Buscar()

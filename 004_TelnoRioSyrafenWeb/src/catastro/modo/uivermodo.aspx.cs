@@ -19,12 +19,12 @@ namespace TelnoRio.Syrafen.Web.catastro.modo
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int perfilId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, perfilId))
+            { Response.Redirect("/noautorizado.aspx"); }
+
             if (!IsPostBack)
             {
-                int perfilId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, perfilId))
-                { Response.Redirect("/noautorizado.aspx"); }
-
                 if ((Request.QueryString["id"])!=null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

@@ -26,15 +26,11 @@ namespace TelnoRio.Syrafen.Web.catastro.notaria
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (Acceso.TieneAcceso(this.Request.Url.AbsolutePath, usuario) == false)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (Acceso.TieneAcceso(this.Request.Url.AbsolutePath, usuario) == false)
-                {
-                    this.Response.Redirect("/noautorizado.aspx");
-                }
-
+                this.Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -16,14 +16,11 @@ namespace TelnoRio.Syrafen.Web.catastro.notaria
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
 
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
             }
         }
         protected void btnGuardar_Click(object sender, EventArgs e)

@@ -15,14 +15,14 @@ namespace TelnoRio.Syrafen.Web.catastro.notario
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int Usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

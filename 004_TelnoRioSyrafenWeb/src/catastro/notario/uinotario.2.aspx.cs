@@ -16,15 +16,12 @@ namespace TelnoRio.Syrafen.Web.catastro.notario
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                //VALIDAR USUARIO CON PERMISO
-                int idUsuario = Convert.ToInt32(Session["usuario"]);
+            //VALIDAR USUARIO CON PERMISO
+            int idUsuario = Convert.ToInt32(Session["usuario"]);
 
-                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -29,14 +29,11 @@ namespace TelnoRio.Syrafen.Web.catastro.parroquia
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                int pagina_id = Convert.ToInt32(Session["usuario"]);
+            int pagina_id = Convert.ToInt32(Session["usuario"]);
 
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -24,16 +24,12 @@ namespace TelnoRio.Syrafen.Web.catastro.pasarahorizontal
         #region eventos
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int id_usuario = Convert.ToInt32(Session["usuario"]);
+
+            // comprobar que el usuario este logueado y tenga acceso a el
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id_usuario))
             {
-
-                int id_usuario = Convert.ToInt32(Session["usuario"]);
-
-                // comprobar que el usuario este logueado y tenga acceso a el
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id_usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

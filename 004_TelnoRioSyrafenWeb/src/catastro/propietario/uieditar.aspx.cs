@@ -16,14 +16,14 @@ namespace TelnoRio.Syrafen.Web.catastro.propietario
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int idUsuario = Convert.ToInt32(Session["usuario"]);
+            if (!(TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario)))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int idUsuario = Convert.ToInt32(Session["usuario"]);
-                if (!(TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario)))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {                    
                     LlenarTabla(Request.QueryString["id"]);

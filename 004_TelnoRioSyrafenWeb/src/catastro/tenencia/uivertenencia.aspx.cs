@@ -17,15 +17,14 @@ namespace TelnoRio.Syrafen.Web.catastro.tenencia
         private CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
-
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

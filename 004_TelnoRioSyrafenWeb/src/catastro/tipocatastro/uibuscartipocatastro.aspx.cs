@@ -20,14 +20,11 @@ namespace TelnoRio.Syrafen.Web.catastro.tipocatastro
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                int usuario = Convert.ToInt32(Session["usuario"]);
+            int usuario = Convert.ToInt32(Session["usuario"]);
 
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -26,15 +26,15 @@ public partial class uiclasificacioncatastro : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
 
+        int usuario = Convert.ToInt32(Session["usuario"]);
+
+        if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+        {
+            Response.Redirect("/noautorizado.aspx");
+        }
+
         if (!IsPostBack)
         {
-            int usuario = Convert.ToInt32(Session["usuario"]);
-
-            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-            {
-                Response.Redirect("/noautorizado.aspx");
-            }
-
             if (Request.QueryString["id"] != null)
             {
                 LlenarTabla(Request.QueryString["id"]);

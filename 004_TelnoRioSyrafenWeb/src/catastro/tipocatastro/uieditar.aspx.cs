@@ -26,15 +26,15 @@ namespace TelnoRio.Syrafen.Web.catastro.tipocatastro
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (Acceso.TieneAcceso(this.Request.Url.AbsolutePath, usuario) == false)
+            {
+                this.Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (Acceso.TieneAcceso(this.Request.Url.AbsolutePath, usuario) == false)
-                {
-                    this.Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (this.Request.QueryString["id"] != null)
                 {
                     LlenarTabla(this.Request.QueryString["id"]);

@@ -17,16 +17,14 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }  
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }  
-                }
                 LlenarTipoVia();
                 
             }

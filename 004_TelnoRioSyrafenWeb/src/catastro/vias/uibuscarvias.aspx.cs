@@ -59,14 +59,11 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
         }
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                int usuario = Convert.ToInt32(Session["usuario"]);
+            int usuario = Convert.ToInt32(Session["usuario"]);
 
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
             }
               
         }

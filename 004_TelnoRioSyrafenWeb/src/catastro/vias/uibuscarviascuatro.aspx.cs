@@ -42,12 +42,9 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                int par_usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
-                    Response.Redirect("/noautorizado.aspx");
-            }
+            int par_usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
+                Response.Redirect("/noautorizado.aspx");
         }
 
         private void GenerarScript()

@@ -41,13 +41,10 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -50,13 +50,10 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            Int32 usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
-                Int32 usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
         #endregion

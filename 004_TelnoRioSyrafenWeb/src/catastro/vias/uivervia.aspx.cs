@@ -39,17 +39,14 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            var per = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, per))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    var per = Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, per))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdViaId.Value = Request.QueryString["id"];

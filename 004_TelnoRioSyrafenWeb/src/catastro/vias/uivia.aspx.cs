@@ -17,17 +17,11 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
         protected void Page_Load(object sender, EventArgs e)
         {
 
-            if (!IsPostBack)
+            //segurida con los roles
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
             {
-                if (!IsPostBack)
-                {
-                    //segurida con los roles
-                    int usuario_id = Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -17,21 +17,11 @@ namespace TelnoRio.Syrafen.Web.catastro.zona
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int id = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso((Request.Url.AbsolutePath), id))
             {
-
-                if (!IsPostBack)
-                {
-                    int id = Convert.ToInt32(Session["usuario"]);
-
-                    if (!Acceso.TieneAcceso((Request.Url.AbsolutePath), id))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-
-                }
-
-               
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 
