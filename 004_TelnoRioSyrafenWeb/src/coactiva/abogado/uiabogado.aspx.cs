@@ -21,14 +21,15 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

@@ -20,15 +20,16 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            //segurida con los roles
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                //segurida con los roles
-                int usuario_id = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     hdAbogadoId.Value = Request.QueryString["id"];

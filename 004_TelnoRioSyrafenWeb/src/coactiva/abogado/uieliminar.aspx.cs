@@ -21,14 +21,15 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     hdAbogadoId.Value = Request.QueryString["id"];

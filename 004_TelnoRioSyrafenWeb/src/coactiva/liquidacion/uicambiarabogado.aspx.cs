@@ -18,14 +18,14 @@ namespace TelnoRio.Syrafen.Web.coactiva.liquidacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            Int32 usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                Int32 usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 LlenarComboAbogados("");
 
             }

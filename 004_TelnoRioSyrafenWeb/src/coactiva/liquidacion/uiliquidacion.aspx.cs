@@ -16,14 +16,11 @@ namespace TelnoRio.Syrafen.Web.coactiva.liquidacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
             {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-                
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -16,14 +16,14 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
         CatalogoCoactiva CatalogoCoactiva = new CatalogoCoactiva();
         protected void Page_Load(object sender, EventArgs e)
         {
+            Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }  
+
             if (!IsPostBack)
             {
-                Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }  
-                
                 if (Request.QueryString["pagina"] != null)
                     hdPag.Value = Request.QueryString["pagina"];
                 else

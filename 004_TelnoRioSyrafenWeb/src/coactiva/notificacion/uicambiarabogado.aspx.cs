@@ -19,14 +19,15 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            //segurida con los roles
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                //segurida con los roles
-                int usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["pagina"] != null)
                 {
                     hdPag.Value = Request.QueryString["pagina"];

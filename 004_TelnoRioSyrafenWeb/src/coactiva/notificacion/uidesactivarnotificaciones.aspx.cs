@@ -11,14 +11,14 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
         CatalogoCoactiva CatalogoCoactiva = new CatalogoCoactiva();
         protected void Page_Load(object sender, EventArgs e)
         {
+            var per = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,per))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                var per = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,per))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["pagina"] != null)
                 {
                     hdPag.Value = Request.QueryString["pagina"];

@@ -16,14 +16,11 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID) == false)
             {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                if (Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-             }
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
 
         #endregion

@@ -16,15 +16,14 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int _usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, _usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-
-                int _usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, _usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 LlenarComboAbogados("");
 
               

@@ -19,14 +19,14 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacionlote
         TelnoRio.Syrafen.Administracion.Catalogo.CatalogoPermiso Permiso = new Administracion.Catalogo.CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdNotificacionID.Value = Request.QueryString["id"];
