@@ -58,7 +58,10 @@ namespace TelnoRio.Syrafen.Web.catastro.modo
         private void Modificar()
         {
             Catastros.Entidades.ModoPropiedades ov = new Catastros.Entidades.ModoPropiedades();
-            ov.ModoId = Int32.Parse(hdModoId.Value);
+            int modoId;
+            if (!int.TryParse(hdModoId.Value, out modoId))
+                return;
+            ov.ModoId = modoId;
             ov.Modo = txtModo.Text;
             ov.UsuarioID = Convert.ToInt32((String)Session["usuario"]);
 

@@ -60,7 +60,10 @@ namespace TelnoRio.Syrafen.Web.catastro.modo
         private void Eliminar()
         {
             ModoPropiedades modo = new ModoPropiedades();
-            modo.ModoId = int.Parse(hdModoId.Value);
+            int modoId;
+            if (!int.TryParse(hdModoId.Value, out modoId))
+                return;
+            modo.ModoId = modoId;
             int x = CatalogoCatastro.EliminarModoPropiedades(modo);
 
             if (x < 0)

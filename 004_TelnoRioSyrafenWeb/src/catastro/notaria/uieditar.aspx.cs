@@ -64,7 +64,10 @@ namespace TelnoRio.Syrafen.Web.catastro.notaria
         {
             Notaria nota = new Notaria();
 
-            nota.NotariaId = Int32.Parse(hdNotariaId.Value);
+            int notariaId;
+            if (!int.TryParse(hdNotariaId.Value, out notariaId))
+                return;
+            nota.NotariaId = notariaId;
             nota.NotariaDescripcion = txtNotaria.Text;
 
             Int32 usuario = Convert.ToInt32((String)Session["usuario"]);

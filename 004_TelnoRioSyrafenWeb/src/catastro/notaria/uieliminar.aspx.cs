@@ -69,7 +69,10 @@ namespace TelnoRio.Syrafen.Web.catastro.notaria
         {
                        
             Notaria tb = new Notaria();
-            tb.NotariaId = int.Parse(hdNotariaId.Value);
+            int notariaId;
+            if (!int.TryParse(hdNotariaId.Value, out notariaId))
+                return;
+            tb.NotariaId = notariaId;
           
             var resultado = this.CatalogoCatastro.EliminarNotaria(tb);
             if (resultado < 0)

@@ -37,9 +37,10 @@ namespace TelnoRio.Syrafen.Web.catastro.notario
         private void Modificar()
         {
             Notario notario = new Notario();
-            // int.Parse throws if the page was posted without the record having loaded, which
-            // leaves the hidden field empty.
-            notario.NotarioId = int.Parse(hdNotarioId.Value);
+            int notarioId;
+            if (!int.TryParse(hdNotarioId.Value, out notarioId))
+                return;
+            notario.NotarioId = notarioId;
             notario.Apellidos = txtApellidos.Text;
             notario.Nombres = txtNombres.Text;
 

@@ -59,7 +59,10 @@ namespace TelnoRio.Syrafen.Web.catastro.parroquia
         {
             Parroquia modificar = new Parroquia();
 
-            modificar.ParroquiaId = int.Parse(hdParroquiaId.Value);
+            int parroquiaId;
+            if (!int.TryParse(hdParroquiaId.Value, out parroquiaId))
+                return;
+            modificar.ParroquiaId = parroquiaId;
             modificar.ParroquiaDescripcion = this.txtParroquia.Text;
             
             int usuario = Convert.ToInt32(Session["usuario"]);

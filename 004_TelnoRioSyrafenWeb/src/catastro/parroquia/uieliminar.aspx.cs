@@ -66,7 +66,10 @@ namespace TelnoRio.Syrafen.Web.catastro.parroquia
         private void Eliminar()
         {
             Parroquia consulta = new Parroquia();
-            consulta.ParroquiaId = int.Parse(hdParroquiaId.Value);
+            int parroquiaId;
+            if (!int.TryParse(hdParroquiaId.Value, out parroquiaId))
+                return;
+            consulta.ParroquiaId = parroquiaId;
             int Valor = CatalogoCatastro.EliminarParroquia(consulta);
             if (Valor < 0)
             {

@@ -70,7 +70,10 @@ namespace TelnoRio.Syrafen.Web.catastro.propietario
             Propietario objPropietario = new Propietario();
             objPropietario.TipoDeDocumento = new TipoDocumento();
 
-            objPropietario.PropietarioId = int.Parse(hdPropietarioId.Value);
+            int propietarioId;
+            if (!int.TryParse(hdPropietarioId.Value, out propietarioId))
+                return;
+            objPropietario.PropietarioId = propietarioId;
             objPropietario.DocumentoIdentidad = txtDocumentoIdentidad.Text;
             objPropietario.TipoDeDocumento.TipoDocumentoId = int.Parse(hdTipoDocumentoId.Value);
             objPropietario.Apellidos = txtApellido.Text;

@@ -60,7 +60,10 @@ namespace TelnoRio.Syrafen.Web.catastro.propietario
         private void Eliminar()
         {
             Catastros.Entidades.Propietario propietario = new Catastros.Entidades.Propietario();
-            propietario.PropietarioId = int.Parse(hdPropietarioId.Value);
+            int propietarioId;
+            if (!int.TryParse(hdPropietarioId.Value, out propietarioId))
+                return;
+            propietario.PropietarioId = propietarioId;
             int? idUsuario = Convert.ToInt32((string)Session["usuario"]);
             if (idUsuario == null) propietario.UsuarioId = 1;
             else propietario.UsuarioId = Convert.ToInt32(idUsuario);

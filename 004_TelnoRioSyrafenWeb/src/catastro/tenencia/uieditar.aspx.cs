@@ -58,7 +58,10 @@ namespace TelnoRio.Syrafen.Web.catastro.tenencia
         private void Modificar()
         {
             Tenencia tenencia = new Tenencia();
-            tenencia.TenenciaId = int.Parse(hdTenenciaId.Value);
+            int tenenciaId;
+            if (!int.TryParse(hdTenenciaId.Value, out tenenciaId))
+                return;
+            tenencia.TenenciaId = tenenciaId;
             tenencia.TenenciaDescripcion = txtTenencia.Text;
             int idUsuario = Convert.ToInt32((string)Session["usuario"]);
 

@@ -73,7 +73,10 @@ namespace TelnoRio.Syrafen.Web.catastro.tipocatastro
         {
             ClasificacionLote clasificacionLote = new ClasificacionLote();
 
-            clasificacionLote.ClasificacionId = int.Parse(this.hdClasificacionId.Value);
+            int clasificacionId;
+            if (!int.TryParse(this.hdClasificacionId.Value, out clasificacionId))
+                return;
+            clasificacionLote.ClasificacionId = clasificacionId;
             clasificacionLote.ClasificacionDescripcion = this.txtClasificacion.Text;
             clasificacionLote.UsuarioId = Convert.ToInt32(Session["usuario"]);
             int valor = CatalogoCatastro.ModificarClasificacionLote(clasificacionLote);

@@ -68,7 +68,10 @@ namespace TelnoRio.Syrafen.Web.catastro.tipocatastro
         private void Eliminar()
         {
             ClasificacionLote clasificacion = new ClasificacionLote();
-            clasificacion.ClasificacionId = int.Parse(hdClasificacionCatastroId.Value);
+            int clasificacionId;
+            if (!int.TryParse(hdClasificacionCatastroId.Value, out clasificacionId))
+                return;
+            clasificacion.ClasificacionId = clasificacionId;
             int ok = CatalogoCatastro.EliminarClasificacionLote(clasificacion);
             if (ok < 0)
             {

@@ -72,7 +72,10 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
             objViaWork.TipoVia = new TipoVia();
             objViaWork.TipoVia.TipoViaID = Convert.ToInt32(cmbTipoVia.SelectedValue);
             objViaWork.ViaDescripcion = txtDescripcion.Text;
-            objViaWork.ViaID = Convert.ToInt32(hdViaID.Value);
+            int viaId;
+            if (!int.TryParse(hdViaID.Value, out viaId))
+                return;
+            objViaWork.ViaID = viaId;
             int id = Convert.ToInt32((string)Session["usuario"]);
             objViaWork.UsuarioID = Convert.ToInt32(id);
 

@@ -59,7 +59,10 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
         private void Eliminar()
         {
             Via via = new Via();
-            via.ViaID = Convert.ToInt32(hdViaId.Value);
+            int viaId;
+            if (!int.TryParse(hdViaId.Value, out viaId))
+                return;
+            via.ViaID = viaId;
 
             int x = CatalogoCatastro.EliminarVia(via.ViaID);
             if (x < 0)

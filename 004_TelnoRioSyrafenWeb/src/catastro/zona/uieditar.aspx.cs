@@ -58,7 +58,10 @@ namespace TelnoRio.Syrafen.Web.catastro.zona
         private void Modificar()
         {
             Zona consulta = new Zona();
-            consulta.ZonaId = int.Parse(hdZonaId.Value);
+            int zonaId;
+            if (!int.TryParse(hdZonaId.Value, out zonaId))
+                return;
+            consulta.ZonaId = zonaId;
             consulta.ZonaDescripcion = txtZona.Text;
             consulta.UsuarioId = Convert.ToInt32((string)Session["usuario"]);
             int Valor = CatalogoCatastro.ModificarZona(consulta);

@@ -70,7 +70,10 @@ namespace TelnoRio.Syrafen.Web.catastro.zona
         private void Eliminar()
         {
             Zona zonaE = new Zona();
-            zonaE.ZonaId = System.Int32.Parse(hdZonaId.Value);
+            int zonaId;
+            if (!int.TryParse(hdZonaId.Value, out zonaId))
+                return;
+            zonaE.ZonaId = zonaId;
 
             int intResultado = CatalogoCatastro.EliminarZona(zonaE);
 
