@@ -67,7 +67,10 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
         private void Modificar()
         {
             Abogado iabogado = new Abogado();
-            iabogado.abogadoID = Convert.ToInt32(hdAbogadoId.Value);
+            int abogadoId;
+            if (!int.TryParse(hdAbogadoId.Value, out abogadoId))
+                return;
+            iabogado.abogadoID = abogadoId;
             iabogado.Apellido = txtApellidos.Text;
             iabogado.Celular = txtCelular.Text;
             iabogado.Direccion = txtDireccion.Text;

@@ -69,7 +69,9 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
         private void Eliminar()
         {
             int UsuarioId = Convert.ToInt32((string)Session["usuario"]);
-            int AbogadoId = Convert.ToInt32(hdAbogadoId.Value);
+            int AbogadoId;
+            if (!int.TryParse(hdAbogadoId.Value, out AbogadoId))
+                return;
             int ok = CatalogoCoactiva.EliminarAbogado(AbogadoId, UsuarioId);
             if (ok < 0)
             {

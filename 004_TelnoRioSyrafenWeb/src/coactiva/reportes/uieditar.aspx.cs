@@ -63,7 +63,10 @@ namespace TelnoRio.Syrafen.Web.coactiva.reportes
         private void Modificar()
         {
             Reportes reporte = new Reportes();
-            reporte.ReporteCoactivaId = int.Parse(hdReporteId.Value);
+            int reporteId;
+            if (!int.TryParse(hdReporteId.Value, out reporteId))
+                return;
+            reporte.ReporteCoactivaId = reporteId;
             reporte.ClasificacionLote = new ClasificacionLote();
             reporte.ClasificacionLote.ClasificacionId = int.Parse(cmbClasificacion.SelectedValue);
             reporte.JefeCoactiva = txtJefeCoactiva.Text;
