@@ -39,7 +39,7 @@ namespace TelnoRio.Syrafen.Web.catastro.tenencia
                List<Tenencia> tenencia = CatalogoCatastro
                     .ObteneTenencia(new Tenencia()
                     {
-                        TenenciaDescripcion = txtTenencia.Text
+                        TenenciaDescripcion = par_tenencia
                     });
                this.ltTenencia.Text = tws.VerTenencia(tenencia);
             

@@ -58,7 +58,7 @@ public partial class uiclasificacioncatastro : System.Web.UI.Page
             ClasificacionWebStrategy ClasificacionWeb = new ClasificacionWebStrategy();
 
             List<ClasificacionLote> Clasificacion = CatalogoCatastro.ObtenerClasificacionLote(
-               new ClasificacionLote { ClasificacionDescripcion = txtClasificacion.Text });
+               new ClasificacionLote { ClasificacionDescripcion = par_barrio });
                
 
             ltClasificacion.Text = ClasificacionWeb.VerClasificacion(Clasificacion);
