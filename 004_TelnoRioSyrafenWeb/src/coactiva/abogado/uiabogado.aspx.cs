@@ -47,7 +47,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
         {
             AbogadoWebStrategy vistaAbogado = new AbogadoWebStrategy();
 
-            List<Catastros.Coactiva.Entidades.Abogado> Abogado = CatalogoCoactiva.ObtenerAbogado_Por_Abogado_NombreApellido(txtAbogado.Text);
+            List<Catastros.Coactiva.Entidades.Abogado> Abogado = CatalogoCoactiva.ObtenerAbogado_Por_Abogado_NombreApellido(par_tenencia);
 
             ltAbogado.Text = vistaAbogado.VerAbogado(Abogado);
         }
