@@ -6,6 +6,7 @@ using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Datos.SQLServer;
+using TelnoRio.Syrafen.Web.catastro.parroquia;
 using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Catastro
@@ -253,6 +254,13 @@ namespace TelnoRio.Syrafen.Tests.Catastro
             Assert.Equal(72.5m, construccion.ObtenerPisoEstadoPorId(id).Single().Porcentaje);
             construccion.ModificarPisoEstado(new PisoEstado { EstadoId = id, Estado = nombre, Porcentaje = 40, UsuarioId = 1 });
             Assert.Equal(40m, construccion.ObtenerPisoEstados(new PisoEstado { Estado = nombre }).Single().Porcentaje);
+        }
+
+        [Fact]
+        public void UnaParroquiaSeListaComoTexto()
+        {
+            var parroquias = new List<Parroquia> { new Parroquia { ParroquiaId = 1, ParroquiaDescripcion = "San Pedro & San Pablo" } };
+            Assert.Contains("<td>San Pedro &amp; San Pablo</td>", new ParroquiaWebStrategy().VerParroquia(parroquias));
         }
 
         // Runs SQL for a test's own setup (rows that another module's pages would enter).
