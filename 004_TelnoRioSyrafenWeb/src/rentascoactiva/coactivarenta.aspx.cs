@@ -19,10 +19,10 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId)) { Response.Redirect("/noautorizado.aspx"); }
             if (!IsPostBack)
             {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId)) { Response.Redirect("/noautorizado.aspx"); }
             }
         }
 

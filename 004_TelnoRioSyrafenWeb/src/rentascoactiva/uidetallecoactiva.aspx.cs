@@ -16,13 +16,13 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int id = System.Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int id = System.Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
 

@@ -96,13 +96,13 @@ namespace TelnoRio.Syrafen.Web.rentas.alcabalasutilidad
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 LlenarTabla();
                 LlenarAno();

@@ -21,15 +21,15 @@ namespace TelnoRio.Syrafen.Web.rentas.codigoactividades
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int _usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, _usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
 
-                int _usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, _usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
 

@@ -28,13 +28,13 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
         #region Metodos Iniciales
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Usuario = System.Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int Usuario = System.Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

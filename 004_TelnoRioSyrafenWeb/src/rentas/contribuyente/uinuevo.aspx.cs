@@ -18,12 +18,12 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
 
        protected void Page_Load(object sender, EventArgs e)
        {
+           int UsuarioID = Convert.ToInt32(Session["usuario"]);
+           if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+           { Response.Redirect("/noautorizado.aspx"); }
            if (!IsPostBack)
            {
 
-               int UsuarioID = Convert.ToInt32(Session["usuario"]);
-               if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
-               { Response.Redirect("/noautorizado.aspx"); }
                
 
                LlenarTipoDocumento();

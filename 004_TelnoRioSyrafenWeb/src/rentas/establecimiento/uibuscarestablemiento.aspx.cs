@@ -19,10 +19,10 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
         CatalogoPermiso Permiso = new CatalogoPermiso(); 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int ousuarioid = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, ousuarioid)) { Response.Redirect("/noautorizado.aspx"); }
             if (!IsPostBack)
             {
-                int ousuarioid = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, ousuarioid)) { Response.Redirect("/noautorizado.aspx"); }
 
                 if (Request.QueryString["id"] != null)
                 {

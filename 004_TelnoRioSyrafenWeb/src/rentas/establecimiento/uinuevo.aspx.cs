@@ -28,13 +28,13 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
         /// <param name="e"></param> 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioID = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int usuarioID = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
         #endregion

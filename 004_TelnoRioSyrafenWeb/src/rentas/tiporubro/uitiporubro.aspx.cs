@@ -21,13 +21,13 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubro
         private CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-                if (Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
 

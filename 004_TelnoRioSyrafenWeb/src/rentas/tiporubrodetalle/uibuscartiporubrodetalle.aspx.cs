@@ -21,14 +21,14 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int Usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {

@@ -20,14 +20,14 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int par_usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {

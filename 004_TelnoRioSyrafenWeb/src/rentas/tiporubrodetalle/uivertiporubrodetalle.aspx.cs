@@ -19,13 +19,13 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int _UsuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, _UsuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int _UsuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, _UsuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {

@@ -16,13 +16,13 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
         private CatalogoRentas CatalogoRentas = new CatalogoRentas();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_idUsuario = Convert.ToInt32(Session["usuario"]);
+            if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, par_idUsuario) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int par_idUsuario = Convert.ToInt32(Session["usuario"]);
-                if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, par_idUsuario) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 if (Request.QueryString["id"] != null)
                 {

@@ -21,13 +21,13 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
         
         protected void Page_Load(object sender, EventArgs e)
         {
+            int idUserInt = Convert.ToInt32(Session["usuario"]);
+            if ((Acceso.TieneAcceso(Request.Url.AbsolutePath, idUserInt)) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
             if (!IsPostBack)
             {
-                int idUserInt = Convert.ToInt32(Session["usuario"]);
-                if ((Acceso.TieneAcceso(Request.Url.AbsolutePath, idUserInt)) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
 
                 CargarPeriodo();
             }

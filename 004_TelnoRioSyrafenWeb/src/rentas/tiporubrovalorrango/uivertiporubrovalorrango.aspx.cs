@@ -17,11 +17,11 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
         Administracion.Catalogo.CatalogoPermiso Permiso = new Administracion.Catalogo.CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+            { Response.Redirect("/noautorizado.aspx"); }
             if (!IsPostBack)
             {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
-                { Response.Redirect("/noautorizado.aspx"); }
                 
                 if (Request.QueryString["id"] != null)
                 {
