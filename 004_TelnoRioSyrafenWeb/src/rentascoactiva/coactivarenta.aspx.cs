@@ -58,7 +58,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
         {
             List<RentasConsultaDeuda> DatosRentas = CatalogoRentas.ObtenerRentasDeuda_PorDocumentoContribuyente(DocumentoContribuyente);
             RentasConsultaDeuda PrimerRegistro = DatosRentas.FirstOrDefault();
-            lblPropietario.Text = PrimerRegistro != null ? PrimerRegistro.Nombre : "";
+            lblPropietario.Text = PrimerRegistro != null ? HttpUtility.HtmlEncode(PrimerRegistro.Nombre) : "";
 
             if (DatosRentas.Count > 0)
             {
@@ -182,7 +182,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
                             myStringBuilder.Append("<td style='display:none;'>" + Aux.Contribuyente.ContribuyenteID + "</td><td  style='display:none;'>" + Aux.TipoID + "</td>");
                             myStringBuilder.Append("<td><a href='uinuevacoactivarenta.aspx?contribuyente=" + HttpUtility.HtmlAttributeEncode(HttpUtility.UrlEncode(hdDocContribuyente.Value)) + "&tipo=" + Aux.TipoID + "&registro=" + Aux.RegistroId + "'> Seleccionar </a></td>");
                             myStringBuilder.Append("<td>" + "<font size='4'>" + Aux.Fecha.ToShortDateString() + "</font></td>");
-                            myStringBuilder.Append("<td>" + "<font size='4'>" + Aux.TipoRubro);
+                            myStringBuilder.Append("<td>" + "<font size='4'>" + HttpUtility.HtmlEncode(Aux.TipoRubro));
                             if (Aux.ano != 0)
                             {
                                 myStringBuilder.Append(" - " + Aux.ano);
@@ -267,7 +267,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
                         }
                         myStringBuilder.Append("<td></td>");
                         myStringBuilder.Append("<td></td>");
-                        myStringBuilder.Append("<td>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;" + Aux.Rubro + "</td>");
+                        myStringBuilder.Append("<td>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;" + HttpUtility.HtmlEncode(Aux.Rubro) + "</td>");
                         myStringBuilder.Append("<td>" + Aux.Valor + "</td>");
                         myStringBuilder.Append("<td></td><td></td>");
                         myStringBuilder.Append("</tr>");

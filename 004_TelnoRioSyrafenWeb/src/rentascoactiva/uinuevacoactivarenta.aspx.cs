@@ -63,7 +63,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
         {
             List<Abogado> abogados = CatalogoCoactiva.ObtenerAbogado_Por_Abogado_NombreApellido("muni");
             hdAbogadoId.Value = abogados.FirstOrDefault().abogadoID.ToString();
-            lblAbogado.Text = abogados.FirstOrDefault().ApellidoNombre;
+            lblAbogado.Text = HttpUtility.HtmlEncode(abogados.FirstOrDefault().ApellidoNombre);
 
             List<RentasConsultaDeuda> lstEntidad = CatalogoRentas.ObtenerRentasDeuda_PorDocumentoContribuyente(DocumentoContribuyente);
 
@@ -77,8 +77,8 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
                 hdContribuyenteId.Value = lstEntidad.FirstOrDefault().Contribuyente.ContribuyenteID.ToString();
                 List<Contribuyentes> lstcontribuyente = CatalogoRentas.ObtenerContribuyentes_PorContribuyentesId
                     (Convert.ToInt32(hdContribuyenteId.Value));
-                lblContribuyenteNombre.Text = lstcontribuyente.FirstOrDefault().Nombre;
-                lblDocumentoContribuyente.Text = lstcontribuyente.FirstOrDefault().Documento;
+                lblContribuyenteNombre.Text = HttpUtility.HtmlEncode(lstcontribuyente.FirstOrDefault().Nombre);
+                lblDocumentoContribuyente.Text = HttpUtility.HtmlEncode(lstcontribuyente.FirstOrDefault().Documento);
 
 
                 StringBuilder cadena = new StringBuilder();
@@ -95,7 +95,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
                     if (tiporubro == item.FirstOrDefault().TipoID && registroid == item.FirstOrDefault().RegistroId)
                     {
                         cadena.Append("<tr>");
-                        cadena.Append("<td colspan='3'><font size='4'>" + item.FirstOrDefault().TipoRubro + "</font></td>");
+                        cadena.Append("<td colspan='3'><font size='4'>" + HttpUtility.HtmlEncode(item.FirstOrDefault().TipoRubro) + "</font></td>");
                         decimal suma = item.Sum(s => s.Valor);
                         cadena.Append("<td><font size='4'>" + suma + "</font></td>");
                         cadena.Append("</tr>");
@@ -105,7 +105,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
 
                             cadena.Append("<tr>");
                             cadena.Append("<td> </td>");
-                            cadena.Append("<td>" + registro.Rubro + "</td>");
+                            cadena.Append("<td>" + HttpUtility.HtmlEncode(registro.Rubro) + "</td>");
                             cadena.Append("<td>" + registro.Valor + "</td>");
                             cadena.Append("<td></td>");
                             cadena.Append("</tr>");
