@@ -156,7 +156,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
             catch (Exception ex)
             {
                 StringBuilder script = new StringBuilder();
-                script.Append("alert('" + ex.Message + "');");
+                script.Append("alert('" + System.Web.HttpUtility.JavaScriptStringEncode(ex.Message) + "');");
                 ClientScript.RegisterStartupScript(script.ToString().GetType(), "loadScript", script.ToString(), true);
             }
         }

@@ -318,7 +318,7 @@ namespace TelnoRio.Syrafen.Web.rentas.alcabalasutilidad
             catch (Exception ex)
             {
                 StringBuilder alerta = new StringBuilder();
-                alerta.Append("alert('" + ex.Message + "');");
+                alerta.Append("alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');");
 
                 ClientScript.RegisterStartupScript(alerta.ToString().GetType(), "loadScript", alerta.ToString(), true);
             }

@@ -161,7 +161,7 @@ namespace TelnoRio.Syrafen.Web.rentas.multaspermisosfuncionamiento
             catch (Exception ex)
             {
                 StringBuilder sb = new StringBuilder();
-                sb.Append("alert('" + ex.Message + "');");
+                sb.Append("alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');");
                 ClientScript.RegisterStartupScript(sb.ToString().GetType(), "loadScript", sb.ToString(), true);
             }
 
