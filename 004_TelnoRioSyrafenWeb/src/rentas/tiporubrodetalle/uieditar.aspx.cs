@@ -67,6 +67,13 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
 
         private void Modificar()
         {
+            decimal valor;
+            if (!decimal.TryParse(txtValor.Text, out valor))
+            {
+                string alertaNumero = "alert('Ingrese un valor numérico válido');";
+                ClientScript.RegisterStartupScript(alertaNumero.GetType(), "loadScript", alertaNumero, true);
+                return;
+            }
             TipoRubroDetalle TipoRubroD = new TipoRubroDetalle();
 
             TipoRubros TipoRubro = new TipoRubros();
@@ -77,7 +84,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
             TipoRubroD.RubroDescrip = txtDescrip.Text;
             TipoRubroD.RubroID = Convert.ToInt32(HDTipoRubroDetalleID.Value);
             TipoRubroD.Es_Titulo = Ckb_Estitulo.Checked;
-            TipoRubroD.Valor = decimal.Parse(txtValor.Text);
+            TipoRubroD.Valor = valor;
             TipoRubroD.Tipo_Valor = txtTipo_Valor.Text;
             int? idusuario = Convert.ToInt32((String)Session["usuario"]);
             if (idusuario == null) TipoRubroD.Usuario = 1; else TipoRubroD.Usuario = Convert.ToInt32(idusuario);

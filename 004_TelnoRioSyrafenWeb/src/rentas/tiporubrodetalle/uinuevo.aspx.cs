@@ -30,6 +30,13 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
 
         private void Ingresar()
         {
+            decimal valor;
+            if (!decimal.TryParse(txtValor.Text, out valor))
+            {
+                string alertaNumero = "alert('Ingrese un valor numérico válido');";
+                ClientScript.RegisterStartupScript(alertaNumero.GetType(), "loadScript", alertaNumero, true);
+                return;
+            }
             TipoRubroDetalle vTipoDetalle = new TipoRubroDetalle();
             TipoRubros vTipoRubro = new TipoRubros();
             vTipoRubro.TipoRubroDescripcion = txtTipoRubro.Text;
@@ -38,7 +45,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
 
             vTipoDetalle.RubroDescrip = txtDescrip.Text;
             vTipoDetalle.Es_Titulo = Ckb_Estitulo.Checked;
-            vTipoDetalle.Valor = decimal.Parse(txtValor.Text);
+            vTipoDetalle.Valor = valor;
             vTipoDetalle.Tipo_Valor = DropDownListTipoValor.SelectedValue;
 
             int? vUsuario_id = Convert.ToInt32((string)Session["usuario"]);

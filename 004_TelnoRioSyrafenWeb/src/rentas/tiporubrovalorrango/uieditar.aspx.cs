@@ -77,6 +77,15 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
 
         private void Modificar()
         {
+            decimal minimo, maximo, valorRango, porcentajeExceso, valorExencio, valorLimite;
+            if (!decimal.TryParse(txtMinimo.Text, out minimo) || !decimal.TryParse(txtMaximo.Text, out maximo)
+                || !decimal.TryParse(txtValor.Text, out valorRango) || !decimal.TryParse(txtPorcentajeExceso.Text, out porcentajeExceso)
+                || !decimal.TryParse(txtValorExencio.Text, out valorExencio) || !decimal.TryParse(txtValorLimite.Text, out valorLimite))
+            {
+                string alertaNumero = "alert('Ingrese valores numéricos válidos');";
+                ClientScript.RegisterStartupScript(alertaNumero.GetType(), "loadScript", alertaNumero, true);
+                return;
+            }
             TipoRubros TipoRubro = new TipoRubros();
             TipoRubro.TipoRubroDescripcion = txtTipoDocumentoID.Text;
             TipoRubro.TipoRubroID = Convert.ToInt32(hdTipoID.Value);
@@ -84,15 +93,15 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
             TipoRubroValorRango tiporubroValor = new TipoRubroValorRango();
             tiporubroValor.Tipo = TipoRubro;
             tiporubroValor.rangoID = int.Parse(hdRangoID.Value);
-            tiporubroValor.Minimo = decimal.Parse(txtMinimo.Text);
-            tiporubroValor.Maximo = decimal.Parse(txtMaximo.Text);
-            tiporubroValor.Valor = decimal.Parse(txtValor.Text);
+            tiporubroValor.Minimo = minimo;
+            tiporubroValor.Maximo = maximo;
+            tiporubroValor.Valor = valorRango;
             tiporubroValor.TipoValor = txtTipoValor.Text;
-            tiporubroValor.PorcentajeExceso = decimal.Parse(txtPorcentajeExceso.Text);
+            tiporubroValor.PorcentajeExceso = porcentajeExceso;
             tiporubroValor.Exceso = txtExceso.Text;
             tiporubroValor.AnoID = Convert.ToInt32(DLisANO.SelectedValue);
-            tiporubroValor.ValorExencio = decimal.Parse(txtValorExencio.Text);
-            tiporubroValor.ValorLimite = Convert.ToDecimal(txtValorLimite.Text);
+            tiporubroValor.ValorExencio = valorExencio;
+            tiporubroValor.ValorLimite = valorLimite;
             int? idusuario = Convert.ToInt32((String)Session["usuario"]);
             if (idusuario == 0 || idusuario == null) tiporubroValor.UsuarioId = 1; else tiporubroValor.UsuarioId = Convert.ToInt32(idusuario);
             if (tiporubroValor.Minimo > tiporubroValor.Maximo)
