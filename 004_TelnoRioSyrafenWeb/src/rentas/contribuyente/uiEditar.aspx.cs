@@ -83,6 +83,13 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
 
         private void Modificar()
         {
+            DateTime fechaIngreso;
+            if (!DateTime.TryParse(txtFecha.Text, out fechaIngreso))
+            {
+                string alertaFecha = "alert('Ingrese una fecha válida (aaaa-mm-dd)');";
+                ClientScript.RegisterStartupScript(alertaFecha.GetType(), "loadScript", alertaFecha, true);
+                return;
+            }
 
             Contribuyentes contribuyentes = new Contribuyentes();
 
@@ -92,7 +99,7 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
             contribuyentes.Documento = txtDocumento.Text;
             contribuyentes.Email = txtEmail.Text;
             contribuyentes.Empresa = txtEmpresa.Text;
-            contribuyentes.Fecha_Ingreso = DateTime.Parse(txtFecha.Text);
+            contribuyentes.Fecha_Ingreso = fechaIngreso;
             contribuyentes.Telefono = txtfono.Text;
             contribuyentes.Tipo_doc_ID = int.Parse(cmbDocumento.SelectedValue);
             contribuyentes.Tipo_Persona = txtTipoPerson.Text;

@@ -45,6 +45,13 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
         }
         private void Ingresar()
         {
+           DateTime fechaIngreso;
+           if (!DateTime.TryParse(txtFecha.Text, out fechaIngreso))
+           {
+               string alertaFecha = "alert('Ingrese una fecha válida (aaaa-mm-dd)');";
+               ClientScript.RegisterStartupScript(alertaFecha.GetType(), "loadScript", alertaFecha, true);
+               return;
+           }
            CatalogoRentas CatalogoRentas = new CatalogoRentas();
 
            Contribuyentes entidad = new Contribuyentes();
@@ -54,7 +61,7 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
            entidad.Documento = txtDocumento.Text;
            entidad.Email = txtEmail.Text;
            entidad.Empresa = txtEmpresa.Text;
-           entidad.Fecha_Ingreso = Convert.ToDateTime(txtFecha.Text);
+           entidad.Fecha_Ingreso = fechaIngreso;
            entidad.Telefono = txtfono.Text;
            entidad.Tipo_doc_ID = Convert.ToInt32(cmbDocumento.SelectedValue);
            entidad.Tipo_Persona = txtTipoPerson.Text;

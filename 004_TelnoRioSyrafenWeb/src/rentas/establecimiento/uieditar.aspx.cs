@@ -83,6 +83,13 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
 
         private void Modificar()
         {
+            DateTime fechaInicio;
+            if (!DateTime.TryParse(txtFechaIncioActividades.Text, out fechaInicio))
+            {
+                string alertaFecha = "alert('Ingrese una fecha válida (aaaa-mm-dd)');";
+                ClientScript.RegisterStartupScript(alertaFecha.GetType(), "loadScript", alertaFecha, true);
+                return;
+            }
             Establecimientos _AteEdit = new Establecimientos();
             _AteEdit.EstablecimientoID = int.Parse(hdEstablecimientoID.Value);
 
@@ -97,7 +104,7 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
             _AteEdit.NumeroEstablecimiento = Convert.ToInt32(txtNumeroEstablecimiento.Text);
             _AteEdit.Referencia = txtReferencia.Text;
             _AteEdit.Posesion = txtPosesion.Text;
-            _AteEdit.FechaIncioActividades = Convert.ToDateTime(txtFechaIncioActividades.Text);
+            _AteEdit.FechaIncioActividades = fechaInicio;
             _AteEdit.Lote = new TelnoRio.Syrafen.Catastros.Entidades.Lote
             {
                 LoteId = int.Parse(HdLoteID.Value)

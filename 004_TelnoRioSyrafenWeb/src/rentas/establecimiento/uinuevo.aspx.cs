@@ -43,11 +43,18 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
         /// </summary>
         private void Ingresar()
         {
+            DateTime fechaInicio;
+            if (!DateTime.TryParse(txtFechaIncioActividades.Text, out fechaInicio))
+            {
+                string alertaFecha = "alert('Ingrese una fecha válida (aaaa-mm-dd)');";
+                ClientScript.RegisterStartupScript(alertaFecha.GetType(), "loadScript", alertaFecha, true);
+                return;
+            }
             CatalogoRentas catagolo = new CatalogoRentas();
             CatalogoCatastro catCatastro = new CatalogoCatastro();
             Establecimientos establecimiento = new Establecimientos();
             establecimiento.Direccion = txtDireccion.Text;
-            establecimiento.FechaIncioActividades = Convert.ToDateTime(txtFechaIncioActividades.Text);
+            establecimiento.FechaIncioActividades = fechaInicio;
             establecimiento.NombreComercia = txtNombre.Text;
             establecimiento.NumeroEstablecimiento = Convert.ToInt32(txtNumeroEstablecimiento.Text);
             establecimiento.Posesion = txtPosesion.Text;
