@@ -3,6 +3,7 @@ using System.Linq;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
 using TelnoRio.Syrafen.Catastros.Rentas.Entidades;
+using TelnoRio.Syrafen.Web.rentas.establecimiento;
 using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Rentas
@@ -45,6 +46,17 @@ namespace TelnoRio.Syrafen.Tests.Rentas
 
             Assert.Equal(dos.EstablecimientoID, catalogo.EliminarEstablecimiento(dos.EstablecimientoID));
             Assert.Single(catalogo.ObtenereEstablecimiento_PorContribuyenteID(c.ContribuyenteID));
+        }
+
+        // La ficha de un establecimiento (ver y eliminar) muestra su dirección como texto.
+        [Fact]
+        public void LaFichaDelEstablecimientoMuestraLaDireccionComoTexto()
+        {
+            var e = Nuevo(Rentas.NuevoContribuyente(), 1);
+            e.Direccion = "Calle 5 & 6";
+            catalogo.ModificarEstablecimiento(e);
+            string ficha = new VerPorRegistroEstablecimiento().VerEstablecimientos(catalogo.ObtenerEstablecimiento_PorEstablecimientoId(e.EstablecimientoID));
+            Assert.Contains("<td>Calle 5 &amp; 6</td>", ficha);
         }
 
         [Fact]
