@@ -18,17 +18,17 @@ namespace TelnoRio.Syrafen.Web.emision
         CatalogoAvaluo CatalogoAvaluo = new CatalogoAvaluo();
         protected void Page_Load(object sender, EventArgs e)
         {
+            #region seguridad
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            } 
+            #endregion
+
             if (!IsPostBack)
             {
-                #region seguridad
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                } 
-                #endregion
-
             }
 
         }

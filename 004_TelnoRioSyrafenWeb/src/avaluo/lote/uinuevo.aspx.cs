@@ -14,13 +14,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.lote
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            var usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                var usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
 

@@ -19,13 +19,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                Int32 usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
 

@@ -16,15 +16,15 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!this.IsPostBack)
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 LLenarPeriodos();
                 if (cmbPeriodo.Items.Count > 0)
                 {

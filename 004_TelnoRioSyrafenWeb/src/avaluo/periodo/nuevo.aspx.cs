@@ -10,13 +10,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo
         private Administracion.Catalogo.CatalogoPermiso Permiso = new Administracion.Catalogo.CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_idUsuario = Convert.ToInt32(Session["usuario"]);
+            if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, par_idUsuario) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int par_idUsuario = Convert.ToInt32(Session["usuario"]);
-                if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, par_idUsuario) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
 

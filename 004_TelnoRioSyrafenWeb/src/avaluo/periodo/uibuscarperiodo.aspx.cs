@@ -23,12 +23,12 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
+                Response.Redirect("/noautorizado.aspx");
+
             if (!IsPostBack)
             {
-                int par_usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
-                    Response.Redirect("/noautorizado.aspx");
-
                
             }
         }

@@ -25,15 +25,15 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

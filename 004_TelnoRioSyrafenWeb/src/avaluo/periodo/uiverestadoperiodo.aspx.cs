@@ -15,14 +15,13 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo {
         private CatalogoAvaluo CatalogoAvaluo = new CatalogoAvaluo();
         private CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e) {
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(this.Request.Url.AbsolutePath, UsuarioId)) {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack) {
-
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(this.Request.Url.AbsolutePath, UsuarioId)) {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null) {
                     LlenarTabla(Request.QueryString["id"]);
                 }

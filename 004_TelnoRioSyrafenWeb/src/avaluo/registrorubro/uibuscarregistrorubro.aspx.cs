@@ -19,15 +19,16 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // SEGURIDAD PAGINA
+            int idusuario = Convert.ToInt32(Session["usuario"]);
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+            // FIN SEGURIDAD PAGINA
+
             if (!IsPostBack)
             {
-                // SEGURIDAD PAGINA
-                int idusuario = Convert.ToInt32(Session["usuario"]);
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-                // FIN SEGURIDAD PAGINA
             }
         }
         private void LlenarTabla(String par_registro_rubro)

@@ -18,14 +18,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            var usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                var usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 LlenarTipoRubro();
 
                 if (Request.QueryString["id"] != null)

@@ -14,13 +14,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect(@"/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
-                {
-                    Response.Redirect(@"/noautorizado.aspx");
-                }
             }
         }
         private CatalogoAvaluo CatalogoAvaluo = new CatalogoAvaluo();

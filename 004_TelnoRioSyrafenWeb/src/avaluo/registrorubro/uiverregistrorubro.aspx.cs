@@ -21,14 +21,15 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
         protected void Page_Load(object sender, EventArgs e)
         {
 
+            //Verificar Si tiene acceso a la página
+            int vusuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, vusuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                //Verificar Si tiene acceso a la página
-                int vusuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, vusuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

@@ -24,13 +24,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
         private CatalogoGeneral CatalogoGeneral = new CatalogoGeneral();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_usuarioID = Convert.ToInt32(Session["usuario"]);
+            if (Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuarioID) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int par_usuarioID = Convert.ToInt32(Session["usuario"]);
-                if (Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuarioID) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 // Ingresando la lista de los años
                 LlenarAno();
             }

@@ -20,16 +20,16 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // SEGURIDAD PAGINA
+            int idusuario = Convert.ToInt32(Session["usuario"]);
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+            // FIN SEGURIDAD PAGINA
+
             if (!IsPostBack)
             {
-                // SEGURIDAD PAGINA
-                int idusuario = Convert.ToInt32(Session["usuario"]);
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idusuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-                // FIN SEGURIDAD PAGINA
-
                 if (Request.QueryString["id"] != null)
                 {       
                    hdRubroID.Value = Request.QueryString["id"];

@@ -20,14 +20,15 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
         protected void Page_Load(object sender, EventArgs e)
         {
 
+            //Verificar Si tiene acceso a la página
+            int vusuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, vusuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                //Verificar Si tiene acceso a la página
-                int vusuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, vusuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 LlenarRegistroRubro();
 
                 LlenarAno();

@@ -14,14 +14,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            var per = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, per))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                var per = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, per))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

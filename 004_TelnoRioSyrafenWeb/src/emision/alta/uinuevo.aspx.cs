@@ -29,15 +29,15 @@ namespace TelnoRio.Syrafen.Web.emision.alta
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (Acceso.TieneAcceso(this.Request.Url.AbsolutePath, usuario) == false)
+            {
+                this.Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (Acceso.TieneAcceso(this.Request.Url.AbsolutePath, usuario) == false)
-                {
-                    this.Response.Redirect("/noautorizado.aspx");
-                }
-
               
             }
         }

@@ -21,15 +21,15 @@ namespace TelnoRio.Syrafen.Web.emision.baja
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int id = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso((Request.Url.AbsolutePath), id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int id = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso((Request.Url.AbsolutePath), id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-               
             }
         }
 

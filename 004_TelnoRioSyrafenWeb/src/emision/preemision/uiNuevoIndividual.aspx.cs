@@ -30,15 +30,15 @@ namespace TelnoRio.Syrafen.Web.emision.preemision
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int pagina_id = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int pagina_id = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, pagina_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 LlenarCombo();
             }
         }

@@ -20,15 +20,15 @@ namespace TelnoRio.Syrafen.Web.emision.preemision
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 int id;
                 int.TryParse(Request.QueryString["id"], out id);
                 List<Emision> emision = CatalogoAvaluo.ObtenerEmision_PorAnoID(id.ToString()).FindAll(a => a.AnoID == id);

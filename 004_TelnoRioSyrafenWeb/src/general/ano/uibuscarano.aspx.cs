@@ -24,14 +24,15 @@ namespace TelnoRio.Syrafen.Web.general.ano
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
             }
         }
         private void Buscar()

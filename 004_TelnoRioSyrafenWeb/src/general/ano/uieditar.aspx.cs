@@ -19,10 +19,11 @@ namespace TelnoRio.Syrafen.Web.general.ano
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID)) { Response.Redirect("/noautorizado.aspx"); }
+
             if (!IsPostBack)
             {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID)) { Response.Redirect("/noautorizado.aspx"); }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

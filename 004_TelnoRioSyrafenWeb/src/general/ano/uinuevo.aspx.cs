@@ -16,14 +16,14 @@ namespace TelnoRio.Syrafen.Web.general.ano
         {
             CatalogoPermiso Permiso = new CatalogoPermiso();
            
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-               
                 LlenarCombo();
             }
         }
