@@ -23,13 +23,14 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
         #region Eventos
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                this.Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    this.Response.Redirect("/noautorizado.aspx");
-                }
                 LlenarTipoRubro();
             }
             
