@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Web;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 
 namespace TelnoRio.Syrafen.Web.archivo.archivador
@@ -15,7 +16,7 @@ namespace TelnoRio.Syrafen.Web.archivo.archivador
 
             cadenaArchivador.Append("<table id='tbArchivador' class='tbmostrar'>");
             cadenaArchivador.Append("<tbody>");
-            cadenaArchivador.Append("<tr><td>Archivador:</td><td>" + Archivador.ArchivadorD + "</td></tr>");
+            cadenaArchivador.Append("<tr><td>Archivador:</td><td>" + HttpUtility.HtmlEncode(Archivador.ArchivadorD) + "</td></tr>");
             cadenaArchivador.Append("</tbody>");
             cadenaArchivador.Append("</table>");
 

@@ -29,7 +29,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.rubro
             { 
                 sb.Append("<tr><td>Es Porcentaje:</td><td>NO</td></tr>");            
             }
-            sb.Append("<tr><td>Tipo de Rubro:</td><td>" + rubro.RegistroRubro.TipoRubro.TipoRubroDescripcion + "</td></tr>");
+            sb.Append("<tr><td>Tipo de Rubro:</td><td>" + HttpUtility.HtmlEncode(rubro.RegistroRubro.TipoRubro.TipoRubroDescripcion) + "</td></tr>");
             sb.Append("<tr><td>Valor:</td><td>" + rubro.Valor + "</td></tr>");
             sb.Append("<tr><td>Año:</td><td>" + rubro.AnoID + "</td></tr>");
             
