@@ -65,7 +65,7 @@ namespace TelnoRio.Syrafen.Web.construccion.bloque
         private void editar()
         {
             var getano = CatalogoGeneral.ObtenerAnoPorId(Convert.ToInt32(this.hdAnoId.Value)).FirstOrDefault();
-            if (getano.EsActual)
+            if (getano != null && getano.EsActual)
             {
                 int usuario = Convert.ToInt32((string)Session["usuario"]);
 

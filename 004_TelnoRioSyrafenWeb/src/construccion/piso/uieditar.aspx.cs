@@ -100,7 +100,7 @@ namespace TelnoRio.Syrafen.Web.construccion.piso
             Ano ano = CatalogoGeneral.ObtenerAnoPorId(Convert.ToInt32(hdAnoId.Value)).FirstOrDefault();
             try{
 
-            if (ano.EsActual)
+            if (ano != null && ano.EsActual)
             {
 
                 Pisos pisos = new Pisos();

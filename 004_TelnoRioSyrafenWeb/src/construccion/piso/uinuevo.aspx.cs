@@ -67,7 +67,7 @@ namespace TelnoRio.Syrafen.Web.construccion.piso
 
             Catastros.General.Entidades.Ano Ano = CatalogoGeneral.ObtenerAnoPorId(Convert.ToInt32(hdAnoId.Value)).FirstOrDefault();
 
-            if (Ano.EsActual)
+            if (Ano != null && Ano.EsActual)
             {
                 Catastros.Construccion.Entidades.Pisos piso = new Catastros.Construccion.Entidades.Pisos();
                 piso.BloqueId = par_id_bloque;

@@ -65,7 +65,7 @@ namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
             try
             {
                 Ano loc_ano = CatalogoGeneral.ObtenerAnoPorId(Convert.ToInt32(hdAnoId.Value)).FirstOrDefault();
-                if (loc_ano.EsActual)
+                if (loc_ano != null && loc_ano.EsActual)
                 {
                     PisoMaterialesEstructura loc_material_estructura = new PisoMaterialesEstructura();
                     loc_material_estructura.PisoMaterialesEstructuraId = id_estructura;

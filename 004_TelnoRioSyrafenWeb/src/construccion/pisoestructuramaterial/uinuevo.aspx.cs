@@ -66,7 +66,7 @@ namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
         private void Guardar(int par_id_piso)
         {
             Ano ano = CatalogoGeneral.ObtenerAnoPorId(Convert.ToInt32(hdAnoId.Value)).FirstOrDefault();
-            if (ano.EsActual)
+            if (ano != null && ano.EsActual)
             {
                 PisoMaterialesEstructura pisosMatEt = new PisoMaterialesEstructura();
                 pisosMatEt.PisoId = Convert.ToInt32(hdPisoId.Value);
