@@ -11,6 +11,8 @@ namespace TelnoRio.Syrafen.Web.emision.baja
     {
         public virtual string VerAltasBajas(List<AltaBajaCabecera> par_altasbajas, int par_ano)
         {
+            if (par_altasbajas.Count == 0)
+                return string.Empty;
             int Emision = par_altasbajas.FirstOrDefault().EmisionID;
 
             StringBuilder str = new StringBuilder();
