@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
+using TelnoRio.Syrafen.Web.emision.alta;
 using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Avaluo
@@ -132,6 +133,15 @@ namespace TelnoRio.Syrafen.Tests.Avaluo
             Assert.Equal(50m, escenario.Catalogo.ObtenerEmision_PorAnoID(escenario.AnoId.ToString()).Single().Valor);
             Assert.Contains("ya esta emitido", Assert.Throws<Exception>(
                 () => escenario.Catalogo.IngresarImpuestosLote(new List<RubrosLote> { nuevo(tasa, 20) })).Message);
+        }
+
+        [Fact]
+        public void LasAltasDeUnLoteSinEmisionEnElAnoNoMuestranTabla()
+        {
+            int lote = LoteValorado("001", 200);
+            List<AltaBajaCabecera> altas = escenario.Catalogo.ObtenerAltasBajasEmision_PorLoteID_AnoID(lote, escenario.AnoId);
+            Assert.Empty(altas);
+            Assert.Equal("", new AltaWebStrategy().VerAltasBajas(altas, escenario.AnoId));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
+using TelnoRio.Syrafen.Web.avaluo.registrorubro;
 using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Avaluo
@@ -41,6 +42,15 @@ namespace TelnoRio.Syrafen.Tests.Avaluo
 
             Assert.True(escenario.Catalogo.EliminarRegistroRubro(new RegistroRubros { RegistroRubroID = id, UsuarioID = 1 }) > 0);
             Assert.Empty(escenario.Catalogo.ObtenerRegistroRubro_PorID(id));
+        }
+
+        [Fact]
+        public void LaListaDeRubrosMuestraElNombreComoTexto()
+        {
+            string nombre = "AV AGUA & LUZ " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int id = Registrar(nombre);
+            string html = new RegistroRubroWebStrategy().VerRegistroRubros(escenario.Catalogo.ObtenerRegistroRubro_PorID(id));
+            Assert.Contains("<td>" + nombre.Replace("&", "&amp;") + "</td>", html);
         }
 
         [Fact]
