@@ -101,7 +101,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                 Manzana.porcentaje_esquinero = Decimal.Parse(this.txtPorcentajeEsquinero.Text);
                 Manzana.porcentaje_tres = Decimal.Parse(this.txtporcentajetres.Text);
                 Manzana.Periodo = new Periodo();
-                Manzana.Periodo.PeriodoId = Convert.ToInt32(hdPeriodoId.Value);
                 Manzana.Periodo.PeriodoId = Convert.ToInt32(cmbPeriodo.SelectedValue);
                 Manzana.ViaUno = new Catastros.Entidades.Via();
                 Manzana.ViaUno.ViaID = Convert.ToInt32(hdVia1ID.Value);
@@ -150,7 +149,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
             Manzana.Manzana_Postgres = txtmanzana.Text;
 
             Manzana.Periodo = new Periodo();
-            Manzana.Periodo.PeriodoId = Convert.ToInt32(hdPeriodoId.Value);
             Manzana.Periodo.PeriodoId = Convert.ToInt32(cmbPeriodo.SelectedValue);
 
             Manzana Manzanas = CatalogoAvaluo.ObtenerManzanaPor_Zona_Sector_Manzana(Manzana).FirstOrDefault();
