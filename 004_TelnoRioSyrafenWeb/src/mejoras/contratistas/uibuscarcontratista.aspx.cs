@@ -19,13 +19,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.contratistas
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int par_usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
             {
-                int par_usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

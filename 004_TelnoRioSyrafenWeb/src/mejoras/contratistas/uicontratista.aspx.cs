@@ -17,14 +17,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.contratistas
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-              int usuario= Convert.ToInt32(Session["usuario"]);
+            int usuario= Convert.ToInt32(Session["usuario"]);
 
             if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
                 Response.Redirect("/noautorizado.aspx");
             }
+
+            if (!IsPostBack)
+            {
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

@@ -11,13 +11,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.contratistas
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int id = System.Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id))
             {
-                int id = System.Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -23,13 +23,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.contratistas
         #region Eventos
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                if (Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

@@ -13,13 +13,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            var usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
-                var usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
         private CatalogoMejoras CatalogoMejoras = new CatalogoMejoras();

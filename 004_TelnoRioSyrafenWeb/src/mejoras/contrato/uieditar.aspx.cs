@@ -22,14 +22,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioLogueado = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioLogueado))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioLogueado = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioLogueado))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     hdContratoID.Value = Request.QueryString["id"];

@@ -18,16 +18,16 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            //VALIDAR USUARIO CON PERMISO
+            int idUsuario = Convert.ToInt32(Session["usuario"]);
+
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                //VALIDAR USUARIO CON PERMISO
-                int idUsuario = Convert.ToInt32(Session["usuario"]);
-
-                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdContratoID.Value = Request.QueryString["id"];

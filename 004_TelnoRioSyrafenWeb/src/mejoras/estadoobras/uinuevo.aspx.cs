@@ -10,15 +10,13 @@ namespace TelnoRio.Syrafen.Web.mejoras.estadoobras
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if(!IsPostBack)
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
             {
-                int usuario = Convert.ToInt32(Session["usuario"]);
-                if (!TelnoRio.Syrafen.Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
-            else
+
+            if(IsPostBack)
             {
                 txtNombreColor.Text = txtcolor.Style["background-color"] = hdColor.Value;
             }

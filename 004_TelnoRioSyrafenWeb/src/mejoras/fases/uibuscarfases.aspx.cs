@@ -20,13 +20,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
             {
-                int usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -24,14 +24,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int par_usuarioID = Convert.ToInt32(Session["usuario"]);
+
+            if (Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuarioID) == false)
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int par_usuarioID = Convert.ToInt32(Session["usuario"]);
-               
-                if (Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuarioID) == false)
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

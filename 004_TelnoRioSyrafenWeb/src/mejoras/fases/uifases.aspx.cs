@@ -35,13 +35,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

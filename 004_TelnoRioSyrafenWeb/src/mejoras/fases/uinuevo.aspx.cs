@@ -20,13 +20,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuarioID = Convert.ToInt32(this.Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
             {
-                int usuarioID = Convert.ToInt32(this.Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -19,16 +19,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioID = Convert.ToInt32(this.Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioID = Convert.ToInt32(this.Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
-
                 if (Request.QueryString["id"] != null)
                 {
                     this.LlenarTabla(Request.QueryString["id"]);

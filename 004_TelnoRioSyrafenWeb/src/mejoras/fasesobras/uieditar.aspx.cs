@@ -16,13 +16,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.fasesobras
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            var usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                var usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     hdFaseObraID.Value = Request.QueryString["id"];

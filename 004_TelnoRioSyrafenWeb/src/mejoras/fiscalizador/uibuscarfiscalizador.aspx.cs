@@ -16,13 +16,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.fiscalizador
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int Usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
             {
-                int Usuario = Convert.ToInt32(Session["usuario"]);
-                if (!Web.Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

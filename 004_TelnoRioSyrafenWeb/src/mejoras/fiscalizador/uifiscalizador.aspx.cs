@@ -21,14 +21,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.fiscalizador
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioLogueado = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioLogueado))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioLogueado = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioLogueado))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

@@ -9,11 +9,8 @@ namespace TelnoRio.Syrafen.Web.mejoras.fiscalizador
         private CatalogoMejoras CatalogoMejoras = new CatalogoMejoras();
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
-            {
-                int UsuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId)) { Response.Redirect("/noautorizado.aspx"); }
-            }
+            int UsuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId)) { Response.Redirect("/noautorizado.aspx"); }
         }
 
         protected void btnGuardar_Click(object sender, EventArgs e)

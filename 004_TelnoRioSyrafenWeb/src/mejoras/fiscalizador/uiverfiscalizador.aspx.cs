@@ -20,14 +20,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.fiscalizador
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario_id = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,usuario_id))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!this.IsPostBack)
             {
-                int usuario_id = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath,usuario_id))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);

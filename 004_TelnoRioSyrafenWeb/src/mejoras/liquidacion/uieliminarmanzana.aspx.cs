@@ -30,13 +30,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
         CatalogoMejoras ct = new CatalogoMejoras();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     hdId.Value = Request.QueryString["id"];

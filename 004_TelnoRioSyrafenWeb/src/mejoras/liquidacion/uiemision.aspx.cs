@@ -25,15 +25,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioID = Convert.ToInt32(this.Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-
-                int usuarioID = Convert.ToInt32(this.Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-
                 if (Request.QueryString["accion"] == null)
                 {
                     this.titulo.InnerText = "Ingreso Preemisión";

@@ -31,15 +31,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
                 LlenarDatos(Request.QueryString["id"]);
             }
 
+            int usuarioLogueado = Convert.ToInt32(Session["usuario"]);
+
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioLogueado))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int usuarioLogueado = Convert.ToInt32(Session["usuario"]);
-
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioLogueado))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-                
                 LlenarDatos(Request.QueryString["id"]);
             }
         }

@@ -18,17 +18,12 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
         
         protected void Page_Load(object sender, EventArgs e)
             {
-                if (!IsPostBack)
+                int usuario = Convert.ToInt32(Session["usuario"]);
                 {
-                        
-                    int usuario = Convert.ToInt32(Session["usuario"]);
+                    if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
                     {
-                        if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                        {
-                            Response.Redirect("/noautorizado.aspx");
-                        }
+                        Response.Redirect("/noautorizado.aspx");
                     }
-                    
                 }
 
             

@@ -21,14 +21,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
             {
-                int usuarioId = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
-               
+                Response.Redirect("/noautorizado.aspx");
             }
             if (Request.QueryString["id"] != null)
             {

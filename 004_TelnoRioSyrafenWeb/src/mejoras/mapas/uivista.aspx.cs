@@ -17,13 +17,12 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+            { Response.Redirect("/noautorizado.aspx"); }
+
             if (!IsPostBack)
             {
-                int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
-                { Response.Redirect("/noautorizado.aspx"); }
-                
-
                 EstadoObraWebStrategy strategy = new VerEstadoObraSinLink();
 
                 List<EstadoObra> lstEstado = CatalogoMejoras.ObtenerEstadoObra_PorEstadoObraDescripcion(new EstadoObra() { EstadoObraDescipcion = "" });

@@ -19,14 +19,11 @@ namespace TelnoRio.Syrafen.Web.mejoras.obras
         
         protected void Page_Load(object sender, EventArgs e)
         {
+            int ousuarioid = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, ousuarioid)) { Response.Redirect("/noautorizado.aspx"); }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int ousuarioid = Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, ousuarioid)) { Response.Redirect("/noautorizado.aspx"); }
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdObraID.Value = Request.QueryString["id"];

@@ -19,16 +19,14 @@ namespace TelnoRio.Syrafen.Web.mejoras.obras
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioID = Convert.ToInt32(this.Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int usuarioID = Convert.ToInt32(this.Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioID))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
                 if (Request.QueryString["id"] != null)
                 {
                     this.hdContratoID.Value = Request.QueryString["id"];

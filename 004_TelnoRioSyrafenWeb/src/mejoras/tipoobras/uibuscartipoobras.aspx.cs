@@ -19,18 +19,11 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int usuario = Convert.ToInt32(Session["usuario"]);
             {
-                if (!IsPostBack)
+                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
                 {
-                    int usuario = Convert.ToInt32(Session["usuario"]);
-                    {
-                        if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                        {
-                            Response.Redirect("/noautorizado.aspx");
-                        }
-                    }
-
+                    Response.Redirect("/noautorizado.aspx");
                 }
             }
         }

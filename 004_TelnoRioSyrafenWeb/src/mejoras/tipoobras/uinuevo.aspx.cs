@@ -17,17 +17,10 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int par_usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
             {
-                if (!IsPostBack)
-                {
-                    int par_usuario = Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
-               
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 

@@ -16,20 +16,16 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            {
+                if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+                {
+                    Response.Redirect("/noautorizado.aspx");
+                }
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int usuario = Convert.ToInt32(Session["usuario"]);
-                    {
-                        if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-                        {
-                            Response.Redirect("/noautorizado.aspx");
-                        }
-                    }
-
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     LlenarTabla(Request.QueryString["id"]);
