@@ -21,17 +21,14 @@ namespace TelnoRio.Syrafen.Web.recaudacion
         #region Metodos Iniciales
         protected void Page_Load(object sender, EventArgs e)
         {
+            int Usuario = System.Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int Usuario = System.Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                    {
-                        Response.Redirect("/noautorizado.aspx");
-                    }
-                }
-
                 hd_Usuario.Value = (string)Session["usuario"];
                 ReportViewerCredentials irsc = new ReportViewerCredentials();
                 this.ReportViewerakardex.ServerReport.ReportServerCredentials = irsc;

@@ -17,15 +17,12 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
         CatalogoRecaudacion CatalogoRecaudacion = new CatalogoRecaudacion();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+            { Response.Redirect("/noautorizado.aspx"); }
+
             if (!IsPostBack)
             {
-                if (!IsPostBack)
-                {
-                    int UsuarioID = Convert.ToInt32(Session["usuario"]);
-                    if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
-                    { Response.Redirect("/noautorizado.aspx"); }
-                }
-
                 if (Request.QueryString["id"] != null)
                 {
                     hdReintegroId.Value = Request.QueryString["id"];

@@ -25,13 +25,10 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            int Usuario = System.Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
             {
-                int Usuario = System.Convert.ToInt32(Session["usuario"]);
-                if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, Usuario))
-                {
-                    Response.Redirect("/noautorizado.aspx");
-                }
+                Response.Redirect("/noautorizado.aspx");
             }
         }
 
