@@ -67,8 +67,13 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
 
         private void Modificar()
         {
-            decimal Frente=decimal.Parse(txtFrente.Text);
-            decimal Avaluo = decimal.Parse(txtAvaluo.Text);
+            decimal Frente, Avaluo;
+            if (!decimal.TryParse(txtFrente.Text, out Frente) || !decimal.TryParse(txtAvaluo.Text, out Avaluo))
+            {
+                string scriptFormato = "alert('Los valores de % Avaluo y % Frente deben ser numericos.');";
+                ClientScript.RegisterStartupScript(scriptFormato.GetType(), "loadScript", scriptFormato, true);
+                return;
+            }
             if ((Avaluo + Frente) == 100)
             {
                 TipoObra ds = new TipoObra();
