@@ -316,7 +316,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                     {
 
                         lblNombrePropietario.Text = null;
-                        lblNombrePropietario.Text = LotePropietario.FirstOrDefault().Apellidos + " " + LotePropietario.FirstOrDefault().Nombres;
+                        lblNombrePropietario.Text = HttpUtility.HtmlEncode(LotePropietario.FirstOrDefault().Apellidos + " " + LotePropietario.FirstOrDefault().Nombres);
 
                     }
 
@@ -327,7 +327,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                         Label8.Visible = true;
 
                         lblDireccionLote.Text = null;
-                        lblDireccionLote.Text = _lotes.FirstOrDefault().Direccion;
+                        lblDireccionLote.Text = HttpUtility.HtmlEncode(_lotes.FirstOrDefault().Direccion);
                     }
 
 

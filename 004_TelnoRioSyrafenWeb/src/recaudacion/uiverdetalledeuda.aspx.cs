@@ -84,7 +84,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                         }
                         myStringBuilder.Append("<tr>");
                         myStringBuilder.Append("<td>" + "" + "</td>");
-                        myStringBuilder.Append("<td>" + detalle.Rubro + "</td>");
+                        myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(detalle.Rubro) + "</td>");
                         myStringBuilder.Append("<td>" + detalle.Saldo + "</td>");
                         myStringBuilder.Append("<td>" + detalle.ValorPorcentaje + "</td>");
                         total = 0;

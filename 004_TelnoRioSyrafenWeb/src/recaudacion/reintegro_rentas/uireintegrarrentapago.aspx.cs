@@ -39,7 +39,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
 
             if (list_recaudacion_pago_rentas.Count > 0)
             {
-                lblContribuyenteNombre.Text = list_recaudacion_pago_rentas.FirstOrDefault().Contribuyente.Nombre;
+                lblContribuyenteNombre.Text = HttpUtility.HtmlEncode(list_recaudacion_pago_rentas.FirstOrDefault().Contribuyente.Nombre);
                 hdContribuyenteId.Value = list_recaudacion_pago_rentas.FirstOrDefault().Contribuyente.ContribuyenteID.ToString();
 
                 ReintegroRentasWebStrategy Strategia = new ReintegroRentasWebStrategy();
