@@ -157,7 +157,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             }
             catch (Exception ex)
             {
-                string script = "alert('" + ex.Message + "');";
+                string script = "alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');";
                 ClientScript.RegisterStartupScript(script.GetType(), "loadScript", script, true);
             }
         }

@@ -142,7 +142,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             catch (Exception ex)
             {
                 StringBuilder script = new StringBuilder();
-                script.Append("alert('" + ex.Message + "');");
+                script.Append("alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');");
                 ClientScript.RegisterStartupScript(script.ToString().GetType(), "loadScript", script.ToString(), true);
             }
         }
