@@ -40,7 +40,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.contratistas
         {
             ContratistaWebStrategy Contratista = new ContratistaWebStrategy();
             List<Contratistas> lotes = new List<Contratistas>();
-            lotes = CatalogoMejoras.ObtenerContratista_PorContratistaNombreRepresentanteLegal(txtRepresentante.Text);
+            lotes = CatalogoMejoras.ObtenerContratista_PorContratistaNombreRepresentanteLegal(par_tenencia);
             ltContratista.Text = Contratista.VerContratista(lotes);
         }
     }

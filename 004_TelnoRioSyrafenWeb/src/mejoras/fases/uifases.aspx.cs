@@ -53,7 +53,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.fases
         private void LlenarTabla(string par_tenencia)
         {
             FaseWebStrategy fw = new FaseWebStrategy();
-            List<Fase> lista2 = CatalogoMejoras.ObtenerFases_PorFaseDescripcion(new Fase { FaseDescripcion = txtFase.Text });
+            List<Fase> lista2 = CatalogoMejoras.ObtenerFases_PorFaseDescripcion(new Fase { FaseDescripcion = par_tenencia });
             ltFase.Text = fw.VerFase(lista2);
         }
 

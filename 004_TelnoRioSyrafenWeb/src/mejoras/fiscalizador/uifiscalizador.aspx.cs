@@ -46,7 +46,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.fiscalizador
         {
            
             FiscalizadorWeStrategy webStrategy = new FiscalizadorWeStrategy();
-            List<Fiscalizadores> fiscalizador = CatalogoMejoras.ObtenerFiscalizadores_PorFiscalizadorNombreApellido(txtFiscalizador.Text);
+            List<Fiscalizadores> fiscalizador = CatalogoMejoras.ObtenerFiscalizadores_PorFiscalizadorNombreApellido(par_tenencia);
             
             ltFiscaslizador.Text = webStrategy.VerFiscalizador(fiscalizador);
         

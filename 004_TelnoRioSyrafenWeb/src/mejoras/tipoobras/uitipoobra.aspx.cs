@@ -36,7 +36,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.tipoobras
         private void LlenarTabla(String par_tenencia)
         {
             TipoObraWebStrategy tow = new TipoObraWebStrategy();
-            List<TelnoRio.Syrafen.Catastros.Mejoras.Entidades.TipoObra> colTipoObra = CatalogoMejoras.ObtenerTipoObra_PorTipoObraDescripcion(new TipoObra { TipoObraDescripcion = txtTipo.Text });
+            List<TelnoRio.Syrafen.Catastros.Mejoras.Entidades.TipoObra> colTipoObra = CatalogoMejoras.ObtenerTipoObra_PorTipoObraDescripcion(new TipoObra { TipoObraDescripcion = par_tenencia });
             ltTipo.Text = tow.VerTipoObra(colTipoObra);
             
         }
