@@ -131,5 +131,16 @@ namespace TelnoRio.Syrafen.Tests.Recaudacion
             Assert.Equal(0, Datos.Entero("SELECT count(*) FROM recaudacion_registro_pago WHERE lote_id IN (@p0, @p1)", lote.Id, bloqueado.Id));
             Assert.Equal(50m, catalogo.ObtenerDetalleDeudas_PorLoteID(lote.Id).Single().Saldo);
         }
+
+        [Fact]
+        public void LaListaDeLotesDelPropietarioMuestraLaDireccionComoTexto()
+        {
+            var lote = Datos.NuevoLote();
+            Datos.Filas("UPDATE catastro_lotes SET direccion = 'Calle 5 & 6' WHERE lote_id = @p0 RETURNING lote_id", lote.Id);
+
+            string tabla = new Web.recaudacion.LotesPropietarioWebStrategy().VerLotesPropietario(catalogo.ObtenerLotes_PorIdentificaionPropietario(lote.Documento));
+
+            Assert.Contains("<td>Calle 5 &amp; 6</td>", tabla);
+        }
     }
 }
