@@ -1,4 +1,4 @@
-<%@ Page Title="Notarios" Language="C#" AutoEventWireup="true" CodeBehind="uinotario.2.aspx.cs" Inherits="TelnoRio.Syrafen.Web.catastro.notario.uinotario" MasterPageFile="~/Formularios.Master" %>
+<%@ Page Title="Notarios" Language="C#" AutoEventWireup="true" CodeBehind="uinotario.aspx.cs" Inherits="TelnoRio.Syrafen.Web.catastro.notario.uinotario" MasterPageFile="~/Formularios.Master" %>
 <asp:Content ContentPlaceHolderID="seccionRutaFormulario" runat="server">Catastro &gt; Notarios</asp:Content>
 <asp:Content ContentPlaceHolderID="seccionIzquierda" runat="server">
     <a href="/catastro/notario/uinuevo.aspx">Nuevo</a>

@@ -1,175 +1,40 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Web;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Catalogos;
-using System.Text;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
-using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.catastro.notario
 {
-    public class NotarioWebStrategy
+    public partial class uinotario : System.Web.UI.Page
     {
-        public virtual string VerNotaria(List<Notario> par_notario)
-        {
-            StringBuilder html = new StringBuilder();
+        CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
+        CatalogoPermiso Permiso = new CatalogoPermiso();
 
-            html.Append("<table id='tbNotario' class='tbbusqueda'><thead><tr>");
-            html.Append("<th>Ver</th><th>Apellidos</th><th>Nombres</th>");
-            html.Append("</thead></tr>");
-            html.Append("<tbody>");
-            foreach (Notario f in par_notario)
-            {
-                html.Append("<tr>");
-                html.Append("<td><a href='/catastro/notario/uivernotario.aspx?id=" + f.NotarioId + "'>Ver</a></td>");
-                html.Append("<td>" + HttpUtility.HtmlEncode(f.Apellidos) + "</td>");
-                html.Append("<td>" + HttpUtility.HtmlEncode(f.Nombres) + "</td>");
-                html.Append("</tr>");
-            }
-            html.Append("</tbody>");
-            html.Append("</table>");
-
-            return html.ToString();
-        }
-    }
-    public class VerRegistroNotario : NotarioWebStrategy
-    {
-        public override string VerNotaria(List<Notario> par_notario)
-        {
-            StringBuilder html = new StringBuilder();
-
-            Notario consulta = par_notario.FirstOrDefault();
-
-            html.Append("<table id='tbNotaria' class='tbmostrar'>");
-            html.Append("<tbody>");
-            html.Append("<tr><td>Apellidos:</td><td>" + HttpUtility.HtmlEncode(consulta.Apellidos) + "</td></tr>");
-            html.Append("<tr><td>Nombres:</td><td>" + HttpUtility.HtmlEncode(consulta.Nombres) + "</td></tr>");
-            html.Append("</tbody>");
-            html.Append("</table>");
-
-            return html.ToString();
-        }
-    }
-    public partial class uinuevo : System.Web.UI.Page
-    {
-        private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
-        private CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
-            int usuario = Convert.ToInt32(Session["usuario"]);
+            //VALIDAR USUARIO CON PERMISO
+            int idUsuario = Convert.ToInt32(Session["usuario"]);
 
-            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            if (!Utilerias.Acceso.TieneAcceso(Request.Url.AbsolutePath, idUsuario))
             {
                 Response.Redirect("/noautorizado.aspx");
             }
         }
 
-        protected void btnGuardar_Click(object sender, EventArgs e)
+        private void LlenarTabla(string par_notaria)
         {
-            Ingresar();
-        }
-        private void Ingresar()
-        {
-
-            Notario ingresar = new Notario();
-            ingresar.Apellidos = this.txtApellidos.Text;
-            ingresar.Nombres = this.txtNombres.Text;
-
-            int usuario = Convert.ToInt32(Session["usuario"]);
-            ingresar.UsuarioId = usuario;
-
-            int result = CatalogoCatastro.IngresarNotario(ingresar);
-            if (result < 0)
-            {
-                String Errn = "";
-                if (result == -1)
-                    Errn = "El Notario ya se encuentra ingresado";
-                string script = "alert('" + Errn + "');";
-                ClientScript.RegisterStartupScript(script.GetType(), "loadScript", script, true);
-            }
-            else
-            {
-                Response.Redirect("/catastro/notario/uinotario.aspx");
-            }
-        }
-    }
-    public partial class uieliminar : System.Web.UI.Page
-    {
-        private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
-        private CatalogoPermiso Permiso = new CatalogoPermiso();
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            int usuario = Convert.ToInt32(Session["usuario"]);
-
-            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
-            {
-                Response.Redirect("/noautorizado.aspx");
-            }
-
-            if (!IsPostBack)
-            {
-                if (Request.QueryString["id"] != null)
-                {
-                    LlenarTabla(Request.QueryString["id"]);
-                   
-                }
-            }
-        }
-        private void Eliminar()
-        {
-            Notario notario_delete = new Notario();
-            int notarioId;
-            if (!int.TryParse(hdNotarioId.Value, out notarioId))
-                return;
-            notario_delete.NotarioId = notarioId;
-
-            int a = CatalogoCatastro.EliminarNotario(notario_delete);
-            if (a < 0)
-            {
-                String Errn = "";
-                if (a == -1)
-                    Errn = "El Notario no puede eliminarse poque se encuentra relacionado";
-                string script = "alert('" + Errn + "');";
-                ClientScript.RegisterStartupScript(script.GetType(), "loadScript", script, true);
-            }
-            else
-            {
-                Response.Redirect("/catastro/notario/uinotario.aspx");
-            }
-        }
-        private void LlenarTabla(string par_barrio)
-        {
-            int id = 0;
-            try
-            {
-                id = Convert.ToInt32(par_barrio);
-            }
-            catch (Exception)
-            {
-                id = 0;
-            }
-            if (id > 0)
-            {
-                List<Notario> notario = CatalogoCatastro.ObtenerNotarioPorId(id);
-                if (notario.Count > 0)
-                {
-                    NotarioWebStrategy VerRegistros = new VerRegistroNotario();
-                    ltNotario.Text = VerRegistros.VerNotaria(notario);
-                    hdNotarioId.Value = notario.FirstOrDefault().NotarioId.ToString();
-                }
-            }
-            else
-            {
-                btnEliminar.Visible = false;
-            }
+            NotarioWebStrategy webNotario = new NotarioWebStrategy();
+            List<Notario> lrNotario = CatalogoCatastro.ObtenerNotario(new Notario() { Apellidos = par_notaria });
+            ltNotario.Text = webNotario.VerNotaria(lrNotario);
         }
 
-        protected void btnEliminar_Click(object sender, EventArgs e)
+        protected void btnConsultar_Click(object sender, EventArgs e)
         {
-            Eliminar();
+            LlenarTabla(txtNotario.Text); 
         }
     }
 }

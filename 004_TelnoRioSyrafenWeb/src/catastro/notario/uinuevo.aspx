@@ -1,4 +1,4 @@
-<%@ Page Title="Nuevo: notario" Language="C#" AutoEventWireup="true" CodeBehind="uinotario.aspx.cs" Inherits="TelnoRio.Syrafen.Web.catastro.notario.uinuevo" MasterPageFile="~/Formularios.Master" %>
+<%@ Page Title="Nuevo: notario" Language="C#" AutoEventWireup="true" CodeBehind="uinuevo.aspx.cs" Inherits="TelnoRio.Syrafen.Web.catastro.notario.uinuevo" MasterPageFile="~/Formularios.Master" %>
 <asp:Content ContentPlaceHolderID="seccionRutaFormulario" runat="server">Catastro &gt; <a href="/catastro/notario/uinotario.aspx">Notarios</a></asp:Content>
 <asp:Content ContentPlaceHolderID="seccionTituloFormulario" runat="server">Nuevo: notario</asp:Content>
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
