@@ -1,4 +1,4 @@
-<%@ Page Title="Nuevo folder" Language="C#" MasterPageFile="~/Formularios.Master" AutoEventWireup="true" CodeBehind="uifolder.aspx.cs" Inherits="TelnoRio.Syrafen.Web.archivo.folder.uinuevo" %>
+<%@ Page Title="Nuevo folder" Language="C#" MasterPageFile="~/Formularios.Master" AutoEventWireup="true" CodeBehind="uinuevo.aspx.cs" Inherits="TelnoRio.Syrafen.Web.archivo.folder.uinuevo" %>
 <asp:Content ID="TituloContent" ContentPlaceHolderID="seccionTituloFormulario" runat="server">Nuevo folder</asp:Content>
 <asp:Content ID="PrincipalContent" ContentPlaceHolderID="MainContent" runat="server">
     <asp:HiddenField ID="hdFolderId" runat="server" />
