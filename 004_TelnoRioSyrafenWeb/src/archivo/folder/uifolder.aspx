@@ -1,4 +1,4 @@
-<%@ Page Title="Folders" Language="C#" MasterPageFile="~/Formularios.Master" AutoEventWireup="true" CodeBehind="uifolder.2.aspx.cs" Inherits="TelnoRio.Syrafen.Web.archivo.folder.uifolder" %>
+<%@ Page Title="Folders" Language="C#" MasterPageFile="~/Formularios.Master" AutoEventWireup="true" CodeBehind="uifolder.aspx.cs" Inherits="TelnoRio.Syrafen.Web.archivo.folder.uifolder" %>
 <asp:Content ID="TituloContent" ContentPlaceHolderID="seccionTituloFormulario" runat="server">Folders</asp:Content>
 <asp:Content ID="PrincipalContent" ContentPlaceHolderID="MainContent" runat="server">
     <p><a href="/archivo/folder/uinuevo.aspx">Nuevo</a></p>
