@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.Text;
+using System.Web;
+using TelnoRio.Syrafen.Catastros.Entidades;
+using TelnoRio.Syrafen.Catastros.Archivador.Catalogo;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 
 namespace TelnoRio.Syrafen.Web.archivo.archivador
@@ -10,27 +12,25 @@ namespace TelnoRio.Syrafen.Web.archivo.archivador
     {
         public virtual string VerArchivador(List<Archivadores> par_archivador)
         {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("<table id='tbArchivador' class='tbbusqueda'><thead><tr>");
+            sb.Append("<th></th><th>Archivador</th>");
+            sb.Append("</thead></tr>");
+            
+            sb.Append("<tbody>");
 
-            StringBuilder verArchivador = new StringBuilder();
 
-            verArchivador.Append("<table id='tbArchivador' class='tbbusqueda'><thead><tr>");
-            verArchivador.Append("<th></th><th>Archivador</th><th>N° Folder</th>");
-            verArchivador.Append("</thead></tr>");
-            verArchivador.Append("<tbody>");
-
-            foreach (var arc in par_archivador)
+            foreach (Archivadores item in par_archivador)
             {
-                verArchivador.Append("<tr>");
-                verArchivador.Append("<td><a href='/archivo/archivador/uiverarchivador.aspx?id=" + arc.ArchivadorId + "'>Ver</a></td>"); 
-                verArchivador.Append("<td>" + HttpUtility.HtmlEncode(arc.ArchivadorD) + "</td>");
-                verArchivador.Append("<td>" + HttpUtility.HtmlEncode(arc.ArchivadorD) + "</td>");
-                verArchivador.Append("</tr>");
+                sb.Append("<tr>");
+                sb.Append("<td><a href='/archivo/archivador/uiverarchivo.aspx?id=" + item.ArchivadorId + "'>Ver</a></td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(item.ArchivadorD) + "</td>");
+                sb.Append("</tr>");
             }
 
-            verArchivador.Append("</tbody>");
-            verArchivador.Append("</table>");
-
-            return verArchivador.ToString();
+            sb.Append("</tbody>");
+            sb.Append("</table>");
+            return sb.ToString();
         }
     }
 }
