@@ -1,4 +1,4 @@
--- Funciones de los catálogos del catastro (issue 11): una por procedimiento almacenado que llaman sus páginas,
+-- Funciones de los catálogos del catastro: una por procedimiento almacenado que llaman sus páginas,
 -- con el nombre del procedimiento y sus parámetros en el orden del SSDL.
 -- Reglas comunes (las que leen CatalogoCatastro, CatalogoGeneral y las páginas):
 --   _ingresar devuelve el id nuevo, o -1 cuando el nombre ya existe (sin distinguir mayúsculas ni espacios de los extremos);

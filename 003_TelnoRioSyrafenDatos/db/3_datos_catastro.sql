@@ -1,4 +1,4 @@
--- Datos de referencia de los catálogos del catastro (issue 11) que ninguna página deja ingresar: las páginas
+-- Datos de referencia de los catálogos del catastro que ninguna página deja ingresar: las páginas
 -- solo los consultan (tipos de vía en las vías; características y pendientes en sus búsquedas).
 
 INSERT INTO catastro_via_tipo (descripcion) VALUES ('Avenida'), ('Calle'), ('Pasaje'), ('Carretera'), ('Escalinata');
