@@ -12,7 +12,7 @@ export MONO_IOMAP=all
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null; "$ROOT/tools/db.sh" stop' EXIT
 servers=""
-for app in 004_TelnoRioSyrafenWeb:8004 005_TelnoRioSyrafenWebAdministracion:8005 006_TelnoRioSyrafenWebRecaudacion:8006; do
+for app in TelnoRio.Syrafen.Web:8004 TelnoRio.Syrafen.WebAdministracion:8005 TelnoRio.Syrafen.WebRecaudacion:8006; do
   dir=${app%%:*}; port=${app##*:}
   fastcgi-mono-server4 --applications=/:"$ROOT/$dir/src" --socket=tcp:127.0.0.1:$((port + 1000)) \
     >"$RUN/$dir.log" 2>&1 & pids+=($!)
