@@ -499,7 +499,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                     objpago.LoteID = Convert.ToInt32(hdIDLote.Value);
                     objpago.NumeroTitulo = Convert.ToInt32(hdNumeroTitulo.Value);
                     objpago.TipoPagoID = TipoPagoId;
-                    int? _usuario = (int?)Convert.ToInt32((string)Session["usuario"]);
+                    int? _usuario = Convert.ToInt32((string)Session["usuario"]);
 
                     objpago.UsuarioID = Convert.ToInt32(_usuario);
 

@@ -89,7 +89,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             if (this.hdLote.Value != "" && this.hd_Usuario.Value != "")
             {
                 par[0] = new ReportParameter("par_recaudacion", this.hdLote.Value);
-                ((Report)this.ReportViewerakardex.ServerReport).SetParameters(par);
+                this.ReportViewerakardex.ServerReport.SetParameters(par);
             }
         }
 
@@ -101,7 +101,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             {
                 par[0] = new ReportParameter("venta_id", this.hdLote.Value);
                 par[1] = new ReportParameter("tipo_id", this.hdTipo_ID.Value);
-                ((Report)this.ReportViewerakardex.ServerReport).SetParameters(par);
+                this.ReportViewerakardex.ServerReport.SetParameters(par);
             }
         }
 
@@ -112,7 +112,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             if (this.hdLote.Value != "" && this.hd_Usuario.Value != "")
             {
                 par[0] = new ReportParameter("venta_id", this.hdLote.Value);
-                ((Report)this.ReportViewerakardex.ServerReport).SetParameters(par);
+                this.ReportViewerakardex.ServerReport.SetParameters(par);
             }
         }
         #endregion

@@ -40,7 +40,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.lote
                 codigocatastral.Manzana = txtmanzana.Text;
                 codigocatastral.Lote = txtLote.Text;
                 codigocatastral.Ph = txtPH.Text;
-                codigocatastral.UsuarioId = (int)usuario_id;
+                codigocatastral.UsuarioId = usuario_id;
 
                 var res = CatalogoAvaluo.IngresarAvaluoLoteIndividual(codigocatastral);
 

@@ -25,7 +25,7 @@ namespace TelnoRio.Syrafen.Web.catastro.divisionlote
             {
             
                 sb.Append("<tr id='id_numero_" + lote_propietario.LotePropietarioId + "'>");
-                sb.Append("<td id='apellidos'>" + HttpUtility.HtmlEncode(((Propietario)lote_propietario).Apellidos) + "</td>");
+                sb.Append("<td id='apellidos'>" + HttpUtility.HtmlEncode(lote_propietario.Apellidos) + "</td>");
                 sb.Append("<td id= 'porcentaje'>" + lote_propietario.Porcentaje + "</td>"); 
                 sb.Append("</tr>");
             }

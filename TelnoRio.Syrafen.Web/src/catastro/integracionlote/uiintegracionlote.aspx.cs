@@ -222,7 +222,7 @@ namespace TelnoRio.Syrafen.Web.catastro.integracionlote
                     }
                     DivisionTipo divisionTipo = new DivisionTipo()
                     {
-                        DivisionTipoID = (int)2,//Tipo Interación
+                        DivisionTipoID = 2,//Tipo Interación
                         DivisionTipoDetalle = "Interación"
                     };
                     DivisionUnion divisionUnion = new DivisionUnion()
@@ -233,7 +233,7 @@ namespace TelnoRio.Syrafen.Web.catastro.integracionlote
                         DivionesDetalles = lista_detalle,
                         CatastroID = int.Parse(hdCatastroId.Value)
                     };
-                    if (usuario == null) divisionUnion.UsuarioId = (int)1;
+                    if (usuario == null) divisionUnion.UsuarioId = 1;
                     else divisionUnion.UsuarioId = Convert.ToInt32(usuario);
                     int resultado = CatalogoCatastro.IngresarDivisionesUniones_DivisionDetalle(divisionUnion, lista_lote);
 

@@ -26,7 +26,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lotelindero
                 sb.Append("<td><a class='ui-eliminar-lote-lindero' href='/catastro/lotelindero/uieliminar.aspx?id=" + loteLindero.ID + "'>Eliminar</a></td>");
                 sb.Append("<td id='lotelindero' style='display:none;'>" + loteLindero.ID + "</td>");
                 sb.Append("<td id ='lindero' style='display:none;'>" + loteLindero.LinderoID + "</td>");
-                sb.Append("<td>" + HttpUtility.HtmlEncode(((Lindero)loteLindero).LinderoDescripcion) + "</td>");
+                sb.Append("<td>" + HttpUtility.HtmlEncode(loteLindero.LinderoDescripcion) + "</td>");
 
                 sb.Append("<td id ='observacion'><a href='#' class='ui-agregar-observacion'>" + HttpUtility.HtmlEncode(loteLindero.Observacion) + "</a>");
                 sb.Append("<div class='ui-div-observacion'>");
@@ -54,7 +54,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lotelindero
 
             sb.Append("<tbody>");
                 sb.Append("<tr><td>Lote:</td><td>"+ par_linderolote.LoteId +"</td></tr>");
-                sb.Append("<tr><td>Lindero:</td><td>" + HttpUtility.HtmlEncode(((Lindero)par_linderolote).LinderoDescripcion) + "</td>");
+                sb.Append("<tr><td>Lindero:</td><td>" + HttpUtility.HtmlEncode(par_linderolote.LinderoDescripcion) + "</td>");
                 sb.Append("<tr><td>Observación:</td><td>" + HttpUtility.HtmlEncode(par_linderolote.Observacion) + "</td></tr>");
             sb.Append("</tbody>");
             sb.Append("</table>");
