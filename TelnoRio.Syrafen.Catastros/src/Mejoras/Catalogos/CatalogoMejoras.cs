@@ -1839,7 +1839,7 @@ namespace TelnoRio.Syrafen.Catastros.Mejoras.Catalogos
                             _var_recaduciones = new RecaudacionCalculo();
                             _var_recaduciones.CodigoCatastral = _var_recaudacion_.CodigoCatastral;
                             _var_recaduciones.Avaluo = Convert.ToDecimal(_var_recaudacion_.Avaluo);
-                            _var_recaduciones.Frente = Convert.ToDecimal(_var_recaudacion_.Frente);
+                            _var_recaduciones.Frente = _var_recaudacion_.Frente;
                             _var_recaduciones.Porcentaje_Avaluo = Convert.ToDecimal(_var_recaudacion_.Porcentaje_Avaluo);
                             _var_recaduciones.Porcentaje_Frente = Convert.ToDecimal(_var_recaudacion_.Porcentaje_Frente);
                             _var_recaduciones.Mejora_Avaluo = Convert.ToDecimal(_var_recaudacion_.Mejora_Avaluo);

@@ -345,7 +345,7 @@ namespace TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos
                 foreach (recaudacion_tipo_pago l_catalogo in recaudacion_entities.syrafen_recaudacion_tipo_pago_obtener_listado())
                 {
                     TipoPago l_tipo_pago = new TipoPago();
-                    l_tipo_pago.TipoPagoID = Convert.ToInt32(l_catalogo.tipo_pago_id);
+                    l_tipo_pago.TipoPagoID = l_catalogo.tipo_pago_id;
                     l_tipo_pago.TipoPagoDescripcion = l_catalogo.tipo_pago;
                     l_lista_tipo_pago.Add(l_tipo_pago);
                 }

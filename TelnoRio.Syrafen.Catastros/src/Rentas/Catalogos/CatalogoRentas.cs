@@ -402,7 +402,7 @@ namespace TelnoRio.Syrafen.Catastros.Rentas.Catalogos
                     oEstablecimiento.Posesion = item_lEstablecimiento.posesion;
                     // A null fecha_inicio_actividades becomes DateTime.MinValue through
                     // Convert.ToDateTime, not an error.
-                    oEstablecimiento.FechaIncioActividades = Convert.ToDateTime(item_lEstablecimiento.fecha_inicio_actividades);
+                    oEstablecimiento.FechaIncioActividades = item_lEstablecimiento.fecha_inicio_actividades;
                     oEstablecimiento.UsuarioID = Convert.ToInt32(item_lEstablecimiento.usuario);
 
                     Contribuyentes ocontribuyente = new Contribuyentes();
@@ -452,7 +452,7 @@ namespace TelnoRio.Syrafen.Catastros.Rentas.Catalogos
                     oEstablecimiento.Referencia = item_lEstablecimiento.referencia;
                     oEstablecimiento.cc = item_lEstablecimiento.CodigoCatastral;
                     oEstablecimiento.Posesion = item_lEstablecimiento.posesion;
-                    oEstablecimiento.FechaIncioActividades = Convert.ToDateTime(item_lEstablecimiento.fecha_inicio_actividades);
+                    oEstablecimiento.FechaIncioActividades = item_lEstablecimiento.fecha_inicio_actividades;
                     oEstablecimiento.UsuarioID = Convert.ToInt32(item_lEstablecimiento.usuario);
 
                     Contribuyentes ocontribuyente = new Contribuyentes();
@@ -501,7 +501,7 @@ namespace TelnoRio.Syrafen.Catastros.Rentas.Catalogos
                     oEstablecimiento.Referencia = item_lEstablecimiento.referencia;
                     oEstablecimiento.cc = item_lEstablecimiento.CodigoCatastral;
                     oEstablecimiento.Posesion = item_lEstablecimiento.posesion;
-                    oEstablecimiento.FechaIncioActividades = Convert.ToDateTime(item_lEstablecimiento.fecha_inicio_actividades);
+                    oEstablecimiento.FechaIncioActividades = item_lEstablecimiento.fecha_inicio_actividades;
                     oEstablecimiento.UsuarioID = Convert.ToInt32(item_lEstablecimiento.usuario);
 
                     Contribuyentes ocontribuyente = new Contribuyentes();
