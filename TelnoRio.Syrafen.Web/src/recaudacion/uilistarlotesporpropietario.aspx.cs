@@ -25,15 +25,15 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             {
                 tabla.Append("<tr>");
                 tabla.Append("<td style='display:none;'> " + lote.LoteID + " </td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.ApellidoPropietario)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.NombrePropietario)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Zona)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Sector)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Manzana)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Lote)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Ph)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Calle)) + "</td>");
-                tabla.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(lote.Interseccion)) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.ApellidoPropietario) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.NombrePropietario) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Zona) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Sector) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Manzana) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Lote) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Ph) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Calle) + "</td>");
+                tabla.Append("<td>" + HttpUtility.HtmlEncode(lote.Interseccion) + "</td>");
                 tabla.Append("</tr>");
             }
 

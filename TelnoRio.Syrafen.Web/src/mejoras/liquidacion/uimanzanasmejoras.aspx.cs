@@ -95,11 +95,11 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
 
                     catalogo.InsertarManzanas_y_detalles(manzanaEstablecida, Convert.ToInt32(hdRecaudacionId.Value));
                     
-                    LlenarDatos(Convert.ToString(hdRecaudacionId.Value));
+                    LlenarDatos(hdRecaudacionId.Value);
 
                     #endregion
                     
-                    LlenarDatos(Convert.ToString(hdRecaudacionId.Value));
+                    LlenarDatos(hdRecaudacionId.Value);
                 }
                 catch (Exception ex)
                 {

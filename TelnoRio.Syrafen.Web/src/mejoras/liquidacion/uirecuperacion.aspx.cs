@@ -36,7 +36,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
         {
             RecuperacionWebStrategy recuperacion = new RecuperacionWebStrategy();
             Contrato contrato = new Contrato();
-            string numeroProceso = Convert.ToString(par_recuperacion);
+            string numeroProceso = par_recuperacion;
 
             contrato.NumeroProceso = numeroProceso;
             contrato.NombreContrato = par_recuperacion;

@@ -31,7 +31,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.mapas
             int out_result = 0;
 
 
-            IsNumeric = int.TryParse(Convert.ToString(this.txtContrato.Text), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out out_result);
+            IsNumeric = int.TryParse(this.txtContrato.Text, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out out_result);
             this.hdLocalizacion.Value = "";
             this.hdPuntos.Value = "";
             if (IsNumeric)

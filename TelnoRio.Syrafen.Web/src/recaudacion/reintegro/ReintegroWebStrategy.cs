@@ -44,7 +44,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro
                     myStringBuilder.Append("<td></td>");
                     myStringBuilder.Append("<td><a class = 'reintegrar_id' href='/recaudacion/reintegro/uireintegrar.aspx?id=" + PagosTasa.RecaudacionID + "'>REINTEGRAR</a></td>");
                     myStringBuilder.Append("<td>" + PagosTasa.HoraPago + "</td>");
-                    myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(PagosTasa.TipoPago.TipoPagoDescripcion)) + "</td>");
+                    myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(PagosTasa.TipoPago.TipoPagoDescripcion) + "</td>");
                     myStringBuilder.Append("<td>" + PagosTasa.ValorPagado + "</td>");
                     myStringBuilder.Append("<td>" + PagosTasa.Efectivo + "</td>");
                     myStringBuilder.Append("<td>" + PagosTasa.Cambio + "</td>");
@@ -82,7 +82,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro
                 
             myStringBuilder.Append("<tr>");
             myStringBuilder.Append("<td>Tipo de Pago</td>"); 
-            myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(items.TipoPago.TipoPagoDescripcion)) + "</td>");
+            myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(items.TipoPago.TipoPagoDescripcion) + "</td>");
             myStringBuilder.Append("</tr>");
 
             myStringBuilder.Append("<tr>");

@@ -36,7 +36,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
             {
 
                 myStringBuilder.Append("<tr>");
-                myStringBuilder.Append("<td colspan='4'> <font size='4' style='font-weight: bold;'>" + HttpUtility.HtmlEncode(Convert.ToString(items.FirstOrDefault().TipoRenta.TipoRubroDescripcion)) + "</font></td>");
+                myStringBuilder.Append("<td colspan='4'> <font size='4' style='font-weight: bold;'>" + HttpUtility.HtmlEncode(items.FirstOrDefault().TipoRenta.TipoRubroDescripcion) + "</font></td>");
                 myStringBuilder.Append("<td></td><td></td><td></td><td></td>");
                 myStringBuilder.Append("<td> <font size='4'>" + items.Sum(su => su.ValorPago) + "</font></td>");
                 myStringBuilder.Append("</tr>");
@@ -47,7 +47,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion.reintegro_rentas
                     myStringBuilder.Append("<td></td>");
                     myStringBuilder.Append("<td><a class = 'reintegrar_id' href='/recaudacion/reintegro_rentas/uireintegrarrenta.aspx?id=" + PagosRenta.RecaudacionId + "'>REINTEGRAR</a></td>");
                     myStringBuilder.Append("<td>" + PagosRenta.HoraPago + "</td>");
-                    myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(PagosRenta.TipoPago.TipoPagoDescripcion)) + "</td>");
+                    myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(PagosRenta.TipoPago.TipoPagoDescripcion) + "</td>");
                     myStringBuilder.Append("<td>" + PagosRenta.ValorPago + "</td>");
                     myStringBuilder.Append("<td>" + PagosRenta.Efectivo + "</td>");
                     myStringBuilder.Append("<td>" + PagosRenta.Cambio + "</td>");

@@ -34,14 +34,14 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
                 myStringBuilder.Append("<tr>");
                 myStringBuilder.Append("<td><a href='/rentas/contribuyente/uivercontribuyentes.aspx?id=" + Del_Contribuyente.ContribuyenteID + "'>Ver</a></td>");
                 myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Tipo_doc_ID)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Documento)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Nombre)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Empresa)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Direccion)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Telefono)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Email)) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Documento) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Nombre) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Empresa) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Direccion) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Telefono) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Email) + "</td>");
                 myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Fecha_Ingreso)) + "</td>");
-                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(Del_Contribuyente.Tipo_Persona)) + "</td>");
+                myStringBuilder.Append("<td>" + HttpUtility.HtmlEncode(Del_Contribuyente.Tipo_Persona) + "</td>");
                 myStringBuilder.Append("</tr>");
             }
             myStringBuilder.Append("</tbody>");

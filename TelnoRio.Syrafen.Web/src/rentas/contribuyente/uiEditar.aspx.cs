@@ -67,13 +67,13 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
                 {
                    
                     hdContribuyenteID.Value = id.ToString();
-                    txtDireccion.Text = Convert.ToString(lstContribuyentes.FirstOrDefault().Direccion);
-                    txtNombre.Text = Convert.ToString(lstContribuyentes.FirstOrDefault().Nombre);
+                    txtDireccion.Text = lstContribuyentes.FirstOrDefault().Direccion;
+                    txtNombre.Text = lstContribuyentes.FirstOrDefault().Nombre;
                     txtDocumento.Text = lstContribuyentes.FirstOrDefault().Documento;
-                    txtEmail.Text = Convert.ToString(lstContribuyentes.FirstOrDefault().Email);
-                    txtEmpresa.Text = Convert.ToString(lstContribuyentes.FirstOrDefault().Empresa);
+                    txtEmail.Text = lstContribuyentes.FirstOrDefault().Email;
+                    txtEmpresa.Text = lstContribuyentes.FirstOrDefault().Empresa;
                     txtFecha.Text = lstContribuyentes.FirstOrDefault().Fecha_Ingreso.ToString();
-                    txtfono.Text = Convert.ToString(lstContribuyentes.FirstOrDefault().Telefono);
+                    txtfono.Text = lstContribuyentes.FirstOrDefault().Telefono;
                     cmbDocumento.SelectedValue = lstContribuyentes.FirstOrDefault().Tipo_doc_ID.ToString();
                     txtTipoPerson.Text = lstContribuyentes.FirstOrDefault().Tipo_Persona;
                 }

@@ -63,10 +63,10 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
                 sbTableEst.Append("<td>" + rubrodetalle.RubroID.ToString() + "</td>");
                 sbTableEst.Append("<td>" + HttpUtility.HtmlEncode(rubrodetalle.Tipo.TipoRubroDescripcion.ToString()) + "</td>");
                 sbTableEst.Append("<td>" + rubrodetalle.Tipo.TipoRubroID + "</td>");
-                sbTableEst.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(rubrodetalle.RubroDescrip)) + "</td>");
+                sbTableEst.Append("<td>" + HttpUtility.HtmlEncode(rubrodetalle.RubroDescrip) + "</td>");
                 sbTableEst.Append("<td>" + rubrodetalle.Es_Titulo + "</td>");
                 sbTableEst.Append("<td>" + rubrodetalle.Valor + "</td>");
-                sbTableEst.Append("<td>" + HttpUtility.HtmlEncode(Convert.ToString(rubrodetalle.Tipo_Valor)) + "</td>");
+                sbTableEst.Append("<td>" + HttpUtility.HtmlEncode(rubrodetalle.Tipo_Valor) + "</td>");
 
                 sbTableEst.Append("</tr>");
             }
