@@ -32,7 +32,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
             string mensaje = "";
             hdDocContribuyente.Value = txtContribuyente.Text;
             int longitud = 0;
-            longitud = Convert.ToInt32(hdDocContribuyente.Value.Length);
+            longitud = hdDocContribuyente.Value.Length;
             if ((longitud > 0) && (longitud < 10))
             {
                 txtContribuyente.Focus();

@@ -32,7 +32,7 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
             string mensaje = "";
             int Length = 0;
 
-            Length = Convert.ToInt32(txtContribuyente.Text.Length);            
+            Length = txtContribuyente.Text.Length;            
 
             if (Length == 0)
             {

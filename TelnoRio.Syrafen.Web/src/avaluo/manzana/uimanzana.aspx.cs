@@ -113,7 +113,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
 
                 int usuarioId;
                 usuarioId = Convert.ToInt32(Session["usuario"]);
-                Manzana.UsuarioID = Convert.ToInt32(usuarioId);
+                Manzana.UsuarioID = usuarioId;
 
                 int resultado = catalogoAvaluo.AvaluoManzanaIngresarModificar(Manzana);
 

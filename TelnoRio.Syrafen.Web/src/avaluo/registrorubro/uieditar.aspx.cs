@@ -84,7 +84,7 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
             reg_rubro.Es_Valor= rdbValor.Checked;
 
             var usuario = Convert.ToInt32((string)Session["usuario"]);
-            reg_rubro.UsuarioID = Convert.ToInt32(usuario);
+            reg_rubro.UsuarioID = usuario;
 
             var id = CatalogoAvaluo.ModificarRegistroRubro(reg_rubro);
             if (id < 0)

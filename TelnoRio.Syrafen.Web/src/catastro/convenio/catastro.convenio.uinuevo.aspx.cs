@@ -118,7 +118,7 @@ namespace TelnoRio.Syrafen.Web.catastro.convenio
                     convenio.Observacion = txtObservacion.Text;
                     convenio.EstaActivo = true;
                     Int32 usuario = Convert.ToInt32((String)Session["usuario"]);
-                    convenio.UsuarioID = Convert.ToInt32(usuario);
+                    convenio.UsuarioID = usuario;
                     CatalogoCatastro.IngresarConvenios(convenio);
                     mensaje = "El convenio se realizo con exitó.";
 

@@ -97,7 +97,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lotepropietario
                 lotepropiadd.Observacion = txtObservacion.Text;
                 lotepropiadd.FechaCambio = CalendarFecha.SelectedDate;
                 var usuario = Convert.ToInt32((string)Session["usuario"]);
-                lotepropiadd.UsuarioID = Convert.ToInt32(usuario);
+                lotepropiadd.UsuarioID = usuario;
 
                 lotepropietarios.Add(lotepropiadd);
             }

@@ -47,7 +47,7 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
             via.TipoVia.TipoViaID = Convert.ToInt32(cmbTipoVia.SelectedValue);
             via.ViaDescripcion = txtDescripcion.Text;
             Int32 usuario = Convert.ToInt32((String)Session["usuario"]);
-            via.UsuarioID = Convert.ToInt32(usuario);
+            via.UsuarioID = usuario;
             Int32 Error = CatalogoCatastro.InsertarVia(via);
 
             if (Error < 0)

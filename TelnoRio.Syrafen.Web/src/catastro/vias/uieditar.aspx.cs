@@ -77,7 +77,7 @@ namespace TelnoRio.Syrafen.Web.catastro.vias
                 return;
             objViaWork.ViaID = viaId;
             int id = Convert.ToInt32((string)Session["usuario"]);
-            objViaWork.UsuarioID = Convert.ToInt32(id);
+            objViaWork.UsuarioID = id;
 
             int resultado = CatalogoCatastro.ModificarVia(objViaWork);
 

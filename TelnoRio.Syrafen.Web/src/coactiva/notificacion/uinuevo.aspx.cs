@@ -74,7 +74,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
                 int _abogadoID = 0;
                 
                 List<Abogado> AbogadoPordefecto = CatalogoCoactiva.ObtenerAbogado_Por_Abogado_NombreApellido("muni");
-                _abogadoID = Convert.ToInt32(AbogadoPordefecto.FirstOrDefault().abogadoID);
+                _abogadoID = AbogadoPordefecto.FirstOrDefault().abogadoID;
 
 
                 int _estado = CatalogoCoactiva.InsertarNotificacion(_notificacion, _abogadoID);

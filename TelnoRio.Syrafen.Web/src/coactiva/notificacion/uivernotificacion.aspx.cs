@@ -62,7 +62,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacion
             int _estado = 0;
             foreach (CostaJudicial ccj in _costajudicial)
             {
-                _estado = Convert.ToInt32(ccj.CostaJudicialID);
+                _estado = ccj.CostaJudicialID;
             }
             if (_estado == 1)
             {

@@ -23,7 +23,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
             contenedor.Append("<tr><td>Nombre Contrato:</td><td>" + HttpUtility.HtmlEncode(contrato.NombreContrato) + "</td></tr>");
             contenedor.Append("<tr><td>Numero Proceso:</td><td>" + HttpUtility.HtmlEncode(contrato.NumeroProceso) + "</td></tr>");
             contenedor.Append("<tr><td>Ubicación Contrato:</td><td>" + HttpUtility.HtmlEncode(contrato.UbicacionContrato) + "</td></tr>");
-            contenedor.Append("<tr><td>Fecha Inicio:</td><td>" + Convert.ToDateTime(contrato.FechaInicio).ToShortDateString() + "</td></tr>");
+            contenedor.Append("<tr><td>Fecha Inicio:</td><td>" + contrato.FechaInicio.ToShortDateString() + "</td></tr>");
             contenedor.Append("<tr><td>Fecha Fin:</td><td>" + Convert.ToDateTime(contrato.FechaFin).ToShortDateString() + "</td></tr>");
             contenedor.Append("<tr><td>Esta Terminado:</td><td>" + contrato.EstaTerminado + "</td></tr>");
             contenedor.Append("<tr><td>Link Comprar:</td><td><a href='" + EnlaceHttp(contrato.LinkComprar) + "'>Link a Compras Públicas</a></td></tr>");

@@ -71,7 +71,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
 
                     CalendarFechaFin.SelectedDate = Convert.ToDateTime(contratos.FirstOrDefault().FechaFin);
                     txtFechaFin.Text = contratos.FirstOrDefault().FechaFin.ToString();
-                    CalendarFechaInicio.SelectedDate = Convert.ToDateTime(contratos.FirstOrDefault().FechaInicio);
+                    CalendarFechaInicio.SelectedDate = contratos.FirstOrDefault().FechaInicio;
 
                     txtFechaInicio.Text = contratos.FirstOrDefault().FechaInicio.ToString();
                     chkEstaTerminado.Checked = contratos.FirstOrDefault().EstaTerminado;

@@ -130,7 +130,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.contrato
                                 Url = urlImagen,
 
                             };
-                            entidad.FaseObraID = int.Parse(obraFaseId.ToString());
+                            entidad.FaseObraID = obraFaseId;
                             respuesta = CatalogoMejoras.IngresarObraImagenes(entidad);
                             if (respuesta > 0)
                                 fuFoto.SaveAs(pathFisico + "\\" + nombreArchivo);

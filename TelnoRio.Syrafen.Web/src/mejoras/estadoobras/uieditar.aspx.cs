@@ -87,9 +87,9 @@ namespace TelnoRio.Syrafen.Web.mejoras.estadoobras
             EstadoObra EstadoObra = new EstadoObra();
             EstadoObra.EstadoObraID = Int32.Parse(hdEstadoObraId.Value);
             EstadoObra.EstadoObraDescipcion = txtEstadoObra.Text;
-            EstadoObra.Color_v = Convert.ToInt32(g);
-            EstadoObra.Color_r = Convert.ToInt32(r);
-            EstadoObra.Color_a = Convert.ToInt32(b);
+            EstadoObra.Color_v = g;
+            EstadoObra.Color_r = r;
+            EstadoObra.Color_a = b;
             int? UsuarioId = Convert.ToInt32((string)Session["usuario"]);
             if (UsuarioId == null)
                 EstadoObra.UsuarioID = 1;

@@ -101,7 +101,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
                             this.hdEmisionId.Value = ret.RecaudacionId.ToString();
                             this.txtObservacion.Text = ret.Observacion;
                         }
-                        if (Convert.ToInt32(ret.Emitido) == 0)
+                        if (ret.Emitido == 0)
                         {
                             txtObservacion.Enabled = true;
                             cmbAno.Enabled = true;

@@ -91,7 +91,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.obras
 
             int obraID = Convert.ToInt32(ViewState["ObraID"]);
             List<Obra> listaObraActual = CatalogoMejoras.ObtenerObra_PorObraID(obraID);
-            int contratoID = listaObraActual.Count > 0 ? Convert.ToInt32(listaObraActual.FirstOrDefault().ContratoID) : 0;
+            int contratoID = listaObraActual.Count > 0 ? listaObraActual.FirstOrDefault().ContratoID : 0;
 
             bool contratoFinalizado = CatalogoMejoras.ObtenerContratoEstadoTerminado_PorContratoID_U_ObraID(contratoID, "C");
             if (contratoFinalizado)
