@@ -189,7 +189,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
             codigoCatastral.Ph = ph;
      
 
-            lblNumeroTitulo.Text = hdNumeroTitulo.Value.ToString();
+            lblNumeroTitulo.Text = hdNumeroTitulo.Value;
 
 
             List<Lote> lote1 = CatalogoCatastro.ObtenerLotesPorCodigoCatastralSeparados(codigoCatastral);           
@@ -307,7 +307,7 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                         }
                     }
 
-                    lblNumeroTitulo.Text = hdNumeroTitulo.Value.ToString();
+                    lblNumeroTitulo.Text = hdNumeroTitulo.Value;
 
 
                     List<LotePropietario> LotePropietario = CatalogoCatastro.ObtenerLotePropietarioPorIdLote(id_lote);
@@ -579,13 +579,13 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                     pagocheque.TipoPagoID = TipoPagoId;
                     pagocheque.UsuarioID = Convert.ToInt32((string)Session["usuario"]);
 
-                    objcheque.NumeroCheque = hdChequeNumeroChequeLote.Value.ToString();
-                    objcheque.NumeroCuenta = hdChequeNumeroCuentaLote.Value.ToString();
+                    objcheque.NumeroCheque = hdChequeNumeroChequeLote.Value;
+                    objcheque.NumeroCuenta = hdChequeNumeroCuentaLote.Value;
                     objcheque.BancoId = Convert.ToInt32(hdChequeBancosLote.Value);
                     
                     try
                     {
-                        objcheque.propietario = hdChequePropietarioLote.Value.ToString();
+                        objcheque.propietario = hdChequePropietarioLote.Value;
                     }
                     catch (Exception)
                     {
@@ -1032,13 +1032,13 @@ namespace TelnoRio.Syrafen.Web.recaudacion
                     pagocheque.UsuarioId = Convert.ToInt32((string)Session["usuario"]);
                     pagocheque.NumeroTitulo = Convert.ToInt32(hdNumeroTitulo.Value);
 
-                    objcheque.NumeroCheque = hdChequeNumeroChequeRenta.Value.ToString();
-                    objcheque.NumeroCuenta = hdChequeNumeroCuentaRenta.Value.ToString();
+                    objcheque.NumeroCheque = hdChequeNumeroChequeRenta.Value;
+                    objcheque.NumeroCuenta = hdChequeNumeroCuentaRenta.Value;
                     objcheque.BancoId = Convert.ToInt32(hdChequeBancosRenta.Value);
                     
                     try
                     {
-                        objcheque.propietario = hdChequePropietarioRenta.Value.ToString();
+                        objcheque.propietario = hdChequePropietarioRenta.Value;
                     }
                     catch (Exception)
                     {

@@ -383,7 +383,7 @@ namespace TelnoRio.Syrafen.Web.catastro.lote
 
                 lblValorTerreno.Text = avaluo.ToString();
             }
-            ClientScript.RegisterStartupScript(Script.ToString().GetType(), "loadScript", Script.ToString(), true);
+            ClientScript.RegisterStartupScript(Script.GetType(), "loadScript", Script, true);
         }
 
         private decimal DecimalOCero(string valor)

@@ -56,7 +56,7 @@ namespace TelnoRio.Syrafen.Web.catastro.notario
                 // alert.
                 if (value == -1) mensaje = "El Notario ya se encuentra ingresado";
                 string scriptString = "alert('" + mensaje + "');";
-                ClientScript.RegisterStartupScript(scriptString.ToString().GetType(), "loadScript", scriptString.ToString(), true);
+                ClientScript.RegisterStartupScript(scriptString.GetType(), "loadScript", scriptString, true);
             }
             else Response.Redirect("/catastro/notario/uinotario.aspx");
 

@@ -76,7 +76,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.estadoobras
         private void Modificar()
         {
             string hex = "";
-            hex = txtNombreColor.Text.ToString();
+            hex = txtNombreColor.Text;
             string hexred = hex.Substring(1, 2);
             string hexgreen = hex.Substring(3, 2);
             string hexblue = hex.Substring(5, 2);

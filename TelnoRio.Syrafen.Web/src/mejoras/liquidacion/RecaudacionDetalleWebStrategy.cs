@@ -215,7 +215,7 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
             
             
             String LadoAtable = sb.ToString() + sb2.ToString();
-            return LadoAtable.ToString();
+            return LadoAtable;
 
         }
     }
