@@ -18,7 +18,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
         {
             int id = Convert.ToInt32(Session["usuario"]);
 
-            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(id, Request.Url.AbsolutePath.ToString()) == false )
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(id, Request.Url.AbsolutePath) == false )
             {
                 throw new HttpException(403, "Acceso denegado");
             }
