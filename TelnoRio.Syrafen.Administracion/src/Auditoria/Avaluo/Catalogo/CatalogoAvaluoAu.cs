@@ -9,8 +9,7 @@ namespace TelnoRio.Syrafen.Administracion.Auditoria.Avaluo.Catalogo
     {
         public List<PeriodoAu> ObtenerPeriodos(PeriodoAu par_periodo)
         {
-            List<PeriodoAu> lista = new List<PeriodoAu>();
-            return lista;
+            return new List<PeriodoAu>();
         }
        
         
