@@ -45,8 +45,7 @@ namespace TelnoRio.Syrafen.Catastros.Postgres
         /// </summary>
         public NpgsqlDataReader EjecutarComando()
         {            
-            NpgsqlDataReader reader = comm.ExecuteReader();
-            return reader;        
+            return comm.ExecuteReader();
         }
     }
 }
