@@ -16,8 +16,7 @@ namespace TelnoRio.Syrafen.Web.Utilerias
 
         public static bool TieneAcceso(String page, int usuarioId)
         {
-            Boolean TieneAcceso = Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuarioId, page);
-            return TieneAcceso;
+            return Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuarioId, page);
         }
     }
 }
