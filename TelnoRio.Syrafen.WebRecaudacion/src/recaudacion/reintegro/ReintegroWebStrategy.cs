@@ -63,8 +63,7 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.reintegro
             }
             cs.Append("</tbody>");
             cs.Append("</table>");
-            string _Result = cs.ToString();
-            return _Result;
+            return cs.ToString();
         }
 
 
