@@ -27,9 +27,6 @@ namespace TelnoRio.Syrafen.Web.emision
             } 
             #endregion
 
-            if (!IsPostBack)
-            {
-            }
 
         }
         private void LlenarTabla()

@@ -21,9 +21,6 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
         {
             int UsuarioId = Convert.ToInt32(Session["usuario"]);
             if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId)) { Response.Redirect("/noautorizado.aspx"); }
-            if (!IsPostBack)
-            {
-            }
         }
 
         protected void btnBuscar_contribuyente_Click(object sender, EventArgs e)

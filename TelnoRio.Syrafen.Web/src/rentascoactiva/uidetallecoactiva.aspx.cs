@@ -21,9 +21,6 @@ namespace TelnoRio.Syrafen.Web.rentascoactiva
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-            }
         }
 
         protected void btnBuscar_Click(object sender, EventArgs e)

@@ -20,9 +20,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.lote
                 Response.Redirect("/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-            }
         }
 
         protected void btnNuevo_Click(object sender, EventArgs e)

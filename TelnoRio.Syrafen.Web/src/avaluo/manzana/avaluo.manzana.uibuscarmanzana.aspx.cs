@@ -25,9 +25,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.manzana
                 Response.Redirect("/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Buscar()

@@ -16,9 +16,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo
                 Response.Redirect("/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Ingresar()

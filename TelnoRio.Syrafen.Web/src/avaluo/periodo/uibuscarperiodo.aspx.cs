@@ -27,10 +27,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.periodo
             if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, par_usuario))
                 Response.Redirect("/noautorizado.aspx");
 
-            if (!IsPostBack)
-            {
-               
-            }
         }
         private void Buscar()
         {

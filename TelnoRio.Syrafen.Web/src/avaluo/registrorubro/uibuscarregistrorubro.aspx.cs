@@ -27,9 +27,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
             }
             // FIN SEGURIDAD PAGINA
 
-            if (!IsPostBack)
-            {
-            }
         }
         private void LlenarTabla(String par_registro_rubro)
         {

@@ -20,9 +20,6 @@ namespace TelnoRio.Syrafen.Web.avaluo.registrorubro
                 Response.Redirect(@"/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-            }
         }
         private CatalogoAvaluo CatalogoAvaluo = new CatalogoAvaluo();
         private CatalogoPermiso Permiso = new CatalogoPermiso();

@@ -36,10 +36,6 @@ namespace TelnoRio.Syrafen.Web.emision.alta
                 this.Response.Redirect("/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-              
-            }
         }
 
         private void LlenarAcciones()

@@ -28,9 +28,6 @@ namespace TelnoRio.Syrafen.Web.emision.baja
                 Response.Redirect("/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Limpiar()

@@ -31,9 +31,6 @@ namespace TelnoRio.Syrafen.Web.general.ano
                 Response.Redirect("/noautorizado.aspx");
             }
 
-            if (!IsPostBack)
-            {
-            }
         }
         private void Buscar()
         {

@@ -27,10 +27,6 @@ namespace TelnoRio.Syrafen.Web.rentas.codigoactividades
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-
-            }
         }
 
         private void Buscar()

@@ -20,10 +20,6 @@ namespace TelnoRio.Syrafen.Web.rentas.codigoactividadesCIIU
             int UsuarioID = Convert.ToInt32(Session["usuario"]);
             if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
             { Response.Redirect("/noautorizado.aspx"); }
-            if (!IsPostBack)
-            {
-                
-            }
         }
 
         private void Buscar()

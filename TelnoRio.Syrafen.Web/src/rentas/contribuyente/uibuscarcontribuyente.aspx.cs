@@ -21,9 +21,6 @@ namespace TelnoRio.Syrafen.Web.rentas.contribuyente
         {
             int ousuarioid = Convert.ToInt32(Session["usuario"]);
             if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, ousuarioid)) { Response.Redirect("/noautorizado.aspx"); }
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Buscar()

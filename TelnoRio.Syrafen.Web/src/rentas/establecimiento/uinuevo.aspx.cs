@@ -33,9 +33,6 @@ namespace TelnoRio.Syrafen.Web.rentas.establecimiento
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-            }
         }
         #endregion
         /// <summary>

@@ -26,9 +26,6 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubro
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Buscar()

@@ -38,9 +38,6 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-            }
         }
         #endregion 
         #region "Buscar"

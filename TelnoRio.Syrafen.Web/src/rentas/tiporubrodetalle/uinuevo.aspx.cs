@@ -23,9 +23,6 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Ingresar()

@@ -26,9 +26,6 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrovalorrango
             {
                 Response.Redirect("/noautorizado.aspx");
             }
-            if (!IsPostBack)
-            {
-            }
         }
 
         private void Buscar()
