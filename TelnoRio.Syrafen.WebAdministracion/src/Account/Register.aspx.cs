@@ -17,24 +17,17 @@ namespace TelnoRio.Syrafen.WebAdministracion.Account
         protected void Page_Load(object sender, EventArgs e)
         {
             string returnUrl = Request.QueryString["ReturnUrl"];
-            RegisterUser.ContinueDestinationPageUrl = IsLocalUrl(returnUrl) ? returnUrl : String.Empty;
+            RegisterUser.ContinueDestinationPageUrl = EsUrlLocal(returnUrl) ? returnUrl : String.Empty;
         }
 
-        private static bool IsLocalUrl(string url)
+        private static bool EsUrlLocal(string url)
         {
             if (String.IsNullOrEmpty(url))
             {
                 return false;
             }
-            if (url[0] == '/')
-            {
-                return url.Length == 1 || (url[1] != '/' && url[1] != '\\');
-            }
-            if (url.Length > 1 && url[0] == '~' && url[1] == '/')
-            {
-                return url.Length == 2 || (url[2] != '/' && url[2] != '\\');
-            }
-            return false;
+            string ruta = url.StartsWith("~") ? url.Substring(1) : url;
+            return ruta.StartsWith("/") && !ruta.StartsWith("//") && !ruta.StartsWith("/\\");
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)

@@ -11,20 +11,17 @@ namespace TelnoRio.Syrafen.WebRecaudacion.Account
         protected void Page_Load(object sender, EventArgs e)
         {
             string returnUrl = Request.QueryString["ReturnUrl"];
-            RegisterUser.ContinueDestinationPageUrl = IsLocalUrl(returnUrl) ? returnUrl : null;
+            RegisterUser.ContinueDestinationPageUrl = EsUrlLocal(returnUrl) ? returnUrl : String.Empty;
         }
 
-        private static bool IsLocalUrl(string url)
+        private static bool EsUrlLocal(string url)
         {
             if (String.IsNullOrEmpty(url))
             {
                 return false;
             }
-            if (url.StartsWith("~/"))
-            {
-                url = url.Substring(1);
-            }
-            return url.StartsWith("/") && !url.StartsWith("//") && !url.StartsWith("/\\");
+            string ruta = url.StartsWith("~") ? url.Substring(1) : url;
+            return ruta.StartsWith("/") && !ruta.StartsWith("//") && !ruta.StartsWith("/\\");
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)
