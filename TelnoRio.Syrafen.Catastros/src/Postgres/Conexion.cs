@@ -1,5 +1,6 @@
 using System;
 using Npgsql;
+using System.Configuration;
 using System.Data.Common;
 
 namespace TelnoRio.Syrafen.Catastros.Postgres
@@ -18,7 +19,7 @@ namespace TelnoRio.Syrafen.Catastros.Postgres
         /// </summary>
         public Conexion()
         {
-            conn = new NpgsqlConnection("User ID=postgres;Password=<DB_PASSWORD>;Host=192.168.66.252;Port=5432;Database=postgis_municipio");
+            conn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString);
         }
 
         public void CrearComando(String par_sql_Postgres)

@@ -1,5 +1,6 @@
 using System;
 using Npgsql;
+using System.Configuration;
 
 namespace TelnoRio.Syrafen.Datos.Postgres
 {
@@ -17,7 +18,7 @@ namespace TelnoRio.Syrafen.Datos.Postgres
         {
 
             // The connection is created closed, so Conectar must run before EjecutarComando.
-            conn = new NpgsqlConnection("User ID=postgres;Password=<password>;Host=localhost;Port=5432;Database=postgis_municipio");
+            conn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["syrafen"].ConnectionString);
 
         }
 
