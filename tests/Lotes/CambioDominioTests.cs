@@ -47,6 +47,13 @@ namespace TelnoRio.Syrafen.Tests.Lotes
             Assert.Equal(2, Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Count);
             Assert.Equal(3, Lotes.Catalogo.ObtenerCambioDominio_PorLoteID(lote.LoteId).Count);
 
+            // El último propietario no se quita: el reparto entre cero falla y se deshace.
+            LotePropietario a = Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Single(d => d.PropietarioId == duenos[0].PropietarioId);
+            LotePropietario b = Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Single(d => d.PropietarioId == duenos[1].PropietarioId);
+            Lotes.Catalogo.EliminarLotePropietario(new LotePropietario { LoteId = lote.LoteId, LotePropietarioId = b.LotePropietarioId });
+            Assert.Equal(-1, Lotes.Catalogo.EliminarLotePropietario(new LotePropietario { LoteId = lote.LoteId, LotePropietarioId = a.LotePropietarioId }).LoteId);
+            Assert.Single(Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId));
+
             // Ya dado de baja, no se quita otra vez.
             Assert.Equal(-1, Lotes.Catalogo.EliminarLotePropietario(new LotePropietario { LoteId = lote.LoteId, LotePropietarioId = c.LotePropietarioId }).LoteId);
         }

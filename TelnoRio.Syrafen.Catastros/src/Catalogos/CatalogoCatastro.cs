@@ -1184,10 +1184,12 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
                 catch (Exception ex)
                 {
                     transaccion.Rollback();
+                    retorno = -1;
                 }
             }
             // Holds the result of the last procedure called for the last item: an insert id, or
-            // the delete result when that item's share was zero or less.
+            // the delete result when that item's share was zero or less. -1 when the change was
+            // rolled back.
             return retorno;
         }
 
@@ -1224,6 +1226,7 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
                     catch (Exception ex)
                     {
                         transaccion.Rollback();
+                        retorno = -1;
                     }
                 }
             }
