@@ -68,6 +68,11 @@ namespace TelnoRio.Syrafen.Tests.Coactiva
 
             var filtrado = escenario.Catalogo.ObtenerNotificacionDetalles_PorNotificacionIDYCodigoCatastral(id, 1, escenario.Zona, "01", "001", "007", "000");
             Assert.Equal(escenario.Lotes["007"], Assert.Single(filtrado.Single().NotificacionesLotes).LoteID);
+
+            // Las páginas de una consulta filtrada llevan el filtro.
+            var porZona = escenario.Catalogo.ObtenerNotificacionDetalles_PorNotificacionIDYCodigoCatastral(id, 1, escenario.Zona, "", "", "", "");
+            string html = new TelnoRio.Syrafen.Web.coactiva.notificacionlote.NotificacionLoteWebStrategy().VerNotificacionLote(porZona, 1, escenario.Zona, "", "", "", "", "", "", "", "", "");
+            Assert.Contains("pagina=2&amp;zi=" + escenario.Zona + "&amp;", html);
         }
 
         [Fact]

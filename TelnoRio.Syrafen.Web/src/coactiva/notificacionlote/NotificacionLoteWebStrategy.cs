@@ -235,7 +235,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacionlote
                         if (par_notificacion.NotificacionID != 0)
                         {
                             //Consultar
-                            contenidoHtml.Append("<a href='?id=" + par_notificacion.NotificacionID + "&pagina=" + j + "' >" + j + "</a>");
+                            contenidoHtml.Append("<a href='?id=" + par_notificacion.NotificacionID + "&pagina=" + j + "&amp;zi=" + ParametroUrl(ZonaInicio) + "&amp;si=" + ParametroUrl(SectorInicio) + "&amp;mi=" + ParametroUrl(ManzanaInicio) + "&amp;li=" + ParametroUrl(LoteInicio) + "&amp;pi=" + ParametroUrl(PhInicio) + "' >" + j + "</a>");
                         }
                         else
                         {

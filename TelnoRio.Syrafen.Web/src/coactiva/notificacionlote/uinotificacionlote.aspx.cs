@@ -38,7 +38,17 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacionlote
                     {
                         hdPag.Value = "1";
                     }
-                    LlenarTabla();
+                    if (Request.QueryString["zi"] != null)
+                    {
+                        txtZona.Text = Request.QueryString["zi"];
+                        txtSector.Text = Request.QueryString["si"];
+                        txtmanzana.Text = Request.QueryString["mi"];
+                        txtLote.Text = Request.QueryString["li"];
+                        txtPH.Text = Request.QueryString["pi"];
+                        LlenarNotificaciones(txtZona.Text, txtSector.Text, txtmanzana.Text, txtLote.Text, txtPH.Text);
+                    }
+                    else
+                        LlenarTabla();
                 }
                 
             }
@@ -69,7 +79,7 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacionlote
             Notificacion = CatalogoCoactiva.ObtenerNotificacionDetalles_PorNotificacionIDYCodigoCatastral(Convert.ToInt32(hdNotificacionID.Value), Convert.ToInt32(hdPag.Value),par_zona, par_sector, par_manzana, par_lote, par_ph);
 
 
-            ltNotificaciones.Text = objNotificacionLote.VerNotificacionLote(Notificacion,Convert.ToInt32(hdPag.Value), "", "", "", "", "", "", "", "", "", "");
+            ltNotificaciones.Text = objNotificacionLote.VerNotificacionLote(Notificacion,Convert.ToInt32(hdPag.Value), par_zona, par_sector, par_manzana, par_lote, par_ph, "", "", "", "", "");
            
             hdActivo.Value = Notificacion.FirstOrDefault().Activo.ToString();
             btnGuardar.Visible = true;
