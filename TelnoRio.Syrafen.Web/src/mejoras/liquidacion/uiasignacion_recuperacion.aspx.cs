@@ -104,9 +104,6 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
                     msgAddEdit = "La recuperación no puede ser modificada pues ya ha sido parcialmente cobrada.";
                     String script = "alert('" + msgAddEdit + "');";
                     ClientScript.RegisterStartupScript(script.GetType(), "loadScript", script, true);
-
-
-                    Response.Redirect("/mejoras/liquidacion/uiverrecuperacion.aspx?id=" + hdObraID.Value);
                 }
             }
         }
@@ -210,8 +207,6 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
                 LlenarTabla(hdObraID.Value);
                 String script = "alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');";
                 ClientScript.RegisterStartupScript(script.GetType(), "loadScript", script, true);
-
-                Response.Redirect("/mejoras/liquidacion/uiverrecuperacion.aspx?id=" + hdObraID.Value);
             }
         }
 
