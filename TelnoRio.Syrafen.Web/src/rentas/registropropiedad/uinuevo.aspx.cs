@@ -158,6 +158,7 @@ namespace TelnoRio.Syrafen.Web.rentas.registropropiedad
 
 
                 CatalogoRentas.IngresarRegistroPropiedad(vRegistroPropiedad);
+                Limpiar();
                 throw new Exception("Se han ingresado el Registro de Propiedad");
             }
             catch (Exception ex)
@@ -168,8 +169,6 @@ namespace TelnoRio.Syrafen.Web.rentas.registropropiedad
 
                 ClientScript.RegisterStartupScript(datos_error.ToString().GetType(), "loadScript", datos_error.ToString(), true);
             }
-
-            Limpiar();
         }
     }
 }
