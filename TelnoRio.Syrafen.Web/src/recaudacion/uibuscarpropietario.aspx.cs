@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.recaudacion
 {
@@ -16,6 +17,12 @@ namespace TelnoRio.Syrafen.Web.recaudacion
         CatalogoRecaudacion CatalogoRecaudacion = new CatalogoRecaudacion();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 

@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Archivador.Catalogo;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.archivo.archivador
 {
@@ -14,6 +15,12 @@ namespace TelnoRio.Syrafen.Web.archivo.archivador
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
 

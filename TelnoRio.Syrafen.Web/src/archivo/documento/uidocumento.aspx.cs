@@ -13,6 +13,7 @@ using TelnoRio.Syrafen.Catastros.Archivador.Catalogo;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 using System.Text;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.archivo.documento
 {
@@ -77,6 +78,12 @@ namespace TelnoRio.Syrafen.Web.archivo.documento
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

@@ -18,6 +18,11 @@ namespace TelnoRio.Syrafen.Web.archivo.tipodocumento
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
         private void Ingresar()
         {

@@ -8,6 +8,7 @@ using TelnoRio.Syrafen.Catastros.Archivador.Entidades;
 using TelnoRio.Syrafen.Catastros.Archivador.Catalogo;
 using System.Text;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.archivo.tipodocumento
 {
@@ -18,6 +19,12 @@ namespace TelnoRio.Syrafen.Web.archivo.tipodocumento
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 LlenarTabla(Request.QueryString["id"]);

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using System.Text;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.catastro.caracteristica
 {
@@ -15,7 +16,11 @@ namespace TelnoRio.Syrafen.Web.catastro.caracteristica
         private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
         /// <summary>
         /// Fills the literal with a table of the characteristics returned for the text typed in the

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.catastro.estadopiso
 {
@@ -14,6 +15,12 @@ namespace TelnoRio.Syrafen.Web.catastro.estadopiso
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             { }        
 

@@ -17,6 +17,12 @@ namespace TelnoRio.Syrafen.Web.catastro.estadopiso
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.catastro.pendiente
 {
@@ -17,7 +18,11 @@ namespace TelnoRio.Syrafen.Web.catastro.pendiente
         private CatalogoCatastro CatalogoCatastro = new CatalogoCatastro();
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
 
         /// <summary>

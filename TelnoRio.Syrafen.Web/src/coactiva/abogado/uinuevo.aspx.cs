@@ -4,6 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Coactiva.Catalogo;
 using TelnoRio.Syrafen.Catastros.Coactiva.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.coactiva.abogado
 {
@@ -13,6 +14,12 @@ namespace TelnoRio.Syrafen.Web.coactiva.abogado
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
             }

@@ -6,6 +6,7 @@ using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Coactiva.Catalogo;
 using TelnoRio.Syrafen.Catastros.Coactiva.Entidades;
 using TelnoRio.Syrafen.Catastros.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.coactiva.reportes
 {
@@ -16,6 +17,12 @@ namespace TelnoRio.Syrafen.Web.coactiva.reportes
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
                 LlenarClasificacion();
         }

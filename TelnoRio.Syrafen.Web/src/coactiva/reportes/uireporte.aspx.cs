@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.Coactiva.Catalogo;
 using TelnoRio.Syrafen.Catastros.Coactiva.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 namespace TelnoRio.Syrafen.Web.coactiva.reportes
 {
     public partial class uireporte : System.Web.UI.Page
@@ -12,7 +13,11 @@ namespace TelnoRio.Syrafen.Web.coactiva.reportes
         CatalogoCoactiva CatalogoCoactiva = new CatalogoCoactiva();
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
         protected void btn_buscar_Click(object sender, EventArgs e)
         {

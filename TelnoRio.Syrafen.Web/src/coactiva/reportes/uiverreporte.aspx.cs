@@ -10,6 +10,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using TelnoRio.Syrafen.Catastros.Coactiva.Catalogo;
 using TelnoRio.Syrafen.Catastros.Coactiva.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 namespace TelnoRio.Syrafen.Web.coactiva.reportes
@@ -22,6 +23,12 @@ namespace TelnoRio.Syrafen.Web.coactiva.reportes
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (Request.QueryString["id"] != null)
             {
                 LlenarTabla(Request.QueryString["id"]);

@@ -9,6 +9,7 @@ using OboutInc.Calendar2;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.construccion.bloque
 {
@@ -20,6 +21,12 @@ namespace TelnoRio.Syrafen.Web.construccion.bloque
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"]!=null)

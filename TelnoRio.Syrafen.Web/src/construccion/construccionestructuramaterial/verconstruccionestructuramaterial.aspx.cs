@@ -5,6 +5,7 @@ using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using System.Text;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.construccion.construccionestructuramaterial
 {
@@ -15,6 +16,12 @@ namespace TelnoRio.Syrafen.Web.construccion.construccionestructuramaterial
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

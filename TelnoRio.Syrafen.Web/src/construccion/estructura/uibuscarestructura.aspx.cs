@@ -11,6 +11,7 @@ using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 
@@ -58,6 +59,12 @@ namespace TelnoRio.Syrafen.Web.construccion.estructura
         }
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
             }

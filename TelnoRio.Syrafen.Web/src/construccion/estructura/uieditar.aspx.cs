@@ -16,6 +16,12 @@ namespace TelnoRio.Syrafen.Web.construccion.estructura
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuarioId = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

@@ -9,6 +9,7 @@ using Usuario = TelnoRio.Syrafen.Administracion.Entidades.Usuario;
 
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 namespace TelnoRio.Syrafen.Web.construccion.estructura
@@ -28,6 +29,12 @@ namespace TelnoRio.Syrafen.Web.construccion.estructura
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (this.Request.QueryString["id"] != null)

@@ -14,6 +14,7 @@ using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.construccion.piso
 {
@@ -24,6 +25,12 @@ namespace TelnoRio.Syrafen.Web.construccion.piso
         private CatalogoGeneral CatalogoGeneral = new CatalogoGeneral();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

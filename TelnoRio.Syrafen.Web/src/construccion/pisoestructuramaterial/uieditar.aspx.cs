@@ -10,6 +10,7 @@ using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using System.Text;
+using TelnoRio.Syrafen.Web.Utilerias;
 namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
 {
     public partial class uieditar : System.Web.UI.Page
@@ -19,6 +20,12 @@ namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

@@ -12,6 +12,7 @@ using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using System.Text;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
 {
@@ -21,6 +22,12 @@ namespace TelnoRio.Syrafen.Web.construccion.pisoestructuramaterial
         private CatalogoGeneral CatalogoGeneral = new CatalogoGeneral();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {                
                 if (Request.QueryString["id"] != null)

@@ -11,6 +11,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 /// <summary>
 /// Summary description for uibuscartipodocumento
@@ -26,7 +27,11 @@ namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
 
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
 
         // Buscar tipodocumento

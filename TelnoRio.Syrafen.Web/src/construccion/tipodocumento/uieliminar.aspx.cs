@@ -8,6 +8,7 @@ using TelnoRio.Syrafen.Administracion.Catalogo;
 
 using Usuario = TelnoRio.Syrafen.Administracion.Entidades.Usuario;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
 {
@@ -25,6 +26,12 @@ namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (this.Request.QueryString["id"] != null)

@@ -13,6 +13,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 /// <summary>
 /// Summary description for uitipodocumento
@@ -26,6 +27,12 @@ namespace TelnoRio.Syrafen.Web.construccion.tipodocumento
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
 
             if (!IsPostBack)
             {

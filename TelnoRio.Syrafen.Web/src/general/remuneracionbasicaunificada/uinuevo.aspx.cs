@@ -10,6 +10,7 @@ using System.Web.UI.HtmlControls;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.general.remuneracionbasicaunificada
 {
@@ -19,9 +20,14 @@ namespace TelnoRio.Syrafen.Web.general.remuneracionbasicaunificada
         CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioId = Convert.ToInt32((string)Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioId = Convert.ToInt32((string)Session["usuario"]);
                 LlenarCombo();
             }
         }

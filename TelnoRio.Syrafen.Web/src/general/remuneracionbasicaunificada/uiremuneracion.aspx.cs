@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 namespace TelnoRio.Syrafen.Web.general.remuneracionbasicaunificada
 {
     public partial class uiremuneracion : System.Web.UI.Page
@@ -16,9 +17,14 @@ namespace TelnoRio.Syrafen.Web.general.remuneracionbasicaunificada
         
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioID = Convert.ToInt32((string)Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioID))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioID = Convert.ToInt32((string)Session["usuario"]);
                 if (Request.QueryString["id"] != null)
                 {
                 }

@@ -13,6 +13,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 /// <summary>
 /// Summary description for uiverremuneracion
@@ -28,9 +29,14 @@ namespace TelnoRio.Syrafen.Web.general.remuneracionbasicaunificada
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int UsuarioId = Convert.ToInt32((string)Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, UsuarioId))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
-                int UsuarioId = Convert.ToInt32((string)Session["usuario"]);
 
                 if (Request.QueryString["id"] != null)
                 {

@@ -18,6 +18,12 @@ namespace TelnoRio.Syrafen.Web.reporte.avaluo
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 hd_Usuario.Value = (string)Session["usuario"];

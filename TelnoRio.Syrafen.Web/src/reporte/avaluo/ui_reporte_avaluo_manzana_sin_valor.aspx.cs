@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.Avaluo.Catalogo;
 using TelnoRio.Syrafen.Catastros.Avaluo.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.avaluo
 {
@@ -13,6 +14,12 @@ namespace TelnoRio.Syrafen.Web.reporte.avaluo
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 hd_Usuario.Value = (string)Session["usuario"];

@@ -6,6 +6,7 @@ using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using System.Data.SqlClient;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.catastro
 {
@@ -13,6 +14,12 @@ namespace TelnoRio.Syrafen.Web.reporte.catastro
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 hd_Usuario.Value = (String)Session["usuario"];

@@ -7,6 +7,7 @@ using TelnoRio.Syrafen.Catastros.Coactiva.Catalogo;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Catastros.Coactiva.Entidades;
 using Microsoft.Reporting.WebForms;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.coactiva
 {
@@ -15,6 +16,12 @@ namespace TelnoRio.Syrafen.Web.reporte.coactiva
         CatalogoCoactiva CatalogoCoactiva = new CatalogoCoactiva();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 ReportViewerCredentials irsc = new ReportViewerCredentials();

@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.general
 {
@@ -8,6 +9,12 @@ namespace TelnoRio.Syrafen.Web.reporte.general
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 ReportViewerCredentials rvc = new ReportViewerCredentials();

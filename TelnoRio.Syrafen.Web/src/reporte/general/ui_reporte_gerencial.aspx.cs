@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 namespace TelnoRio.Syrafen.Web.reporte.general
@@ -15,6 +16,12 @@ namespace TelnoRio.Syrafen.Web.reporte.general
         /// <param name="e">parametro de evento</param>
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 ReportViewerCredentials rvc = new ReportViewerCredentials();

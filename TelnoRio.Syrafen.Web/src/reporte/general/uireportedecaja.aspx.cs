@@ -11,6 +11,7 @@ using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.Catalogos;
 using TelnoRio.Syrafen.Catastros.Entidades;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 
@@ -30,6 +31,12 @@ namespace TelnoRio.Syrafen.Web.reporte.general
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
 

@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Microsoft.Reporting.WebForms;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 
@@ -15,6 +16,12 @@ namespace TelnoRio.Syrafen.Web.reporte.mejoras
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack){
 
                 ReportViewerCredentials rc = new ReportViewerCredentials();

@@ -4,6 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.pre_emision
 {
@@ -13,6 +14,12 @@ namespace TelnoRio.Syrafen.Web.reporte.pre_emision
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!this.IsPostBack)
             {
                 ReportViewerCredentials report = new ReportViewerCredentials();

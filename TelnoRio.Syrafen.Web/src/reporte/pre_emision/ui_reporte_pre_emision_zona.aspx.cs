@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.General.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.pre_emision
 {
@@ -14,6 +15,12 @@ namespace TelnoRio.Syrafen.Web.reporte.pre_emision
         CatalogoGeneral CatalogoGeneral = new CatalogoGeneral();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 ReportViewerCredentials irsc = new ReportViewerCredentials();

@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 
 using Microsoft.Reporting.WebForms;
 using TelnoRio.Syrafen.Catastros.General.Catalogo;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.Web.reporte.recaudacion
 {
@@ -12,6 +13,12 @@ namespace TelnoRio.Syrafen.Web.reporte.recaudacion
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 ReportViewerCredentials rvc = new ReportViewerCredentials();
