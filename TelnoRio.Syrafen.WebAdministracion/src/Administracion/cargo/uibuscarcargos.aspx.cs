@@ -11,10 +11,15 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.cargo
 {
     public partial class uibuscarcargos : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         CatalogoCargo CatalogoCargo = new CatalogoCargo();
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
         }
 
         /// <summary>

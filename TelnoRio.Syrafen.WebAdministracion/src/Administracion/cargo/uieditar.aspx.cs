@@ -15,6 +15,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.cargo
         CatalogoCargo CatalogoCargo = new CatalogoCargo();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
 
             // The form is filled only on the first GET, so postback keeps the user's edits.
             if (!Page.IsPostBack)

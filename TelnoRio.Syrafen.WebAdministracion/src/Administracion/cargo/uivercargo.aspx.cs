@@ -5,6 +5,7 @@ using System.Text;
 using System.Web.UI;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Administracion.Entidades;
+using System.Web;
 
 namespace TelnoRio.Syrafen.WebAdministracion.Administracion.cargo
 {
@@ -17,6 +18,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.cargo
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (Request.QueryString["id"] != null)
             {
                 LlenarTabla(Request.QueryString["id"]);

@@ -11,10 +11,15 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
 {
     public partial class uibuscardepartamento : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         CatalogoDepartamento CatalogoDepartamento = new CatalogoDepartamento();
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Web.UI;
 using TelnoRio.Syrafen.Administracion.Entidades;
 using TelnoRio.Syrafen.Administracion.Catalogo;
+using System.Web;
 
 namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
 {
@@ -16,6 +17,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (!IsPostBack)
             {
 

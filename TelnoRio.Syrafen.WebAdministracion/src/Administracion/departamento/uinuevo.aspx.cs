@@ -12,7 +12,11 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
         CatalogoPermiso Permiso = new CatalogoPermiso(); 
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
         }
 
         private void Ingresar()

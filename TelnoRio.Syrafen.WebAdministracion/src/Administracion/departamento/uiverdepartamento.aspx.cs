@@ -16,6 +16,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.departamento
         CatalogoDepartamento CatalogoDepartamento = new CatalogoDepartamento();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (Request.QueryString["id"] != null)
             {
                 LlenarTabla(Request.QueryString["id"]);

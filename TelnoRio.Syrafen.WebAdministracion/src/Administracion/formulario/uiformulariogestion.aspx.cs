@@ -12,6 +12,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.formulario
 {
     public partial class uiformulariogestion : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         /// <summary>
         /// These fields are rebuilt on each request, so Contenedor holds only what the current
         /// handler loads.
@@ -23,6 +24,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.formulario
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (!Page.IsPostBack)
             {
                 

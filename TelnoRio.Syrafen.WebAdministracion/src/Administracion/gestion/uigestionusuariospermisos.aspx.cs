@@ -11,6 +11,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.gestion
 {
     public partial class uigestionusuariospermisos : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         CatalogoPermiso CatalogoPermiso = new CatalogoPermiso();
         /// <summary>
         /// The table is filled only on the first GET; on postback, the update handler redraws it
@@ -18,6 +19,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.gestion
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             string url = Request.Url.AbsolutePath;
             if (!Page.IsPostBack)
             {

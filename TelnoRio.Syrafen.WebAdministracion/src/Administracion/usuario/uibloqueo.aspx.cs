@@ -13,10 +13,17 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
 {
     public partial class uibloqueo : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         CatalogoUsuario CatalogoUsuario = new CatalogoUsuario();
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

@@ -10,9 +10,16 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
 {
     public partial class uibuscarusuario : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         CatalogoUsuario catalogoUsuarios = new CatalogoUsuario();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (!Page.IsPostBack)
             {
                 LlenarTablaPermisos();

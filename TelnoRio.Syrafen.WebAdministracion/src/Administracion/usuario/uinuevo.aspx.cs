@@ -18,6 +18,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
         CatalogoUsuario CatalogoUsuario = new CatalogoUsuario();
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             // Roles are bound only on the first load so the selected value survives postback.
             if (!Page.IsPostBack)
             {

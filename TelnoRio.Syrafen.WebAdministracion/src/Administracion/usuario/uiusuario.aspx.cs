@@ -4,11 +4,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using TelnoRio.Syrafen.Administracion.Catalogo;
 using TelnoRio.Syrafen.Administracion.Entidades;
+using System.Web;
 
 namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
 {
     public partial class uiusuario : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         #region Objetos
         CatalogoUsuario CatalogoUsuario = new CatalogoUsuario();
         Usuario Usuario = new Usuario();
@@ -16,6 +18,12 @@ namespace TelnoRio.Syrafen.WebAdministracion.Administracion.usuario
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
+
             if (Request.QueryString["id"] != null)
             {
                 LlenarTabla();

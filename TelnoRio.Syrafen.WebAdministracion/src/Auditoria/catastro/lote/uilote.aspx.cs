@@ -6,14 +6,20 @@ using System.Collections.Generic;
 using TelnoRio.Syrafen.Administracion.Auditoria.Catastro.Catalogos;
 using TelnoRio.Syrafen.Administracion.Auditoria.Catastro.Entidades;
 using TelnoRio.Syrafen.Administracion.Auditoria.Construccion.Catalogos;
+using TelnoRio.Syrafen.Administracion.Catalogo;
 
 namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
 {
     public partial class uilote : System.Web.UI.Page
     {
+        CatalogoPermiso Permiso = new CatalogoPermiso();
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (Permiso.ObtenerEstaActivo_PorUsuarioID_RutaID(usuario, Request.Url.AbsolutePath) == false)
+            {
+                throw new HttpException(403, "Acceso denegado");
+            }
         }
 
         /// <summary>
