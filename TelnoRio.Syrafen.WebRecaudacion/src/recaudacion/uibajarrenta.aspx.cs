@@ -1,6 +1,7 @@
 using System;
 using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
 using TelnoRio.Syrafen.Catastros.Rentas.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
 {
@@ -9,6 +10,11 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
 
         protected void btnAceptar_Click(object sender, EventArgs e)

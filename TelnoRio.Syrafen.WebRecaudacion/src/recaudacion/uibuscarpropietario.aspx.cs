@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
 {
@@ -11,7 +12,11 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
         }
 
         private void Obtener_lotes()

@@ -1,6 +1,7 @@
 using System;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Entidades;
 using TelnoRio.Syrafen.Catastros.Recaudacion.Catalogos;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
 {
@@ -8,6 +9,12 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["cambio"] != null)

@@ -1,6 +1,7 @@
 using System;
 
 using Microsoft.Reporting.WebForms;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 
 
@@ -11,6 +12,12 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using TelnoRio.Syrafen.Catastros.Rentas.Catalogos;
 using TelnoRio.Syrafen.Catastros.Rentas.Entidades;
+using TelnoRio.Syrafen.Web.Utilerias;
 
 namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.recaudacion_rentas
 {
@@ -14,6 +15,12 @@ namespace TelnoRio.Syrafen.WebRecaudacion.recaudacion.recaudacion_rentas
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            int usuario = Convert.ToInt32(Session["usuario"]);
+            if (!Acceso.TieneAcceso(Request.Url.AbsolutePath, usuario))
+            {
+                Response.Redirect("/noautorizado.aspx");
+            }
+
             if (!IsPostBack)
             {
                 if (Request.QueryString["doc"] != null && Request.QueryString["idTipo"] != null)
