@@ -232,16 +232,8 @@ namespace TelnoRio.Syrafen.Web.coactiva.notificacionlote
                     }
                     else
                     {
-                        if (par_notificacion.NotificacionID != 0)
-                        {
-                            //Consultar
-                            contenidoHtml.Append("<a href='?id=" + par_notificacion.NotificacionID + "&pagina=" + j + "&amp;zi=" + ParametroUrl(ZonaInicio) + "&amp;si=" + ParametroUrl(SectorInicio) + "&amp;mi=" + ParametroUrl(ManzanaInicio) + "&amp;li=" + ParametroUrl(LoteInicio) + "&amp;pi=" + ParametroUrl(PhInicio) + "' >" + j + "</a>");
-                        }
-                        else
-                        {
-                            //Buscar
-                            contenidoHtml.Append("<a href='?id=" + par_notificacion.NotificacionID + "&amp;pagina=" + j + "&amp;zi=" + ParametroUrl(ZonaInicio) + "&amp;si=" + ParametroUrl(SectorInicio) + "&amp;mi=" + ParametroUrl(ManzanaInicio) + "&amp;li=" + ParametroUrl(LoteInicio) + "&amp;pi=" + ParametroUrl(PhInicio) + "&amp;zf=" + ParametroUrl(ZonaFin) + "&amp;sf=" + ParametroUrl(SectorFin) + "&amp;mf=" + ParametroUrl(ManzanaFin) + "&amp;lf=" + ParametroUrl(LoteFin) + "&amp;pf=" + ParametroUrl(PhFin) + "' >" + j + "</a>");
-                        }
+                        // The page link carries the search, so the next page of a notice or of a range search stays filtered.
+                        contenidoHtml.Append("<a href='?id=" + par_notificacion.NotificacionID + "&amp;pagina=" + j + "&amp;zi=" + ParametroUrl(ZonaInicio) + "&amp;si=" + ParametroUrl(SectorInicio) + "&amp;mi=" + ParametroUrl(ManzanaInicio) + "&amp;li=" + ParametroUrl(LoteInicio) + "&amp;pi=" + ParametroUrl(PhInicio) + "&amp;zf=" + ParametroUrl(ZonaFin) + "&amp;sf=" + ParametroUrl(SectorFin) + "&amp;mf=" + ParametroUrl(ManzanaFin) + "&amp;lf=" + ParametroUrl(LoteFin) + "&amp;pf=" + ParametroUrl(PhFin) + "' >" + j + "</a>");
                     }
                     contenidoHtml.Append("</td>");
                 }
