@@ -97,8 +97,8 @@ namespace TelnoRio.Syrafen.Administracion.Catalogo
         }//Fin ModificarContenedorRuta
 
         /// <summary>
-        /// Deletes every route of the container first, then the container. A -1 from any step stops
-        /// the whole delete.
+        /// Deletes every route of the container first, then the container, in one transaction. A -1
+        /// from any step, or a database error, rolls back the whole delete and returns -1; else 0.
         /// </summary>
         public int EliminarContenedor(Contenedor par_contenedor)
         {
@@ -116,15 +116,15 @@ namespace TelnoRio.Syrafen.Administracion.Catalogo
                     // at it. ContenedorRutas must not be null.
                     foreach (ContenedorRuta item in par_contenedor.ContenedorRutas)
                     {
-                        // Passes a fresh copy that has only the four route fields, not the
-                        // caller's object.
+                        // A fresh copy that has only the four route fields, not the caller's
+                        // object. Its route is deleted on this context, so a rollback restores it.
                         ContenedorRuta _ContenedorRuta_item = new ContenedorRuta();
                         _ContenedorRuta_item.ContenedorId = item.ContenedorId;
                         _ContenedorRuta_item.ContenedorRutaDescripcion = item.ContenedorRutaDescripcion;
                         _ContenedorRuta_item.Descripcion = item.Descripcion;
                         _ContenedorRuta_item.ContenedorRutaId = item.ContenedorRutaId;
 
-                        _respuesta_intermedia = EliminarContenedorRuta(_ContenedorRuta_item);
+                        _respuesta_intermedia = Convert.ToInt32(_contexto.syrafen_usuario_formulario_ruta_eliminar(_ContenedorRuta_item.ContenedorRutaId).FirstOrDefault());
                         // -1 means the route was not deleted. The exception jumps to the rollback
                         // and skips the container delete.
                         if (_respuesta_intermedia.Equals(-1))
@@ -150,6 +150,7 @@ namespace TelnoRio.Syrafen.Administracion.Catalogo
                 catch (Exception)
                 {
                     _transaccion.Rollback();
+                    _respuesta2 = -1;
                 }
             }
             return _respuesta2;
