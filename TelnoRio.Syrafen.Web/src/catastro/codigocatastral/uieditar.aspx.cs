@@ -90,9 +90,6 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
                 if (loteo.EstaBloqueado) loteo.EstaBloqueado = false;
                 else loteo.EstaBloqueado = true;
 
-                /******************BLOQUEO*************/
-                CatalogoCatastro.BloquearLote(loteo);
-
                 var resutl =  CatalogoCatastro.ModificarCodigoCatastral(catastroCaset);
                 if (resutl < 0)
                 {
@@ -103,6 +100,8 @@ namespace TelnoRio.Syrafen.Web.catastro.codigocatastral
                 }
                 else
                 {
+                    /******************BLOQUEO*************/
+                    CatalogoCatastro.BloquearLote(loteo);
                     Response.Redirect("/catastro/codigocatastral/uicodigocatastral.aspx");
                 }
             }
