@@ -89,7 +89,15 @@ namespace TelnoRio.Syrafen.Web.mejoras.liquidacion
         {
             if (hdInversionId.Value == "0")
             {
-                Ingresar();
+                try
+                {
+                    Ingresar();
+                }
+                catch (Exception ex)
+                {
+                    String script = "alert('" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');";
+                    ClientScript.RegisterStartupScript(script.GetType(), "loadScript", script, true);
+                }
             }
             else
             {
