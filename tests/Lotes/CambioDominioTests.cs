@@ -32,20 +32,22 @@ namespace TelnoRio.Syrafen.Tests.Lotes
         public void QuitarUnPropietarioLoDaDeBajaYRepartePorIgualEntreLosQueQuedan()
         {
             Lote lote = Lotes.NuevoLote(Lotes.NuevoCodigo(Lotes.Unico()));
-            var duenos = new[] { "LOT A", "LOT B", "LOT C" }.Select(Lotes.NuevoPropietario).ToList();
-            string observacion = "LOT tres " + Lotes.Unico();
+            var duenos = new[] { "LOT A", "LOT B", "LOT C", "LOT D" }.Select(Lotes.NuevoPropietario).ToList();
+            string observacion = "LOT cuatro " + Lotes.Unico();
             Lotes.Catalogo.IngresarLotePropietario(new List<CambioDominio>
             {
-                Lotes.Linea(observacion, lote.LoteId, duenos[0].PropietarioId, 50), Lotes.Linea(observacion, lote.LoteId, duenos[1].PropietarioId, 25),
-                Lotes.Linea(observacion, lote.LoteId, duenos[2].PropietarioId, 25)
+                Lotes.Linea(observacion, lote.LoteId, duenos[0].PropietarioId, 40), Lotes.Linea(observacion, lote.LoteId, duenos[1].PropietarioId, 20),
+                Lotes.Linea(observacion, lote.LoteId, duenos[2].PropietarioId, 20), Lotes.Linea(observacion, lote.LoteId, duenos[3].PropietarioId, 20)
             });
             LotePropietario c = Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Single(d => d.PropietarioId == duenos[2].PropietarioId);
 
             LotePropietario resultado = Lotes.Catalogo.EliminarLotePropietario(new LotePropietario { LoteId = lote.LoteId, LotePropietarioId = c.LotePropietarioId });
             Assert.NotEqual(-1, resultado.LoteId);
-            Assert.Equal(50m, resultado.Porcentaje);
-            Assert.Equal(2, Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Count);
-            Assert.Equal(3, Lotes.Catalogo.ObtenerCambioDominio_PorLoteID(lote.LoteId).Count);
+            Assert.Equal(33.33m, resultado.Porcentaje);
+            Assert.Equal(3, Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Count);
+            Assert.Equal(4, Lotes.Catalogo.ObtenerCambioDominio_PorLoteID(lote.LoteId).Count);
+            LotePropietario cuarto = Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Single(x => x.PropietarioId == duenos[3].PropietarioId);
+            Assert.Equal(50m, Lotes.Catalogo.EliminarLotePropietario(new LotePropietario { LoteId = lote.LoteId, LotePropietarioId = cuarto.LotePropietarioId }).Porcentaje);
 
             // El último propietario no se quita: el reparto entre cero falla y se deshace.
             LotePropietario a = Lotes.Catalogo.ObtenerLotePropietarioPorIdLote(lote.LoteId).Single(d => d.PropietarioId == duenos[0].PropietarioId);

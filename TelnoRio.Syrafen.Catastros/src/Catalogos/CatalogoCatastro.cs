@@ -1210,7 +1210,7 @@ namespace TelnoRio.Syrafen.Catastros.Catalogos
 
                             List<LotePropietarioPorIdCT> lstPorpietario = context.syrafen_catastro_lote_propietario_obtenerPorIdLote(par_lote_propietario.LoteId).ToList();
                             int cantPropietarios = lstPorpietario.Count;
-                            decimal porcentaje = Convert.ToDecimal(100/cantPropietarios);
+                            decimal porcentaje = Math.Round(100m / cantPropietarios, 2);
                             lote.Porcentaje = porcentaje;
 
                             #region Codigo para ingreso de un solo Propietario
