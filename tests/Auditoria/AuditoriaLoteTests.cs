@@ -7,6 +7,7 @@ using TelnoRio.Syrafen.Administracion.Auditoria.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Catalogos;
 using TelnoRio.Syrafen.Catastros.Construccion.Entidades;
 using TelnoRio.Syrafen.Catastros.Entidades;
+using TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote;
 using Xunit;
 
 namespace TelnoRio.Syrafen.Tests.Auditoria
@@ -67,6 +68,8 @@ namespace TelnoRio.Syrafen.Tests.Auditoria
             Assert.All(historia, l => Assert.Equal(lote.LoteId, l.LoteId));
             Assert.Equal("1", historia[1].Usuario);
             Assert.True(historia[1].Fecha >= historia[0].Fecha && historia[1].Fecha > DateTime.Now.AddMinutes(-5));
+            // La historia trae solo el id del código catastral; su celda une las cinco partes con cuatro guiones.
+            Assert.Contains("<td>" + lote.CodigoCatastral.Id + "'>----</td>", new LoteConsulta().ObtenerLote(historia));
 
             PropietarioAu propietario = auditoria.ObtenerPropietarioPorIdLote(lote.LoteId).Single();
             Assert.Equal(new object[] { "I", "AUD Rosales", rosa.DocumentoIdentidad }, new object[] { propietario.Accion, propietario.Apellidos, propietario.DocumentoIdentidad });

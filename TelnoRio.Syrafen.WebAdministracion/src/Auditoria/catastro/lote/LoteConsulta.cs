@@ -62,7 +62,7 @@ namespace TelnoRio.Syrafen.WebAdministracion.Auditoria.catastro.lote
 
                 sb.Append("<td>" + lote.CodigoCatastral.Id + "'>" +
                     
-                    lote.CodigoCatastral.Zona+"-"+lote.CodigoCatastral.Sector+"-"+lote.CodigoCatastral.Manzana + "-" + lote.CodigoCatastral.Manzana 
+                    lote.CodigoCatastral.Zona+"-"+lote.CodigoCatastral.Sector+"-"+lote.CodigoCatastral.Manzana 
                     + "-" +lote.CodigoCatastral.Lote + "-" + lote.CodigoCatastral.Ph + "</td>");
                 sb.Append("<td>" + lote.Notaria.NotariaId + "'>" + HttpUtility.HtmlEncode(lote.Notaria.NotariaDescripcion) + "</td>");
                 sb.Append("<td>" + lote.Notario.NotarioId + "'>" + HttpUtility.HtmlEncode(lote.Notario.Apellidos) + " " + HttpUtility.HtmlEncode(lote.Notario.Nombres) + "</td>");
