@@ -33,7 +33,7 @@ namespace TelnoRio.Syrafen.Web.archivo.archivador
             int _ArchivadorIngresado = _catalogoarchivador.IngresarArchivadores(new Archivadores()
             {
                 ArchivadorD = txtArchivador.Text,
-                UsuarioId = 1
+                UsuarioId = Convert.ToInt32(Session["usuario"])
                 
             });
 

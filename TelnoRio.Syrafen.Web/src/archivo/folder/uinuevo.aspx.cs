@@ -35,7 +35,7 @@ namespace TelnoRio.Syrafen.Web.archivo.folder
             var res = catalogoArchivador.IngresarFolder(new TelnoRio.Syrafen.Catastros.Archivador.Entidades.Folder
             {
                 FolderD = this.txtFolder.Text,
-                UsuarioId = 1,
+                UsuarioId = Convert.ToInt32(Session["usuario"]),
                 Archivador = new TelnoRio.Syrafen.Catastros.Archivador.Entidades.Archivadores { ArchivadorId = Convert.ToInt32(this.hdArchivadorId.Value) }
             });
 
