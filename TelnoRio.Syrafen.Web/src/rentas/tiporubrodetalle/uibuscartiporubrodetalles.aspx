@@ -8,9 +8,9 @@
 <body>
     <form id="form1" runat="server">
         <asp:HiddenField ID="hdTipoRubroDetalleID" runat="server" />
-        <asp:Label ID="lblTipoRubroDetalle" runat="server" Text="Rubros de todos los tipos:" />
-        <asp:TextBox ID="txtTipoRubroDetalle" runat="server" Visible="false" />
-        <asp:Button ID="btnBuscar" runat="server" Text="Listar" OnClick="btnBuscar_Click1" />
+        <asp:Label ID="lblTipoRubroDetalle" runat="server" Text="Rubro:" AssociatedControlID="txtTipoRubroDetalle" />
+        <asp:TextBox ID="txtTipoRubroDetalle" runat="server" />
+        <asp:Button ID="btnBuscar" runat="server" Text="Buscar" OnClick="btnBuscar_Click1" />
         <asp:Literal ID="ltTipoRubroDetalle" runat="server" />
     </form>
 </body>

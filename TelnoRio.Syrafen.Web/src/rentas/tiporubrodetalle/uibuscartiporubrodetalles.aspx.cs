@@ -52,7 +52,7 @@ namespace TelnoRio.Syrafen.Web.rentas.tiporubrodetalle
             sbTableEst.Append("<th></th><th>Tipo </th><th></th><th>Descripción</th><th>Es titulo</th><th>Valor</th><th>Tipo Valor</th>");
             sbTableEst.Append("</thead></tr>");
             sbTableEst.Append("<tbody>");
-            List<TipoRubroDetalle> Ares = CatalogoRentas.ObtenerTipoRubroDetalle();
+            List<TipoRubroDetalle> Ares = CatalogoRentas.ObtenerTipoRubroDetalle_PorTipoRubroDetalle_Descr(txtTipoRubroDetalle.Text);
 
             foreach (TipoRubroDetalle rubrodetalle in Ares)
             {
